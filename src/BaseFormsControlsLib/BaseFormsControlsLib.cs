@@ -1,0 +1,4 @@
+// Namespace BaseFormsControlsLib: imported by GUI/frmKetXuatThongTin.cs, which uses no type from it.
+namespace BaseFormsControlsLib
+{
+}

@@ -1,0 +1,4 @@
+// Namespace View: imported by GUI/frmDangKiNghiHocDaiHan.cs, which uses no type from it.
+namespace View
+{
+}
