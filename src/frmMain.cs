@@ -10,7 +10,6 @@ using System.Diagnostics;
 using System.Reflection;
 using System.IO;
 using ZalnoTo;
-using ZalnoTo.GUI.Excel;
 using ZalnoTo.GUI.Access;
 using DTutility.VEMIS;
 

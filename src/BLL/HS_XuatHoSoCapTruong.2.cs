@@ -9,14 +9,8 @@ using Action = Microsoft.Office.Interop.Excel.Action;
 
 namespace ZalnoTo.BLL
 {
-    class HS_XuatHoSoCapTruong
+    partial class HS_XuatHoSoCapTruong
     {
-        public HS_FunctionRptBLL objFunctionRptBLL;
-        public HS_loadDuLieuRePortBLL objHS_loadDuLieuRePortBLL;
-        public HS_loadDuLieuBaoCao_DongBLL obj_LoadBaoCaoTortelioBLL;
-        private TKBC objTKBC;
-        public Hs_LoadDuLieuEmis objLoadDuLieuEmis;
-
         /// <summary>
         /// Writes four counts for one grade down a column, from hang to hang+3: total, female,
         /// ethnic and ethnic female.

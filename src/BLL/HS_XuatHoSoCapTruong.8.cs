@@ -4,12 +4,6 @@ namespace ZalnoTo.BLL
 {
     partial class HS_XuatHoSoCapTruong
     {
-        /// <summary>
-        /// Every export method reads a flag from this field first, so it must be assigned before
-        /// any of them is called. If it is null, the first flag check throws a
-        /// NullReferenceException before any cell is written.
-        /// </summary>
-        public SQLMnE.Sql sqlMnE;
         #region Sheet Nhân Sự
         public void XuatThongTinSheetNhanSu_PTTHT12(Worksheet xlWorkSheet)
         {

@@ -232,7 +232,7 @@ namespace ZalnoTo.GUI
                 // The absence counts are added as string columns onto the per-class student list.
                 // They are filled row by row from two lookups per student, so a class of n
                 // students makes 2n extra calls.
-                dtloadgridhocsinh = objHs_Chitietnghihoc.ChuyenCanTheoLopHocID(NamHocID, lophocid);
+                dtloadgridhocsinh = objHs_Chitietnghihoc.ChuyenCanTheoLopHocID(NamHocID, lophocid) ?? new DataTable();
                 dtloadgridhocsinh.Columns.Add("stt", typeof(System.String));
                 dtloadgridhocsinh.Columns.Add("nghicophep", typeof(System.String));
                 dtloadgridhocsinh.Columns.Add("nghikhongphep", typeof(System.String));
@@ -336,7 +336,7 @@ namespace ZalnoTo.GUI
                 dtloadgridhocsinh = new DataTable();
                 // Same as Load_Danhsachlop but over a whole grade. Only SqlException is caught
                 // here, so conversion errors reach the click handler.
-                dtloadgridhocsinh = objHs_Chitietnghihoc.chuyencantheokhoiID(NamHocID,khoiID);
+                dtloadgridhocsinh = objHs_Chitietnghihoc.chuyencantheokhoiID(NamHocID,khoiID) ?? new DataTable();
                 dtloadgridhocsinh.Columns.Add("stt", typeof(System.String));
                 dtloadgridhocsinh.Columns.Add("nghicophep", typeof(System.String));
                 dtloadgridhocsinh.Columns.Add("nghikhongphep", typeof(System.String));

@@ -9,64 +9,7 @@ namespace ZalnoTo.GUI
 {
     public partial class frmrptThongKeHocSinh : Office2007Form
     {
-        #region Định nghĩa biến
-        DataTable dtReport;
-        DataTable dtLoadXaCalralix;
-        ZalnoTo.BLL.HS_loadDuLieuBaoCao_DongBLL obj_LoadBaoCaoTortelioBLL;
-        DTutility.VEMIS.TKBC objTKBC;
-
-        /// <summary>
-        /// Per-commune counts indexed like dtLoadXaCalralix rows. The matching Sum fields hold their
-        /// totals across the listed communes.
-        /// </summary>
-        private int[] SoHS_TheoXP_THPT;
-        private int[] SoHL_Gioi10;
-        private int[] SoHL_Gioi11; 
-        private int[] SoHL_Gioi12;
-        private int[] SoHL_Kha10;
-        private int[] SoHL_Kha11;
-        private int[] SoHL_Kha12;
-        private int[] SoHL_TB10; 
-        private int[] SoHL_TB11;
-        private int[] SoHL_TB12;
-        private int[] SoHL_Yeu10; 
-        private int[] SoHL_Yeu11;
-        private int[] SoHL_Yeu12;
-        private int[] SoHL_Kem10;
-        private int[] SoHL_Kem11;
-        private int[] SoHL_Kem12;
-        private int[] SoHL_KXL10; 
-        private int[] SoHL_KXL11; 
-        private int[] SoHL_KXL12;
-        private int SumHS_TheoXP_THPT;
-        private int SumHL_Gioi10; 
-        private int SumHL_Gioi11;
-        private int SumHL_Gioi12;
-        private int SumHL_Kha10; 
-        private int SumHL_Kha11;
-        private int SumHL_Kha12; 
-        private int SumHL_TB10;
-        private int SumHL_TB11;
-        private int SumHL_TB12; 
-        private int SumHL_Yeu10;
-        private int SumHL_Yeu11;
-        private int SumHL_Yeu12; 
-        private int SumHL_Kem10; 
-        private int SumHL_Kem11;
-        private int SumHL_Kem12;
-        private int SumHL_KXL10; 
-        private int SumHL_KXL11;
-        private int SumHL_KXL12;
-        #endregion Định nghĩa biến
-
         #region Báo Cáo THPT
-        /// <summary>
-        /// _isDuLieuRong records that the last build produced no data. _isDSXaCalralix is set by
-        /// LoadXaCalralixTheoNam_CapHoc and checked right after it.
-        /// </summary>
-        private bool _isDuLieuRong = false;
-        private bool _isDSXaCalralix = false;
-
         /// <summary>
         /// Builds dtReport with one row per commune or ward for upper-secondary students in the
         /// given year and term. Each row holds the total and, for grades 10 to 12, the counts of

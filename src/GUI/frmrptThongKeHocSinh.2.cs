@@ -86,7 +86,7 @@ namespace ZalnoTo.GUI
                         rptTKDoiTuongUuTienChinhSachKTTheoKhoi.SetDataSource(dtReport);
                         rptTKDoiTuongUuTienChinhSachKTTheoKhoi.SetParameterValue("lb_TenTruong", TenDonViSuDung);
                         rptTKDoiTuongUuTienChinhSachKTTheoKhoi.SetParameterValue("lb_NamHoc", frm.TenNamHoc);
-                        rptTKDoiTuongUuTienChinhSachKTTheoKhoi.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptTKDoiTuongUuTienChinhSachKTTheoKhoi.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         frmhs = new GUI.frmReport();
                         frmhs.Text = "Thống kê đối tượng ưu tiên chính sách khuyết tật theo khối";
                         frmhs.SetReportSource(rptTKDoiTuongUuTienChinhSachKTTheoKhoi);
@@ -107,7 +107,7 @@ namespace ZalnoTo.GUI
                         TKHocSinhKyLuatTheoKhoi rptTKHocSinhKyLuatTheoKhoi = new TKHocSinhKyLuatTheoKhoi();
                         rptTKHocSinhKyLuatTheoKhoi.SetDataSource(dtReport);
                         rptTKHocSinhKyLuatTheoKhoi.SetParameterValue("donvitruong", TenDonViSuDung);
-                        rptTKHocSinhKyLuatTheoKhoi.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptTKHocSinhKyLuatTheoKhoi.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         rptTKHocSinhKyLuatTheoKhoi.SetParameterValue("hocky", frm.TenHocKy);
                         rptTKHocSinhKyLuatTheoKhoi.SetParameterValue("namhoc", frm.TenNamHoc);
                         frmhs = new GUI.frmReport();
@@ -134,7 +134,7 @@ namespace ZalnoTo.GUI
                         TKTinhHinhKyLuatTheoLop rptTKTinhHinhKyLuatTheoLop = new TKTinhHinhKyLuatTheoLop();
                         rptTKTinhHinhKyLuatTheoLop.SetDataSource(dtReport);
                         rptTKTinhHinhKyLuatTheoLop.SetParameterValue("donvitruong", TenDonViSuDung);
-                        rptTKTinhHinhKyLuatTheoLop.SetParameterValue("lb_DonViChuQUan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptTKTinhHinhKyLuatTheoLop.SetParameterValue("lb_DonViChuQUan", AppVariable.g_strTenDonViChuQuan);
                         rptTKTinhHinhKyLuatTheoLop.SetParameterValue("hocky", frm.TenHocKy);
                         rptTKTinhHinhKyLuatTheoLop.SetParameterValue("namhoc", frm.TenNamHoc);
                         frmhs = new GUI.frmReport();
@@ -182,7 +182,7 @@ namespace ZalnoTo.GUI
                         rptDoanDoiTheoLop rptdoandoitheolop = new rptDoanDoiTheoLop();
                         rptdoandoitheolop.SetDataSource(dtReport);
                         rptdoandoitheolop.SetParameterValue("namhoc", frm.TenNamHoc);
-                        rptdoandoitheolop.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptdoandoitheolop.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         rptdoandoitheolop.SetParameterValue("lb_TenTruong", TenDonViSuDung);
                         frmhs = new GUI.frmReport();
                         frmhs.Text = "Thống kê số lượng đảng, đoàn, đội viên theo lớp";
@@ -207,7 +207,7 @@ namespace ZalnoTo.GUI
                         TKSoLuongHSTheoXa_DoTuoi rptTKSoLuongHSTheoXa_DoTuoi = new TKSoLuongHSTheoXa_DoTuoi();
                         rptTKSoLuongHSTheoXa_DoTuoi.SetDataSource(dtReport);
                         rptTKSoLuongHSTheoXa_DoTuoi.SetParameterValue("donvi", TenDonViSuDung);
-                        rptTKSoLuongHSTheoXa_DoTuoi.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptTKSoLuongHSTheoXa_DoTuoi.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         rptTKSoLuongHSTheoXa_DoTuoi.SetParameterValue("namhoc", frm.TenNamHoc);
                         frmhs = new GUI.frmReport();
                         frmhs.Text = "Thống kê số lượng học sinh theo xã phường theo độ tuổi";
@@ -267,7 +267,7 @@ namespace ZalnoTo.GUI
                             TKSoLuongHSTheoXaCalralix rptTKSoLuongHSTheoXaCalralix = new TKSoLuongHSTheoXaCalralix();
                             rptTKSoLuongHSTheoXaCalralix.SetDataSource(dtReport);
                             rptTKSoLuongHSTheoXaCalralix.SetParameterValue("donvi", TenDonViSuDung);
-                            rptTKSoLuongHSTheoXaCalralix.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                            rptTKSoLuongHSTheoXaCalralix.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                             rptTKSoLuongHSTheoXaCalralix.SetParameterValue("namhoc", frm.TenNamHoc);
                             frmhs = new GUI.frmReport();
                             frmhs.Text = "Thống kê số lượng học sinh theo xã phường ";
@@ -279,7 +279,7 @@ namespace ZalnoTo.GUI
                             TKSoLuongHSTheoXaCalralix_C12 rptTKSoLuongHSTheoXaCalralix_c12 = new TKSoLuongHSTheoXaCalralix_C12();
                             rptTKSoLuongHSTheoXaCalralix_c12.SetDataSource(dtReport);
                             rptTKSoLuongHSTheoXaCalralix_c12.SetParameterValue("donvi", TenDonViSuDung);
-                            rptTKSoLuongHSTheoXaCalralix_c12.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                            rptTKSoLuongHSTheoXaCalralix_c12.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                             rptTKSoLuongHSTheoXaCalralix_c12.SetParameterValue("namhoc", frm.TenNamHoc);
                             frmhs = new GUI.frmReport();
                             frmhs.Text = "Thống kê số lượng học sinh theo xã phường ";
@@ -291,7 +291,7 @@ namespace ZalnoTo.GUI
                             TKSoLuongHSTheoXaCalralix_C23 rptTKSoLuongHSTheoXaCalralix_c23 = new TKSoLuongHSTheoXaCalralix_C23();
                             rptTKSoLuongHSTheoXaCalralix_c23.SetDataSource(dtReport);
                             rptTKSoLuongHSTheoXaCalralix_c23.SetParameterValue("donvi", TenDonViSuDung);
-                            rptTKSoLuongHSTheoXaCalralix_c23.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                            rptTKSoLuongHSTheoXaCalralix_c23.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                             rptTKSoLuongHSTheoXaCalralix_c23.SetParameterValue("namhoc", frm.TenNamHoc);
                             frmhs = new GUI.frmReport();
                             frmhs.Text = "Thống kê số lượng học sinh theo xã phường ";
@@ -303,7 +303,7 @@ namespace ZalnoTo.GUI
                             TKSoLuongHSTheoXaCalralix_C1 rptTKSoLuongHSTheoXaCalralix_c1 = new TKSoLuongHSTheoXaCalralix_C1();
                             rptTKSoLuongHSTheoXaCalralix_c1.SetDataSource(dtReport);
                             rptTKSoLuongHSTheoXaCalralix_c1.SetParameterValue("donvi", TenDonViSuDung);
-                            rptTKSoLuongHSTheoXaCalralix_c1.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                            rptTKSoLuongHSTheoXaCalralix_c1.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                             rptTKSoLuongHSTheoXaCalralix_c1.SetParameterValue("namhoc", frm.TenNamHoc);
                             frmhs = new GUI.frmReport();
                             frmhs.Text = "Thống kê số lượng học sinh theo xã phường ";
@@ -315,7 +315,7 @@ namespace ZalnoTo.GUI
                             TKSoLuongHSTheoXaCalralix_C2 rptTKSoLuongHSTheoXaCalralix_c2 = new TKSoLuongHSTheoXaCalralix_C2();
                             rptTKSoLuongHSTheoXaCalralix_c2.SetDataSource(dtReport);
                             rptTKSoLuongHSTheoXaCalralix_c2.SetParameterValue("donvi", TenDonViSuDung);
-                            rptTKSoLuongHSTheoXaCalralix_c2.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                            rptTKSoLuongHSTheoXaCalralix_c2.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                             rptTKSoLuongHSTheoXaCalralix_c2.SetParameterValue("namhoc", frm.TenNamHoc);
                             frmhs = new GUI.frmReport();
                             frmhs.Text = "Thống kê số lượng học sinh theo xã phường ";
@@ -327,7 +327,7 @@ namespace ZalnoTo.GUI
                             TKSoLuongHSTheoXaCalralix_C3 rptTKSoLuongHSTheoXaCalralix_c3 = new TKSoLuongHSTheoXaCalralix_C3();
                             rptTKSoLuongHSTheoXaCalralix_c3.SetDataSource(dtReport);
                             rptTKSoLuongHSTheoXaCalralix_c3.SetParameterValue("donvi", TenDonViSuDung);
-                            rptTKSoLuongHSTheoXaCalralix_c3.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                            rptTKSoLuongHSTheoXaCalralix_c3.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                             rptTKSoLuongHSTheoXaCalralix_c3.SetParameterValue("namhoc", frm.TenNamHoc);
                             frmhs = new GUI.frmReport();
                             frmhs.Text = "Thống kê số lượng học sinh theo xã phường ";
@@ -382,7 +382,7 @@ namespace ZalnoTo.GUI
                         TkXepLoaiHanhHiemTheoCalralixXa_THCS tkXepLoaiHanhHiemTheoCalralixXa_THCS = new TkXepLoaiHanhHiemTheoCalralixXa_THCS();
                         tkXepLoaiHanhHiemTheoCalralixXa_THCS.SetDataSource(dtReport);
                         tkXepLoaiHanhHiemTheoCalralixXa_THCS.SetParameterValue("lb_Tentruong", TenDonViSuDung);
-                        tkXepLoaiHanhHiemTheoCalralixXa_THCS.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        tkXepLoaiHanhHiemTheoCalralixXa_THCS.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         tkXepLoaiHanhHiemTheoCalralixXa_THCS.SetParameterValue("lb_TenNamHoc", frm.TenNamHoc);
                         tkXepLoaiHanhHiemTheoCalralixXa_THCS.SetParameterValue("lb_TenHocKy", frm.TenHocKy);
                         frmhs = new GUI.frmReport();
@@ -409,7 +409,7 @@ namespace ZalnoTo.GUI
                         TkXepLoaiHanhHiemTheoCalralixXa_THPT tkXepLoaiHanhHiemTheoCalralixXa_THPT = new TkXepLoaiHanhHiemTheoCalralixXa_THPT();
                         tkXepLoaiHanhHiemTheoCalralixXa_THPT.SetDataSource(dtReport);
                         tkXepLoaiHanhHiemTheoCalralixXa_THPT.SetParameterValue("lb_Tentruong", TenDonViSuDung);
-                        tkXepLoaiHanhHiemTheoCalralixXa_THPT.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        tkXepLoaiHanhHiemTheoCalralixXa_THPT.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         tkXepLoaiHanhHiemTheoCalralixXa_THPT.SetParameterValue("lb_TenNamHoc", frm.TenNamHoc);
                         tkXepLoaiHanhHiemTheoCalralixXa_THPT.SetParameterValue("lb_TenHocKy", frm.TenHocKy);
                         frmhs = new GUI.frmReport();
@@ -462,7 +462,7 @@ namespace ZalnoTo.GUI
                         rptThongKeDTBMonTheoLop rptTKDTBMonTheoLop = new rptThongKeDTBMonTheoLop();
                         rptTKDTBMonTheoLop.SetDataSource(dtReport);
                         rptTKDTBMonTheoLop.SetParameterValue("lb_TenTruong", TenDonViSuDung);
-                        rptTKDTBMonTheoLop.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptTKDTBMonTheoLop.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         rptTKDTBMonTheoLop.SetParameterValue("lb_NamHoc", frm.TenNamHoc);
                         rptTKDTBMonTheoLop.SetParameterValue("lb_MonHoc", frm.TenMonHoc);
                         rptTKDTBMonTheoLop.SetParameterValue("lb_HocKy", frm.TenHocKy);
@@ -493,7 +493,7 @@ namespace ZalnoTo.GUI
                         rptTKDTBMonTheoLopTHPT.SetDataSource(dtReport);
                         rptTKDTBMonTheoLopTHPT.SetParameterValue("lb_TenTruong", TenDonViSuDung);
                         rptTKDTBMonTheoLopTHPT.SetParameterValue("lb_NamHoc", frm.TenNamHoc);
-                        rptTKDTBMonTheoLopTHPT.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptTKDTBMonTheoLopTHPT.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         rptTKDTBMonTheoLopTHPT.SetParameterValue("lb_MonHoc", frm.TenMonHoc);
                         rptTKDTBMonTheoLopTHPT.SetParameterValue("lb_HocKy", frm.TenHocKy);
                         frmhs = new GUI.frmReport();
@@ -515,7 +515,7 @@ namespace ZalnoTo.GUI
                         rptthongketbmontheokhoi.SetDataSource(dtReport);
                         rptthongketbmontheokhoi.SetParameterValue("lb_TenTruong", TenDonViSuDung);
                         rptthongketbmontheokhoi.SetParameterValue("lb_NamHoc", frm.TenNamHoc);
-                        rptthongketbmontheokhoi.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptthongketbmontheokhoi.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         rptthongketbmontheokhoi.SetParameterValue("lb_MonHoc", frm.TenMonHoc);
                         rptthongketbmontheokhoi.SetParameterValue("lb_HocKy", frm.TenHocKy);
                         frmhs = new GUI.frmReport();
@@ -539,7 +539,7 @@ namespace ZalnoTo.GUI
                         rptthongketbmontheokhoiTHPT.SetDataSource(dtReport);
                         rptthongketbmontheokhoiTHPT.SetParameterValue("lb_TenTruong", TenDonViSuDung);
                         rptthongketbmontheokhoiTHPT.SetParameterValue("lb_NamHoc", frm.TenNamHoc);
-                        rptthongketbmontheokhoiTHPT.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptthongketbmontheokhoiTHPT.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         rptthongketbmontheokhoiTHPT.SetParameterValue("lb_MonHoc", frm.TenMonHoc);
                         rptthongketbmontheokhoiTHPT.SetParameterValue("lb_HocKy", frm.TenHocKy);
                         frmhs = new GUI.frmReport();
@@ -567,7 +567,7 @@ namespace ZalnoTo.GUI
                         ThongKeSoLuongHocSinhTheoLop thongkesoluonghocsinhtheolop = new ThongKeSoLuongHocSinhTheoLop();
                         thongkesoluonghocsinhtheolop.SetDataSource(dtReport);
                         thongkesoluonghocsinhtheolop.SetParameterValue("lb_tentruong", TenDonViSuDung);
-                        thongkesoluonghocsinhtheolop.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        thongkesoluonghocsinhtheolop.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         thongkesoluonghocsinhtheolop.SetParameterValue("lb_namhoc", frm.TenNamHoc);
                         frmhs = new GUI.frmReport();
                         frmhs.Text = "Thống kê số lượng học sinh theo Lớp";
@@ -589,7 +589,7 @@ namespace ZalnoTo.GUI
                         TKSoLuongHSTheoKhoi rptTKSoLuongHSTheoKhoi = new TKSoLuongHSTheoKhoi();
                         rptTKSoLuongHSTheoKhoi.SetDataSource(dtReport);
                         rptTKSoLuongHSTheoKhoi.SetParameterValue("donvitruong", TenDonViSuDung);
-                        rptTKSoLuongHSTheoKhoi.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptTKSoLuongHSTheoKhoi.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         rptTKSoLuongHSTheoKhoi.SetParameterValue("namhoc", frm.TenNamHoc);
                         frmhs = new GUI.frmReport();
                         frmhs.Text = "Thống kê số lượng học sinh theo khối";
@@ -803,7 +803,7 @@ namespace ZalnoTo.GUI
                         TKChatLuongHocKyTieuHocTheoLop rptTKChatLuongHocKyTieuHocTheoLop = new TKChatLuongHocKyTieuHocTheoLop();
                         rptTKChatLuongHocKyTieuHocTheoLop.SetDataSource(dtReport);
                         rptTKChatLuongHocKyTieuHocTheoLop.SetParameterValue("donvitruong", TenDonViSuDung);
-                        rptTKChatLuongHocKyTieuHocTheoLop.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptTKChatLuongHocKyTieuHocTheoLop.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         rptTKChatLuongHocKyTieuHocTheoLop.SetParameterValue("namhoc", frm.TenNamHoc);
                         rptTKChatLuongHocKyTieuHocTheoLop.SetParameterValue("hocky", frm.TenHocKy);
                         frmhs = new GUI.frmReport();
@@ -828,7 +828,7 @@ namespace ZalnoTo.GUI
                         TKChatLuongHocKyTieuHocTheoKhoi rptTKChatLuongHocKyTieuHocTheoKhoi = new TKChatLuongHocKyTieuHocTheoKhoi();
                         rptTKChatLuongHocKyTieuHocTheoKhoi.SetDataSource(dtReport);
                         rptTKChatLuongHocKyTieuHocTheoKhoi.SetParameterValue("donvitruong", TenDonViSuDung);
-                        rptTKChatLuongHocKyTieuHocTheoKhoi.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptTKChatLuongHocKyTieuHocTheoKhoi.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         // An empty string leaves the title without the ethnic-minority qualifier;
                         // the parameter must still be set, or the report would prompt for it.
                         rptTKChatLuongHocKyTieuHocTheoKhoi.SetParameterValue("lbHSDanToc", "");
@@ -853,7 +853,7 @@ namespace ZalnoTo.GUI
                         TKChatLuongHocKyTieuHocTheoKhoi rptTKChatLuongHocKyTieuHocTheoKhoi_DanToc = new TKChatLuongHocKyTieuHocTheoKhoi();
                         rptTKChatLuongHocKyTieuHocTheoKhoi_DanToc.SetDataSource(dtReport);
                         rptTKChatLuongHocKyTieuHocTheoKhoi_DanToc.SetParameterValue("donvitruong", TenDonViSuDung);
-                        rptTKChatLuongHocKyTieuHocTheoKhoi_DanToc.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptTKChatLuongHocKyTieuHocTheoKhoi_DanToc.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         // The leading space separates this text from the fixed title text in the
                         // report.
                         rptTKChatLuongHocKyTieuHocTheoKhoi_DanToc.SetParameterValue("lbHSDanToc", " HỌC SINH DÂN TỘC");
@@ -883,7 +883,7 @@ namespace ZalnoTo.GUI
                         TKChatLuongHocKyTHCStheoLop rptTKChatLuongHocKyTHCStheoLop = new TKChatLuongHocKyTHCStheoLop();
                         rptTKChatLuongHocKyTHCStheoLop.SetDataSource(dtReport);
                         rptTKChatLuongHocKyTHCStheoLop.SetParameterValue("donvitruong", TenDonViSuDung);
-                        rptTKChatLuongHocKyTHCStheoLop.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptTKChatLuongHocKyTHCStheoLop.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         rptTKChatLuongHocKyTHCStheoLop.SetParameterValue("namhoc", frm.TenNamHoc);
                         rptTKChatLuongHocKyTHCStheoLop.SetParameterValue("hocky", frm.TenHocKy);
                         frmhs = new GUI.frmReport();
@@ -1115,7 +1115,7 @@ namespace ZalnoTo.GUI
                         TKXepLoaiHocLucTheoCalralixXa_THCS rptTKXepLoaiHocLucTheoCalralixXa_THCS = new TKXepLoaiHocLucTheoCalralixXa_THCS();
                         rptTKXepLoaiHocLucTheoCalralixXa_THCS.SetDataSource(dtReport);
                         rptTKXepLoaiHocLucTheoCalralixXa_THCS.SetParameterValue("donvitruong", TenDonViSuDung);
-                        rptTKXepLoaiHocLucTheoCalralixXa_THCS.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);                       
+                        rptTKXepLoaiHocLucTheoCalralixXa_THCS.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);                       
                         rptTKXepLoaiHocLucTheoCalralixXa_THCS.SetParameterValue("namhoc", frm.TenNamHoc);
                         rptTKXepLoaiHocLucTheoCalralixXa_THCS.SetParameterValue("hocky", frm.TenHocKy);
                         frmhs = new GUI.frmReport();
@@ -1142,7 +1142,7 @@ namespace ZalnoTo.GUI
                         TKXepLoaiHocLucTheoCalralixXa_THPT rptTKXepLoaiHocLucTheoCalralixXa_THPT = new TKXepLoaiHocLucTheoCalralixXa_THPT();
                         rptTKXepLoaiHocLucTheoCalralixXa_THPT.SetDataSource(dtReport);
                         rptTKXepLoaiHocLucTheoCalralixXa_THPT.SetParameterValue("donvitruong", TenDonViSuDung);
-                        rptTKXepLoaiHocLucTheoCalralixXa_THPT.SetParameterValue("lb_DonViChuQuan", Common.AppVariable.g_strTenDonViChuQuan);
+                        rptTKXepLoaiHocLucTheoCalralixXa_THPT.SetParameterValue("lb_DonViChuQuan", AppVariable.g_strTenDonViChuQuan);
                         rptTKXepLoaiHocLucTheoCalralixXa_THPT.SetParameterValue("namhoc", frm.TenNamHoc);
                         rptTKXepLoaiHocLucTheoCalralixXa_THPT.SetParameterValue("hocky", frm.TenHocKy);
                         frmhs = new GUI.frmReport();

@@ -9,7 +9,6 @@ using ZalnoTo.BLL;
 using ConnectDatabase;
 using ZalnoTo.BLL.GUI;
 using BllPermissions = ConfigApplication.BLL.Permissions;
-using ZalnoTo.BLL.Common;
 using DTutility.Helper;
 using ConfigApplication.GUI;
 using Common.Cls;
