@@ -1,0 +1,86 @@
+// Stand-in for the DevComponents DotNetBar control suite: form, button and label.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar
+{
+    public class Office2007Form : Form
+    {
+    }
+
+    public class ButtonX : Button
+    {
+        private static readonly ToolTip toolTips = new ToolTip();
+        private eImagePosition imagePosition;
+        private eButtonTextAlignment textAlignment;
+        private string tooltip;
+
+        public ButtonX()
+        {
+            TextImageRelation = TextImageRelation.ImageBeforeText;
+            Shortcuts = new ShortcutsCollection(FindForm, () => Enabled && Visible, PerformClick);
+        }
+
+        public eButtonColor ColorTable { get; set; }
+        public eDotNetBarStyle Style { get; set; }
+        public ShapeDescriptor Shape { get; set; }
+        public ShortcutsCollection Shortcuts { get; }
+
+        public eImagePosition ImagePosition
+        {
+            get { return imagePosition; }
+            set { imagePosition = value; TextImageRelation = ImageRelation(value); }
+        }
+
+        public eButtonTextAlignment TextAlignment
+        {
+            get { return textAlignment; }
+            set
+            {
+                textAlignment = value;
+                TextAlign = value == eButtonTextAlignment.Left ? ContentAlignment.MiddleLeft : ContentAlignment.MiddleCenter;
+            }
+        }
+
+        public string Tooltip
+        {
+            get { return tooltip; }
+            set { tooltip = value; toolTips.SetToolTip(this, value); }
+        }
+
+        internal static TextImageRelation ImageRelation(eImagePosition position)
+        {
+            switch (position)
+            {
+                case eImagePosition.Top: return TextImageRelation.ImageAboveText;
+                case eImagePosition.Bottom: return TextImageRelation.TextAboveImage;
+                case eImagePosition.Right: return TextImageRelation.TextBeforeImage;
+                default: return TextImageRelation.ImageBeforeText;
+            }
+        }
+    }
+
+    public class LabelX : Label
+    {
+        private StringAlignment textAlignment;
+
+        public LabelX()
+        {
+            TextAlign = ContentAlignment.MiddleLeft;
+        }
+
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+        public eImagePosition ImagePosition { get; set; }
+
+        public StringAlignment TextAlignment
+        {
+            get { return textAlignment; }
+            set
+            {
+                textAlignment = value;
+                TextAlign = value == StringAlignment.Center ? ContentAlignment.MiddleCenter
+                    : value == StringAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
+            }
+        }
+    }
+}
