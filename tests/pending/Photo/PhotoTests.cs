@@ -1,0 +1,70 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using ZalnoTo.GUI;
+
+namespace ZalnoTo.Tests
+{
+    /// <summary>
+    /// "Nạp ảnh" (frmNapAnh): a photo goes up through "Cập nhật" and comes back through the view, over the
+    /// photo service on the host of the connection settings' Data Source (port 9050).
+    /// </summary>
+    public class PhotoTests
+    {
+        private static object Call(object form, string method, params object[] args)
+        {
+            return typeof(frmNapAnh).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        private static Control Find(Form form, string name)
+        {
+            return form.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void UploadedPhoto_IsShownWhenTheStudentIsViewedAgain()
+        {
+            Assert.True(AppVariable.Load_StringConnection());
+            string id = "T" + DateTime.Now.Ticks;
+            string picked = Path.Combine(Path.GetTempPath(), id + "-picked.jpg");
+            using (var photo = new Bitmap(60, 80))
+            {
+                using (Graphics g = Graphics.FromImage(photo)) { g.Clear(Color.White); g.FillRectangle(Brushes.Black, 0, 0, 30, 80); }
+                photo.Save(picked, ImageFormat.Jpeg);
+            }
+            // The form's messages ("Cập nhật thành công", or that the photo service is not running) are closed as they open.
+            var closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.Close(); break; } };
+            closer.Start();
+            try
+            {
+                var form = new frmNapAnh();
+                // What the form's Load takes from the list's current row, and what the "Sửa ảnh" file dialog keeps.
+                Find(form, "txtMaHocSinh").Text = id;
+                typeof(frmNapAnh).GetField("_strFileName", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, picked);
+                Call(form, "btnCapNhat_Click", null, EventArgs.Empty);
+                ((PictureBox)Find(form, "pbAnhHocSinh")).Image = null;
+                Call(form, "XemAnh", "jpg");
+
+                var shown = (Bitmap)((PictureBox)Find(form, "pbAnhHocSinh")).Image;
+                Assert.NotNull(shown);
+                using (var sent = new Bitmap(picked))
+                {
+                    Assert.Equal(sent.Size, shown.Size);
+                    Assert.Equal(sent.GetPixel(10, 40), shown.GetPixel(10, 40));
+                    Assert.Equal(sent.GetPixel(50, 40), shown.GetPixel(50, 40));
+                }
+                form.Dispose();
+            }
+            finally
+            {
+                closer.Dispose();
+                File.Delete(picked);
+            }
+        }
+    }
+}
