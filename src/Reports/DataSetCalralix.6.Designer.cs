@@ -11,7 +11,6 @@ namespace ZalnoTo.Reports {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetCalralix : global::System.Data.DataSet
     {
-		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 		public partial class ThongkehocngoainguTHCSRow : global::System.Data.DataRow
 		{
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

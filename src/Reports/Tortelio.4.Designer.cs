@@ -12,7 +12,6 @@ namespace ZalnoTo.Reports {
         ///</summary>
         public partial class TKTinhHinhHocTinHocRow : global::System.Data.DataRow {
             
-            private TKTinhHinhHocTinHocDataTable tableTKTinhHinhHocTinHoc;
 
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
