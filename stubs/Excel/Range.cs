@@ -189,14 +189,22 @@ namespace Microsoft.Office.Interop.Excel
         internal void Restyle(string change, Action<ICellStyle> apply)
         {
             Workbook wb = sheet.Parent;
-            if (WholeColumns)
+            string kind = change.Substring(0, change.LastIndexOf(':'));
+            string done;
+            for (int c = column1; c <= column2; c++)
             {
-                // A whole column: its own format (used by cells made later) and every existing cell.
-                for (int c = column1; c <= column2; c++)
+                if (!WholeColumns)
+                    sheet.ColumnLooks(c).Remove(kind);
+                else if (!sheet.ColumnLooks(c).TryGetValue(kind, out done) || done != change)
+                {
+                    // A whole column: its own format (used by cells made later) and every existing
+                    // cell; done once until a cell of the column is given another value of it.
                     sheet.Sheet.SetDefaultColumnStyle(c - 1, wb.DeriveStyle(sheet.Sheet.GetColumnStyle(c - 1), change, apply));
-                ForEachCell(false, cell => cell.CellStyle = wb.DeriveStyle(cell.CellStyle, change, apply));
+                    new Range(sheet, 1, c, sheet.MaxRow, c).ForEachCell(false, cell => cell.CellStyle = wb.DeriveStyle(cell.CellStyle, change, apply));
+                    sheet.ColumnLooks(c)[kind] = change;
+                }
             }
-            else
+            if (!WholeColumns)
                 ForEachCell(true, cell => cell.CellStyle = wb.DeriveStyle(cell.CellStyle, change, apply));
         }
 
@@ -244,7 +252,10 @@ namespace Microsoft.Office.Interop.Excel
             {
                 // A cell without a date format shows a date typed into it as a short date.
                 if (!DateUtil.IsADateFormat(cell.CellStyle.DataFormat, format))
+                {
                     cell.CellStyle = sheet.Parent.DeriveStyle(cell.CellStyle, "fmt:14", s => s.DataFormat = 14);
+                    sheet.ColumnLooks(cell.ColumnIndex + 1).Remove("fmt");
+                }
                 cell.SetCellValue(DateUtil.GetExcelDate(date));
             }
             else

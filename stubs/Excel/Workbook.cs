@@ -226,6 +226,7 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly Workbook Parent;
         internal readonly ISheet Sheet;
         private readonly HashSet<int> columnsToFit = new HashSet<int>();
+        private readonly Dictionary<int, Dictionary<string, string>> columnLooks = new Dictionary<int, Dictionary<string, string>>();
         private IDrawing drawing;
 
         internal Worksheet(Workbook parent, ISheet sheet)
@@ -283,6 +284,15 @@ namespace Microsoft.Office.Interop.Excel
                     c.CellStyle = style;
             }
             return c;
+        }
+
+        /// <summary>The whole-column formats in force for every cell of a column (kind of format → format).</summary>
+        internal Dictionary<string, string> ColumnLooks(int column)
+        {
+            Dictionary<string, string> looks;
+            if (!columnLooks.TryGetValue(column, out looks))
+                columnLooks[column] = looks = new Dictionary<string, string>();
+            return looks;
         }
 
         internal IDrawing Drawing
