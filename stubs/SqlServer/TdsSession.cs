@@ -285,7 +285,7 @@ namespace SqlServer
             var outOf = new Dictionary<int, (int ordinal, RpcParam p)>();
             for (int k = 0; k < ps.Count; k++)
             {
-                string key = ps[k].Name.TrimStart('@');
+                string key = ps[k].Name.TrimStart('@').TrimEnd();
                 int idx = key.Length == 0 ? k : decl.FindIndex(d =>
                     d.name.Equals("p_" + key, StringComparison.OrdinalIgnoreCase) || d.name.Equals(key, StringComparison.OrdinalIgnoreCase));
                 if (idx < 0 || idx >= decl.Count)
