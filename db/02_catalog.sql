@@ -67,8 +67,8 @@ CREATE OR REPLACE VIEW vwBanHocMonHoc AS
 SELECT bm.FK_BanHocID, bm.FK_MonHocID, m.TenMonHoc FROM DM_BanHocMonHoc bm LEFT JOIN DM_MonHoc m ON m.MonHocID = bm.FK_MonHocID;
 CREATE OR REPLACE VIEW vwLopHocMonChuyen AS
 SELECT mc.FK_LopHocID, mc.FK_MonHocID, m.TenMonHoc FROM HS_LopHocMonChuyen mc LEFT JOIN DM_MonHoc m ON m.MonHocID = mc.FK_MonHocID;
-CREATE OR REPLACE VIEW vwMonChuyen AS
-SELECT DISTINCT mc.FK_MonHocID, m.TenMonHoc FROM HS_LopHocMonChuyen mc LEFT JOIN DM_MonHoc m ON m.MonHocID = mc.FK_MonHocID;
+-- The subjects a class can register as its specialised subject.
+CREATE OR REPLACE VIEW vwMonChuyen AS SELECT MonHocID AS FK_MonHocID, TenMonHoc FROM DM_MonHoc;
 
 -- Classes (LopHocID: grade, year, number), with the stream the class is registered for.
 CREATE OR REPLACE VIEW vwLopHoc AS
@@ -105,7 +105,7 @@ FROM HS_GiaDinhHocSinh;
 CREATE OR REPLACE VIEW vwDanhSachHocSinhXuatExcel AS
 SELECT h.HocSinhID AS ma, CONCAT_WS(' ', NULLIF(TRIM(h.HoDem),''), NULLIF(TRIM(h.TenDem),''), NULLIF(TRIM(h.Ten),'')) AS HoVaTenHocSinh, h.NgaySinh, h.GioiTinh, h.NoiSinh, h.FK_QuocTichID, h.FK_TonGiaoID, h.FK_DanTocID,
        h.FK_DanTocThuongDungID, h.QueQuan, h.FK_MaTinhDangKyHoKhauID, h.FK_MaHuyenDangKyHoKhauID, h.FK_MaXaDangKyHoKhauID, h.NoiOHienNay,
-       h.FK_MaTinhID, h.FK_MaHuyenID, h.FK_MaXaID, h.FK_DangDoanDoiID, h.NgayKetNap, h.DangVien, h.NgayKetNapVaoDang,
+       h.FK_MaTinhID, h.FK_MaHuyenID, h.FK_MaXaID, IFNULL(NULLIF(h.FK_DangDoanDoiID, ''), '0') AS FK_DangDoanDoiID, h.NgayKetNap, h.DangVien, h.NgayKetNapVaoDang,
        h.NgayChinhThucKetNapDang, h.FK_UuTienID, h.FK_UuDaiID, h.FK_HonNhanID, h.FK_KhuyetTatID, h.KhoangCachDenTruong, h.OTro,
        h.HuongDanTocNoiTru, h.DienThoai, h.Email, h.FK_KieuHienThiID, h.FK_NangKhieuID, h.NhapThangNam, h.NhapNam, h.IsDelete
 FROM HS_HoSoHocSinh h;

@@ -75,6 +75,7 @@ namespace ZalnoTo
             this.đăngKíMônThiChoNhómThiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.phânHọcSinhVàoNhómThiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.lậpDanhSáchPhòngThiChoNhómThiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.phânPhòngThiChoNhómThiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.đăngKíMônHọcChoNhómThiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nhậpHọcSinhBỏThiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.xuấtHồSơThiĐểNhậpĐiểmToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -535,7 +536,8 @@ namespace ZalnoTo
             this.lậpDanhSáchNhómThiToolStripMenuItem,
             this.đăngKíMônThiChoNhómThiToolStripMenuItem,
             this.phânHọcSinhVàoNhómThiToolStripMenuItem,
-            this.lậpDanhSáchPhòngThiChoNhómThiToolStripMenuItem});
+            this.lậpDanhSáchPhòngThiChoNhómThiToolStripMenuItem,
+            this.phânPhòngThiChoNhómThiToolStripMenuItem});
             this.đăngKíDanhSáchNhómThiToolStripMenuItem.Name = "đăngKíDanhSáchNhómThiToolStripMenuItem";
             this.đăngKíDanhSáchNhómThiToolStripMenuItem.Size = new System.Drawing.Size(239, 22);
             this.đăngKíDanhSáchNhómThiToolStripMenuItem.Text = "Nhóm thi";
@@ -567,6 +569,13 @@ namespace ZalnoTo
             this.lậpDanhSáchPhòngThiChoNhómThiToolStripMenuItem.Size = new System.Drawing.Size(297, 22);
             this.lậpDanhSáchPhòngThiChoNhómThiToolStripMenuItem.Text = "Lập danh sách phòng thi cho nhóm thi";
             this.lậpDanhSáchPhòngThiChoNhómThiToolStripMenuItem.Click += new System.EventHandler(this.lậpDanhSáchPhòngThiChoNhómThiToolStripMenuItem_Click);
+            // 
+            // phânPhòngThiChoNhómThiToolStripMenuItem
+            // 
+            this.phânPhòngThiChoNhómThiToolStripMenuItem.Name = "phânPhòngThiChoNhómThiToolStripMenuItem";
+            this.phânPhòngThiChoNhómThiToolStripMenuItem.Size = new System.Drawing.Size(297, 22);
+            this.phânPhòngThiChoNhómThiToolStripMenuItem.Text = "Phân phòng thi cho nhóm thi";
+            this.phânPhòngThiChoNhómThiToolStripMenuItem.Click += new System.EventHandler(this.phânPhòngThiChoNhómThiToolStripMenuItem_Click);
             // 
             // đăngKíMônHọcChoNhómThiToolStripMenuItem
             // 
@@ -800,6 +809,7 @@ namespace ZalnoTo
         private System.Windows.Forms.ToolStripMenuItem đăngKíMônThiChoNhómThiToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem phânHọcSinhVàoNhómThiToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem lậpDanhSáchPhòngThiChoNhómThiToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem phânPhòngThiChoNhómThiToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem nhậpHọcSinhBỏThiToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem xuấtHồSơThiĐểNhậpĐiểmToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem nhậpĐiểmThiToolStripMenuItem;

@@ -364,6 +364,16 @@ namespace ZalnoTo
             frm.MdiParent = this;
             frm.Show();
         }
+        private void phânPhòngThiChoNhómThiToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            foreach (Form f in this.MdiChildren)
+            {
+                f.Close();
+            }
+            frmPhongThiNhomThi frm = new frmPhongThiNhomThi(AppVariable.g_strConnection_ZalnoTo);
+            frm.MdiParent = this;
+            frm.Show();
+        }
         private void đăngKíMônHọcChoNhómThiToolStripMenuItem_Click(object sender, EventArgs e)
         {
             foreach (Form f in this.MdiChildren)

@@ -409,7 +409,6 @@ namespace ZalnoTo.GUI
             this.NgayChuyen.CustomFormat = "dd/MM/yyyy";
             this.NgayChuyen.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.NgayChuyen.Location = new System.Drawing.Point(200, 12);
-            this.NgayChuyen.MaxDate = new System.DateTime(2020, 12, 31, 0, 0, 0, 0);
             this.NgayChuyen.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
             this.NgayChuyen.Name = "NgayChuyen";
             this.NgayChuyen.Size = new System.Drawing.Size(100, 20);

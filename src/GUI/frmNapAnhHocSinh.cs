@@ -535,11 +535,11 @@ namespace ZalnoTo.GUI
                 try
                 {
                     _baImageData = ReadFile(_saDanhSachAnh[i]);
-                    // The cut point comes from the first path's last backslash and is used for
+                    // The cut point comes from the first path's last directory separator and is used for
                     // every file, which works because the dialog returns files from a single
-                    // folder. The backslash itself stays, so "C:\Anh\HS001.jpg" is sent as
+                    // folder. The separator itself stays, so "C:\Anh\HS001.jpg" is sent as
                     // "\HS001.jpg".
-                    GuiAnh(_strHostName, _saDanhSachAnh[i].Remove(0, _saDanhSachAnh[0].LastIndexOf('\\')));
+                    GuiAnh(_strHostName, _saDanhSachAnh[i].Remove(0, _saDanhSachAnh[0].LastIndexOf(Path.DirectorySeparatorChar)));
                     // GuiAnh catches its own errors and returns quietly when the server refuses a
                     // step, so only a failure in ReadFile keeps a file out of this count.
                     iDemThanhCong++;

@@ -15,8 +15,8 @@ namespace DTutility.VEMIS
     /// any FK_KhuyetTatID other than '0'; KhiemThi '1', KhiemThinh '2', KKveVanDong '3',
     /// KKveTriTue '4', DaTat '5'), then any of _Nu (GioiTinh '1'), _DT (ethnic minority: not
     /// FK_DanTocID '01' nor FK_DanTocThuongDungID '0101'), _Doan (FK_DangDoanDoiID '2'), _Doi
-    /// ('1'); TongSoNu is TongSo_Nu. Age keys "6Tuoi" or "6_10Tuoi" count pupils whose age in the
-    /// school year (its first calendar year less the birth year) is in the band.
+    /// ('1'); TongSoNu is TongSo_Nu. Age keys "6Tuoi" or "6_10Tuoi" count pupils whose age today
+    /// (whole 365-day years since birth, as the school-wide age counts of the reports) is in the band.
     /// A pupil counts in a year when placed in a class of that year and not deleted.
     /// </summary>
     public class TKBC
@@ -62,7 +62,7 @@ namespace DTutility.VEMIS
             {
                 int tu = int.Parse(tuoi.Groups[1].Value);
                 int den = tuoi.Groups[2].Success ? int.Parse(tuoi.Groups[2].Value) : tu;
-                return " AND CAST(SUBSTRING(pl.FK_NamHocID,1,4) AS INT) - YEAR(hs.NgaySinh) BETWEEN " + tu + " AND " + den;
+                return " AND CONVERT(int,(CONVERT(decimal,GETDATE())-CONVERT(decimal,hs.NgaySinh))/365) BETWEEN " + tu + " AND " + den;
             }
             string k = key.StartsWith("TongSoNu") ? "TongSo_Nu" + key.Substring(8) : key;
             string[] parts = k.Split('_');
