@@ -230,7 +230,12 @@ LEFT JOIN DM_MonHoc m ON m.MonHocID = hp.FK_MonHocID
 LEFT JOIN HS_PhanLop p ON p.FK_HocSinhID = hp.FK_HocSinhID AND p.FK_NamHocID = COALESCE(hp.FK_NamHocID, n.FK_NamHocID)
 LEFT JOIN HS_LopHoc l ON l.LopHocID = p.FK_LopHocID
 LEFT JOIN HS_NgayToChucKyThi o ON o.FK_KyThiID = COALESCE(hp.FK_KyThiID, n.FK_KyThiID) AND o.FK_NamHocID = COALESCE(hp.FK_NamHocID, n.FK_NamHocID);
-CREATE OR REPLACE VIEW HS_NhapDiemPhongThi AS SELECT * FROM vwHocSinhPhongThi;
+-- The score-entry export writes the first four columns left after it drops FK_MonHocID, FK_PhongThiID,
+-- NhapThangNam, NhapNam and IsDelete: number, name, birth date, sex.
+CREATE OR REPLACE VIEW HS_NhapDiemPhongThi AS
+SELECT v.SoBaoDanh, v.HoTen, v.NgaySinh, v.GioiTinh, v.FK_MonHocID, v.FK_PhongThiID, h.NhapThangNam, h.NhapNam, v.IsDelete,
+       v.FK_HocSinhID, v.HoDem, v.TenDem, v.Ten, v.FK_NhomThiID, v.FK_KyThiID, v.FK_NamHocID, v.isActived
+FROM vwHocSinhPhongThi v JOIN HS_HoSoHocSinh h ON h.HocSinhID = v.FK_HocSinhID;
 
 -- Exam marks of a class (with the reading and writing marks of the primary Vietnamese exam).
 CREATE OR REPLACE VIEW HS_DataDiemThi AS

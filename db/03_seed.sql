@@ -25,7 +25,8 @@ INSERT IGNORE INTO DM_NamHoc (NamHocID, TenNamHoc) VALUES ('2024','2024-2025'),(
 INSERT IGNORE INTO DM_HocKy (HocKyID, TenHocKy) VALUES ('01','Học kỳ I'),('02','Học kỳ II'),('03','Cả năm');
 INSERT IGNORE INTO DM_DuLieuHocKy (FK_NamHocID, FK_HocKyID, NgayBatDau, NgayKetThuc) VALUES
 ('2025','01','2025-09-05','2026-01-16'),('2025','02','2026-01-19','2026-05-29'),
-('2026','01','2026-09-05','2027-01-15'),('2026','02','2027-01-18','2027-05-28');
+('2026','01','2026-09-05','2027-01-15'),('2026','02','2027-01-18','2027-05-28'),
+('2025','03','2025-09-05','2026-05-29'),('2026','03','2026-09-05','2027-05-28');
 
 INSERT IGNORE INTO DM_GioiTinh (GioiTinhID, TenGioiTinh) VALUES ('0','Nam'),('1','Nữ');
 INSERT IGNORE INTO DM_QuocGia (QuocGiaID, TenQuocGia) VALUES ('VN','Việt Nam'),('LA','Lào'),('KH','Campuchia'),('CN','Trung Quốc');

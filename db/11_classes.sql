@@ -228,7 +228,7 @@ END//
 -- The admitted students of a grade and year, one row each with their entrance scores (Toán '01',
 -- Văn '07', NN '12', the subject codes the admissions import writes); a stream or specialised
 -- subject, when given, keeps only the students admitted to it.
-CREATE OR REPLACE PROCEDURE sp_Hs_Danhsachhstheokhoi(IN p_KhoiHoc VARCHAR(2), IN p_Namhoc VARCHAR(4), IN p_BanHoc VARCHAR(20),
+CREATE OR REPLACE PROCEDURE sp_Hs_Danhsachhstheokhoi(IN p_KhoiHoc VARCHAR(100), IN p_Namhoc VARCHAR(100), IN p_BanHoc VARCHAR(20),
   IN p_MonChuyen VARCHAR(20))
 BEGIN
   SELECT t.FK_HocSinhID, h.HoDem, h.TenDem, h.Ten,
@@ -250,14 +250,6 @@ BEGIN
   GROUP BY t.FK_HocSinhID, h.HoDem, h.TenDem, h.Ten, h.NgaySinh, g.TenGioiTinh, d.TenDanToc, q.TenQuanHuyen, x.TenCalralixXa, n.TenNamHoc
   HAVING IFNULL(p_MonChuyen, '') = '' OR Chuyen IS NOT NULL
   ORDER BY h.Ten, h.HoDem, h.TenDem;
-END//
-
--- The unlocked classes of a grade in a school year (lopID, Tenlop).
-CREATE OR REPLACE PROCEDURE sp_HS_loadlop(IN p_khoi VARCHAR(2), IN p_namhoc VARCHAR(4))
-BEGIN
-  SELECT LopHocID AS lopID, TenLopHoc AS Tenlop FROM HS_LopHoc
-  WHERE SUBSTRING(LopHocID, 1, 2) = p_khoi AND FK_NamHocID = p_namhoc AND IFNULL(isLocked, 0) = 0
-  ORDER BY TenLopHoc, LopHocID;
 END//
 
 -- SELECT * FROM <catalog source of p_table_name, or that table itself> [WHERE p_filter] [ORDER BY p_orderby].

@@ -311,7 +311,7 @@ BEGIN
   FROM HS_LopHoc ORDER BY 1;
 END$$
 
-CREATE OR REPLACE PROCEDURE sp_HS_loadlop(IN p_khoi VARCHAR(20), IN p_namhoc VARCHAR(20))
+CREATE OR REPLACE PROCEDURE sp_HS_loadlop(IN p_khoi VARCHAR(100), IN p_namhoc VARCHAR(100))
 BEGIN
   SELECT LopHocID AS lopID, TenLopHoc AS Tenlop, TenLopHoc AS `Text` FROM HS_LopHoc
   WHERE SUBSTRING(LopHocID, 1, 2) = p_khoi AND FK_NamHocID = p_namhoc ORDER BY TenLopHoc;

@@ -232,3 +232,6 @@ BEGIN
   CALL sp_Hs_Hocsinhsbd_Select(p_filter);
 END//
 DELIMITER ;
+
+-- A room's capacity (frmPhongThiNhomThi, J76, sums it over the rooms of a group); nothing sets it, so 0.
+ALTER TABLE HS_PhongThi ADD COLUMN IF NOT EXISTS SucChua INT NOT NULL DEFAULT 0;

@@ -331,6 +331,8 @@ namespace ZalnoTo.GUI
         private void AddLinkColumn()
         {
             var linkColumn = new DataGridViewLinkColumn();
+            // Added first: Mono's link column settings below need the column to be in a grid.
+            gvDanhSachHocSinh.Columns.Add(linkColumn);
             // Every cell shows the fixed Text below instead of the bound path value.
             linkColumn.UseColumnTextForLinkValue = true;
             linkColumn.HeaderText = "Đường dẫn ảnh";
@@ -344,7 +346,6 @@ namespace ZalnoTo.GUI
             linkColumn.VisitedLinkColor = Color.YellowGreen;
             linkColumn.Text = "Chi tiết ảnh học sinh";
             linkColumn.Width = 150;
-            gvDanhSachHocSinh.Columns.Add(linkColumn);
         }
 
         private void LoadDuLieuComboKhoiLop()
@@ -513,8 +514,8 @@ namespace ZalnoTo.GUI
                 _tNapNhieuAnhThread = new Thread(NapNhieuAnh);
                 // A background thread does not keep the process alive after the form exits.
                 _tNapNhieuAnhThread.IsBackground = true;
-                _tNapNhieuAnhThread.Start();
                 _pwdlgNapNhieuAnh = new PleaseWaitDlg();
+                _tNapNhieuAnhThread.Start();
                 _pwdlgNapNhieuAnh.ShowDialog();
             }
         }
@@ -548,8 +549,8 @@ namespace ZalnoTo.GUI
                 {
                 }
             }
-            // The wait dialog is opened on the UI thread after this worker starts, and it closes
-            // only when this flag is set. The result message below is shown from this worker
+            // The wait dialog is made before this worker starts and shown on the UI thread; it
+            // closes only when this flag is set. The result message below is shown from this worker
             // thread.
             _pwdlgNapNhieuAnh.ShouldCloseNow = true;
             if (iDemThanhCong == _saDanhSachAnh.Length)

@@ -179,8 +179,8 @@ namespace DTutility.VEMIS
         }
 
         /// <summary>
-        /// The cells of one sheet as text, row by row from the sheet's first row, no header row
-        /// taken out (columns F1, F2, ...). Reads .xls and .xlsx.
+        /// The cells of one sheet as text, row by row after the sheet's first row, which is the
+        /// header row and is taken out (columns F1, F2, ...). Reads .xls and .xlsx.
         /// </summary>
         public DataTable getDTexcel(string xlsPath, string sheetName)
         {
@@ -196,7 +196,7 @@ namespace DTutility.VEMIS
                     if (sheet.GetRow(r) != null) cols = Math.Max(cols, (int)sheet.GetRow(r).LastCellNum);
                 for (int c = 0; c < cols; c++)
                     dt.Columns.Add("F" + (c + 1), typeof(string));
-                for (int r = 0; r <= sheet.LastRowNum; r++)
+                for (int r = 1; r <= sheet.LastRowNum; r++)
                 {
                     IRow row = sheet.GetRow(r);
                     DataRow dr = dt.NewRow();

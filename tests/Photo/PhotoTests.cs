@@ -66,5 +66,47 @@ namespace ZalnoTo.Tests
                 File.Delete(picked);
             }
         }
+
+        [Fact]
+        public void PhotosOfManyStudents_GoUpUnderTheirFileNames()
+        {
+            Assert.True(AppVariable.Load_StringConnection());
+            string dir = Path.Combine(Path.GetTempPath(), "anh" + DateTime.Now.Ticks);
+            Directory.CreateDirectory(dir);
+            string[] ids = { "M" + DateTime.Now.Ticks + "1", "M" + DateTime.Now.Ticks + "2" };
+            string[] files = new string[2];
+            for (int i = 0; i < 2; i++)
+                using (var photo = new Bitmap(40 + i * 10, 50))
+                    photo.Save(files[i] = Path.Combine(dir, ids[i] + ".jpg"), ImageFormat.Jpeg);
+            var closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.Close(); break; } };
+            closer.Start();
+            try
+            {
+                // What "Nạp ảnh nhiều học sinh" hands its worker: the picked files (paths as this system's file dialog
+                // gives them) and the wait box that the worker closes.
+                var list = new frmNapAnhHocSinh();
+                const BindingFlags F = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(frmNapAnhHocSinh).GetField("_saDanhSachAnh", F).SetValue(list, files);
+                typeof(frmNapAnhHocSinh).GetField("_pwdlgNapNhieuAnh", F).SetValue(list, new PleaseWaitDlg());
+                list.NapNhieuAnh();
+                list.Dispose();
+
+                var form = new frmNapAnh();
+                for (int i = 0; i < 2; i++)
+                {
+                    Find(form, "txtMaHocSinh").Text = ids[i];
+                    ((PictureBox)Find(form, "pbAnhHocSinh")).Image = null;
+                    Call(form, "XemAnh", "jpg");
+                    Assert.Equal(new Size(40 + i * 10, 50), ((PictureBox)Find(form, "pbAnhHocSinh")).Image.Size);
+                }
+                form.Dispose();
+            }
+            finally
+            {
+                closer.Dispose();
+                Directory.Delete(dir, true);
+            }
+        }
     }
 }

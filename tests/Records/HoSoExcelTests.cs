@@ -1,0 +1,200 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Common.BLL;
+using Microsoft.Office.Interop.Excel;
+using Xunit;
+using ZalnoTo.GUI;
+
+namespace ZalnoTo.Tests
+{
+    /// <summary>
+    /// "Xuất hồ sơ ra Excel" (frmXuatHoSoExcel) and "Nạp hồ sơ từ Excel" (frmNapHoSoHocSinhExcel): the steps
+    /// their buttons run after the file dialog, on a class of two students made here.
+    /// </summary>
+    public class HoSoExcelTests : IDisposable
+    {
+        private readonly string tag = DateTime.Now.Ticks.ToString().Substring(9, 2);
+        private readonly string lop, lopMoi, dir;
+        private readonly string[] ids;
+
+        public HoSoExcelTests()
+        {
+            Assert.True(AppVariable.Load_StringConnection());
+            CommonTable.InitCommonTable(new Sys_MenuBLL(AppVariable.g_strConnection_ZalnoTo));
+            Assert.True(AppVariable.Load_GlobalVar_FromDB());
+            lop = "07" + AppVariable.g_strNamHocID.Substring(2, 2) + tag;
+            lopMoi = "08" + AppVariable.g_strNamHocID.Substring(2, 2) + tag;
+            ids = new[] { "E" + tag + "000000001", "E" + tag + "000000002" };
+            dir = Path.Combine(Path.GetTempPath(), "hoso" + tag);
+            Directory.CreateDirectory(dir);
+            Dispose();
+            Sql("INSERT INTO HS_LopHoc VALUES (@p0, '7E', @p1, @p2, 0)", lop, AppVariable.g_strHocKyID, AppVariable.g_strNamHocID);
+            for (int i = 0; i < 2; i++)
+            {
+                Sql("INSERT INTO HS_HoSoHocSinh (HocSinhID, HoDem, TenDem, Ten, FK_KieuHienThiID, NgaySinh, GioiTinh, NoiSinh, IsDelete) VALUES (@p0, 'Trần', 'Thị', @p1, '01', @p2, '1', 'Hà Nội', 0)",
+                    ids[i], i == 0 ? "Lan" : "Mai", new DateTime(2013, 3, 14 + i));
+                Sql("INSERT INTO HS_PhanLop VALUES (@p0, @p1, @p2, @p3, @p4, 0)", ids[i], lop, AppVariable.g_strHocKyID, AppVariable.g_strNamHocID, i + 1);
+            }
+            Sql("INSERT INTO HS_GiaDinhHocSinh VALUES (@p0, 1, 'Trần Văn Hùng', '1980', '01', NULL, '0912000001', '', 0)", ids[0]);
+        }
+
+        public void Dispose()
+        {
+            Sql("DELETE FROM HS_GiaDinhHocSinh WHERE FK_HocSinhID IN (SELECT FK_HocSinhID FROM HS_PhanLop WHERE FK_LopHocID IN (@p0, @p1))", lop, lopMoi);
+            Sql("DELETE FROM HS_AnhHocSinh WHERE FK_HocSinhID IN (SELECT FK_HocSinhID FROM HS_PhanLop WHERE FK_LopHocID IN (@p0, @p1))", lop, lopMoi);
+            Sql("DELETE FROM HS_HoSoHocSinh WHERE HocSinhID IN (SELECT FK_HocSinhID FROM HS_PhanLop WHERE FK_LopHocID IN (@p0, @p1))", lop, lopMoi);
+            Sql("DELETE FROM HS_PhanLop WHERE FK_LopHocID IN (@p0, @p1)", lop, lopMoi);
+            Sql("DELETE FROM HS_LopHoc WHERE LopHocID IN (@p0, @p1)", lop, lopMoi);
+        }
+
+        private static DataTable Sql(string text, params object[] values)
+        {
+            using (var cn = new SqlConnection(AppVariable.g_strConnection_ZalnoTo))
+            using (var cmd = new SqlCommand(text, cn))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                var dt = new DataTable();
+                new SqlDataAdapter(cmd).Fill(dt);
+                return dt;
+            }
+        }
+
+        private static object Call(object form, string method, params object[] args)
+        {
+            return form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>The class's file as "Xuất ra Excel" (template: "Xuất mẫu nhập hồ sơ") writes it.</summary>
+        private string Export(bool template)
+        {
+            string file = Path.Combine(dir, template ? "mau.xls" : "lop.xls");
+            var form = new frmXuatHoSoExcel(AppVariable.g_strConnection_ZalnoTo);
+            form.Show();
+            Field<ComboBox>(form, "cbKhoiHoc").SelectedValue = "07";
+            Field<ComboBox>(form, "cbLopHoc").SelectedValue = lop;
+            Call(form, "LoadExcel");
+            Call(form, "MauNhapHoSoExcelCanXuatRa", lop, Call(form, "AllDataFieldList"));
+            if (!template) Call(form, "DataTable2Excel", Call(form, "AllDataFieldList"));
+            Call(form, "CloseExcel", file);
+            form.Close();
+            return file;
+        }
+
+        private static string Cell(Worksheet ws, int row, string header)
+        {
+            for (int c = 1; c < 60; c++)
+                if (Convert.ToString(((Range)ws.Cells[5, c]).Text) == header) return Convert.ToString(((Range)ws.Cells[row, c]).Text);
+            return null;
+        }
+
+        private static void Edit(string file, Action<Worksheet> edit)
+        {
+            var app = new Microsoft.Office.Interop.Excel.Application();
+            Workbook wb = app.Workbooks.Open(file);
+            edit((Worksheet)wb.Worksheets.get_Item(1));
+            wb.Close(true);
+            app.Quit();
+        }
+
+        /// <summary>Runs the import of one file as "Nạp Hồ Sơ" does (en-US, "/" dates), closing its messages.</summary>
+        private static void Import(string file)
+        {
+            var closer = new System.Windows.Forms.Timer { Interval = 200 };
+            closer.Tick += (s, e) => { foreach (Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal) { f.Close(); break; } };
+            closer.Start();
+            CultureInfo ci = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                var form = new frmNapHoSoHocSinhExcel();
+                form.Show();
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                Call(form, "ImportDataFromSingleExcelFile", file);
+                form.Close();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = ci;
+                closer.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ClassExport_WritesEachStudentWithBirthDateAndFather()
+        {
+            var app = new Microsoft.Office.Interop.Excel.Application();
+            Workbook wb = app.Workbooks.Open(Export(false));
+            var ws = (Worksheet)wb.Worksheets.get_Item(1);
+            Assert.Equal(lop, Convert.ToString(((Range)ws.Cells[3, 2]).Text));
+            Assert.Equal(ids[0], Cell(ws, 6, "Mã học sinh (STT)"));
+            Assert.Equal("Trần Thị Lan", Cell(ws, 6, "Họ tên học sinh"));
+            Assert.Equal("14/03/2013", Cell(ws, 6, "Ngày sinh"));
+            Assert.Equal("Trần Văn Hùng", Cell(ws, 6, "Họ và tên bố"));
+            Assert.Equal(ids[1], Cell(ws, 7, "Mã học sinh (STT)"));
+            wb.Close(false);
+            app.Quit();
+        }
+
+        [Fact]
+        public void FilledTemplate_CreatesStudentsInTheNewClassWithTheirFather()
+        {
+            string file = Export(true);
+            Edit(file, ws =>
+            {
+                ws.Cells[3, 2] = lopMoi;
+                ws.Cells[3, 3] = "8E";
+                for (int r = 0; r < 2; r++)
+                {
+                    ws.Cells[6 + r, 1] = (r + 1).ToString();
+                    ws.Cells[6 + r, 2] = r == 0 ? "Đỗ Thu Hà" : "Vũ Đức Anh";
+                    ws.Cells[6 + r, 3] = r == 0 ? "05/06/2013" : "20/12/2013";
+                    ws.Cells[6 + r, 4] = r == 0 ? "1" : "0";
+                }
+                for (int c = 1; c < 60; c++)
+                    if (Convert.ToString(((Range)ws.Cells[5, c]).Text) == "Họ và tên bố") ws.Cells[6, c] = "Đỗ Văn Tùng";
+            });
+            Import(file);
+            DataTable dt = Sql("SELECT h.Ten, h.NgaySinh, h.GioiTinh, g.HoVaTen, g.FK_QuanHeGiaDinhID FROM HS_PhanLop p JOIN HS_HoSoHocSinh h ON h.HocSinhID = p.FK_HocSinhID"
+                + " LEFT JOIN HS_GiaDinhHocSinh g ON g.FK_HocSinhID = h.HocSinhID WHERE p.FK_LopHocID = @p0 ORDER BY p.STT", lopMoi);
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal("Hà", dt.Rows[0]["Ten"]);
+            Assert.Equal(new DateTime(2013, 6, 5), Convert.ToDateTime(dt.Rows[0]["NgaySinh"]));
+            Assert.Equal("Đỗ Văn Tùng", dt.Rows[0]["HoVaTen"]);
+            Assert.Equal("01", dt.Rows[0]["FK_QuanHeGiaDinhID"]);
+            Assert.Equal("Anh", dt.Rows[1]["Ten"]);
+            Assert.Single(Sql("SELECT 1 FROM HS_LopHoc WHERE LopHocID = @p0", lopMoi).Rows);
+        }
+
+        [Fact]
+        public void ReimportedClass_UpdatesRecordsAndKeepsOneFatherRow()
+        {
+            string file = Export(false);
+            Edit(file, ws => ws.Cells[6, 5] = "Hưng Yên");
+            Import(file);
+            Import(file);
+            Assert.Equal("Hưng Yên", Sql("SELECT NoiSinh FROM HS_HoSoHocSinh WHERE HocSinhID = @p0", ids[0]).Rows[0][0]);
+            Assert.Single(Sql("SELECT 1 FROM HS_GiaDinhHocSinh WHERE FK_HocSinhID = @p0 AND FK_QuanHeGiaDinhID = '01'", ids[0]).Rows);
+            Assert.Equal(2, Sql("SELECT 1 FROM HS_PhanLop WHERE FK_LopHocID = @p0", lop).Rows.Count);
+        }
+
+        [Fact]
+        public void FileOfAnotherSchoolYear_IsRefusedWithNothingWritten()
+        {
+            string file = Export(false);
+            Edit(file, ws => { ws.Cells[2, 3] = "1999-2000"; ws.Cells[6, 5] = "Hưng Yên"; });
+            Import(file);
+            Assert.Equal("Hà Nội", Sql("SELECT NoiSinh FROM HS_HoSoHocSinh WHERE HocSinhID = @p0", ids[0]).Rows[0][0]);
+        }
+    }
+}

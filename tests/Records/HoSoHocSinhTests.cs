@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Xunit;
+using ZalnoTo.BLL;
+using ZalnoTo.DAL;
+using ZalnoTo.Entity;
+
+namespace ZalnoTo.Tests
+{
+    /// <summary>
+    /// "Nạp và sửa hồ sơ ban đầu" (frmHoSoHocSinh): each tab's save, made with the calls and flags the
+    /// form's handlers use, read back the way the form reloads the tab.
+    /// </summary>
+    public class HoSoHocSinhTests : IDisposable
+    {
+        private readonly string conn;
+        private readonly string id = "R" + DateTime.Now.Ticks.ToString().Substring(8);
+
+        public HoSoHocSinhTests()
+        {
+            Assert.True(AppVariable.Load_StringConnection());
+            conn = AppVariable.g_strConnection_ZalnoTo;
+            Hs_Hosohocsinh hs = new Hs_Hosohocsinh(id, "Nguyễn", "Văn", "An", "01", false, false, new DateTime(2015, 5, 1).ToString("d"), "Hà Nội", "0", "", "", "", "",
+                false, "", "", "", "", "", "", "", "", "", "", "", "", false, "", "", "", false, "", "", "", "", false, false, 0, "", false);
+            new Hs_HosohocsinhBLL(conn).Create_Update(hs, "N");
+        }
+
+        public void Dispose()
+        {
+            new Hs_HosohocsinhBLL(conn).Delete(id);
+            new Hs_GiadinhhocsinhBLL(conn).Delete(id);
+            new Hs_SuckhoeBLL(conn).Delete(id);
+            new Hs_HientaiBLL(conn).Delete(id);
+            new Hs_KyluathocsinhDAO(conn).Delete(new Hs_Kyluathocsinh { Fk_Hocsinhid = id });
+        }
+
+        private string Loc(string extra = "") => "FK_HocSinhID = '" + id + "'" + extra;
+
+        [Fact]
+        public void Record_SavedNewThenEdited_ReopensWithTheEdit()
+        {
+            var bll = new Hs_HosohocsinhBLL(conn);
+            Assert.Equal(1, bll.CheckIDExistInDB(id));
+            Hs_Hosohocsinh hs = bll.SelectOnlyOneEntityByID(id);
+            hs.Noisinh = "Hải Phòng";
+            bll.Create_Update(hs, "E");
+            DataRow r = new ThongtinhocsinhBLL(conn).Load_HocSinhTheoID(id).Rows[0];
+            Assert.Equal("Hải Phòng", r["NoiSinh"].ToString());
+            Assert.Equal(new DateTime(2015, 5, 1), Convert.ToDateTime(r["NgaySinh"]));
+        }
+
+        [Fact]
+        public void Family_RowsAreReplacedAsAWhole()
+        {
+            var bll = new Hs_GiadinhhocsinhBLL(conn);
+            var bo = new Hs_Giadinhhocsinh { Fk_Hocsinhid = id, Macabiet = 1, Hovaten = "Nguyễn Văn Bố", Namsinh = "1980" };
+            var me = new Hs_Giadinhhocsinh { Fk_Hocsinhid = id, Macabiet = 2, Hovaten = "Trần Thị Mẹ", Namsinh = "1982" };
+            bll.Create_Update(new List<Hs_Giadinhhocsinh> { bo, me }, "N");
+            bll.Delete(id);
+            bll.Create_Update(new List<Hs_Giadinhhocsinh> { me }, "N");
+            DataTable dt = bll.Load_Items_Into_List(Loc());
+            Assert.Single(dt.Rows);
+            Assert.Equal("Trần Thị Mẹ", dt.Rows[0]["HoVaTen"].ToString());
+        }
+
+        [Fact]
+        public void Health_EditOfAYearAndTerm_LeavesOneRow()
+        {
+            var bll = new Hs_SuckhoeBLL(conn);
+            var sk = new Hs_Suckhoe { Fk_Hocsinhid = id, Chieucao = 120, Cannang = 25, Ghichu = "", Fk_Namhocid = "2026", Fk_Hockyid = "01" };
+            bll.Create_Update(sk, "N");
+            sk.Chieucao = 125;
+            bll.Create_Update(sk, "E");
+            DataTable dt = bll.Load_Items_Into_List(Loc(" AND FK_NamHocID = '2026' AND FK_HocKyID = '01'"));
+            Assert.Single(dt.Rows);
+            Assert.Equal(125.0, Convert.ToDouble(dt.Rows[0]["ChieuCao"]));
+        }
+
+        [Fact]
+        public void CurrentStatus_EditOfAYearAndTerm_LeavesOneRow()
+        {
+            var bll = new Hs_HientaiBLL(conn);
+            var ht = new Hs_Hientai { Fk_Hocsinhid = id, Fk_Nguontuyenid = "", Fk_Hockyid = "01", Fk_Namhocid = "2026" };
+            bll.Create_Update(ht, "N");
+            ht.Fk_Nguontuyenid = "01";
+            bll.Create_Update(ht, "E");
+            DataTable dt = bll.Load_Items_Into_List(Loc(" AND FK_NamHocID = '2026' AND FK_HocKyID = '01'"));
+            Assert.Single(dt.Rows);
+            Assert.Equal("01", dt.Rows[0]["FK_NguonTuyenID"].ToString());
+        }
+
+        [Fact]
+        public void Reward_AddedEditedAndDeletedByItsNumber()
+        {
+            var dao = new Hs_KhenthuongDAO(conn);
+            dao.Create_Update(new Hs_Khenthuong { Fk_Hocsinhid = id, Hinhthuckhenthuong = "Giấy khen", Ngaykhenthuong = "02/01/2026",
+                Ghichu = "", Fk_Hockyid = "01", Fk_Namhocid = "2026" }, "N");
+            DataRow r = dao.Load_Items_Into_List(Loc()).Rows[0];
+            var kt = new Hs_Khenthuong { Matang = Convert.ToInt32(r["MaTang"]), Fk_Hocsinhid = id, Hinhthuckhenthuong = "Bằng khen",
+                Ngaykhenthuong = "02/01/2026", Ghichu = "", Fk_Hockyid = "01", Fk_Namhocid = "2026" };
+            dao.Create_Update(kt, "E");
+            Assert.Equal("Bằng khen", dao.Load_Items_Into_List(Loc()).Rows[0]["HinhThucKhenThuong"].ToString());
+            dao.Delete(kt);
+            Assert.Empty(dao.Load_Items_Into_List(Loc()).Rows);
+        }
+
+        [Fact]
+        public void Discipline_DeletedByItsFields_LeavesTheOtherRows()
+        {
+            var dao = new Hs_KyluathocsinhDAO(conn);
+            foreach (string ht in new[] { "01", "02" })
+                dao.Create_Update(new Hs_Kyluathocsinh { Fk_Hocsinhid = id, Fk_Hinhthuckyluatid = ht, Ngaykyluat = new DateTime(2026, 1, 3),
+                    Ngayketthuc = new DateTime(2026, 1, 4), Nguoiquyetdinh = "Hiệu trưởng", Ghichu = "", Fk_Hockyid = "01", Fk_Namhocid = "2026" }, "N");
+            dao.Delete(id, "01", "2026", "01", "2026-01-03", "2026-01-04");
+            DataTable dt = dao.Load_Items_Into_List(Loc());
+            Assert.Single(dt.Rows);
+            Assert.Equal("02", dt.Rows[0]["FK_HinhThucKyLuatID"].ToString());
+        }
+    }
+}
