@@ -129,7 +129,7 @@ namespace ZalnoTo.Tests
     /// The statistics reports (S01–S15) through the report screen's own computations, and the
     /// school statistics workbook (J06) through its BLL.
     /// </summary>
-    public class StatisticsTests : IClassFixture<StatisticsData>
+    public class StatisticsTests : IClassFixture<StatisticsData>, IDisposable
     {
         private const BindingFlags Priv = BindingFlags.NonPublic | BindingFlags.Instance;
         private readonly frmrptThongKeHocSinh form;
@@ -150,6 +150,12 @@ namespace ZalnoTo.Tests
             };
             closer.Start();
             typeof(frmrptThongKeHocSinh).GetMethod("LoadDanhSachKhoi", Priv).Invoke(form, null);
+        }
+
+        public void Dispose()
+        {
+            closer.Dispose();
+            form.Dispose();
         }
 
         /// <summary>Runs a report kind's computation and returns its table (dtReport).</summary>
