@@ -45,9 +45,11 @@ INSERT IGNORE INTO DM_CalralixXa (CalralixXaID, TenCalralixXa, FK_QuanHuyenID) V
 INSERT IGNORE INTO DM_DangDoanDoi (DangDoanDoiID, TenDangDoanDoi) VALUES ('1','Đội viên'),('2','Đoàn viên'),('3','Đảng viên');
 INSERT IGNORE INTO DM_TinhTrangHonNhan (TinhTrangHonNhanID, TenTinhTrangHonNhan) VALUES ('01','Chưa kết hôn'),('02','Đã kết hôn');
 INSERT IGNORE INTO DM_DienUuDai (DienUuDaiID, TenDienUuDai) VALUES ('00','Không'),('01','Con thương binh, liệt sĩ'),('02','Hộ nghèo');
-INSERT IGNORE INTO DM_DienUuTien (DienUuTienID, TenDienUuTien) VALUES ('00','Không'),('01','Dân tộc thiểu số'),('02','Vùng đặc biệt khó khăn');
+-- Codes as the statistics count them: 01 child of a war martyr, 02-05 child of a war invalid, 06 orphan, 07 poor household.
+INSERT IGNORE INTO DM_DienUuTien (DienUuTienID, TenDienUuTien) VALUES ('00','Không'),('01','Con liệt sĩ'),('02','Con thương binh hạng 1/4'),
+('03','Con thương binh hạng 2/4'),('04','Con thương binh hạng 3/4'),('05','Con thương binh hạng 4/4'),('06','Mồ côi'),('07','Hộ nghèo');
 INSERT IGNORE INTO DM_KhuyetTat (KhuyetTatID, TenKhuyetTat) VALUES
-('00','Không'),('01','Khiếm thị'),('02','Khiếm thính'),('03','Khuyết tật vận động'),('04','Khuyết tật trí tuệ');
+('0','Không'),('1','Khiếm thị'),('2','Khiếm thính'),('3','Khuyết tật vận động'),('4','Khuyết tật trí tuệ'),('5','Đa tật');
 INSERT IGNORE INTO DM_LuaHocSinh (LuaHocSinhID, TenLuaHocSinh) VALUES ('01','Đúng độ tuổi'),('02','Trên độ tuổi');
 INSERT IGNORE INTO DM_ChucVuLop (ChucVuLopID, TenChucVuLop) VALUES ('00','Không'),('01','Lớp trưởng'),('02','Lớp phó'),('03','Tổ trưởng');
 INSERT IGNORE INTO DM_ChucVuDoan (ChucVuDoanID, TenChucVuDoan) VALUES ('00','Không'),('01','Bí thư chi đoàn'),('02','Phó bí thư chi đoàn');
