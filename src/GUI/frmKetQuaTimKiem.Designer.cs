@@ -37,6 +37,7 @@ namespace ZalnoTo.GUI
             this.NoiSinhTK = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.rbBar = new DevComponents.DotNetBar.RibbonBar();
             this.btnXuatExcel = new DevComponents.DotNetBar.ButtonItem();
+            this.btnReport = new DevComponents.DotNetBar.ButtonItem();
             this.ckCheck = new DevComponents.DotNetBar.CheckBoxItem();
             this.btnThoat = new DevComponents.DotNetBar.ButtonItem();
             this.splitter1 = new System.Windows.Forms.Splitter();
@@ -190,6 +191,7 @@ namespace ZalnoTo.GUI
             this.rbBar.ForeColor = System.Drawing.Color.Red;
             this.rbBar.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.btnXuatExcel,
+            this.btnReport,
             this.ckCheck,
             this.btnThoat});
             this.rbBar.Location = new System.Drawing.Point(0, 0);
@@ -214,6 +216,17 @@ namespace ZalnoTo.GUI
             this.btnXuatExcel.SubItemsExpandWidth = 14;
             this.btnXuatExcel.Text = "Xuất ra Excel";
             this.btnXuatExcel.Click += new System.EventHandler(this.btnXuatExcel_Click);
+            // 
+            // btnReport
+            // 
+            this.btnReport.BeginGroup = true;
+            this.btnReport.Image = global::ZalnoTo.Properties.Resources.printer;
+            this.btnReport.ImagePaddingHorizontal = 8;
+            this.btnReport.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.btnReport.Name = "btnReport";
+            this.btnReport.SubItemsExpandWidth = 14;
+            this.btnReport.Text = "In danh sách";
+            this.btnReport.Click += new System.EventHandler(this.btnReport_Click);
             // 
             // ckCheck
             // 
@@ -914,6 +927,7 @@ namespace ZalnoTo.GUI
         private System.Windows.Forms.CheckBox HoVaTenMe;
         private System.Windows.Forms.CheckBox DonViCongTacBo;
         private DevComponents.DotNetBar.CheckBoxItem ckCheck;
+        private DevComponents.DotNetBar.ButtonItem btnReport;
         private DevComponents.DotNetBar.Controls.ProgressBarX tienTrinhbar;
     }
 }

@@ -258,6 +258,7 @@ namespace ZalnoTo.GUI
                                     {
                                         ArrayCheck[i].Enabled = true;
                                     }
+                                    Thread.CurrentThread.CurrentCulture = currentCulture;
                                     return;
                                 }
                             }
@@ -521,6 +522,7 @@ namespace ZalnoTo.GUI
                             this.releaseObject(xlWorkSheet);
                             this.releaseObject(xlWorkBook);
                             this.releaseObject(xlApp);
+                            Thread.CurrentThread.CurrentCulture = currentCulture;
                             MessageBox.Show("Xuất ra Excel thành công.");
                         }
                     }

@@ -994,7 +994,7 @@ namespace ZalnoTo.GUI
                 if (gdvDanhSachTruyVan.Rows.Count > 0 && gdvDanhSachTruyVan.CurrentRow != null)
                 {
                     string name = "";
-                    name = gdvDanhSachTruyVan.SelectedRows[0].Cells["TenLenhTruyVan"].Value.ToString();
+                    name = gdvDanhSachTruyVan.Rows[e.RowIndex].Cells["TenLenhTruyVan"].Value.ToString();
                     tbTenTruyVan.Text = name;
 
                     XmlTextReader obj = new XmlTextReader(AppDomain.CurrentDomain.BaseDirectory + fileXML);
