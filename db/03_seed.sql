@@ -47,7 +47,7 @@ INSERT IGNORE INTO DM_TinhTrangHonNhan (TinhTrangHonNhanID, TenTinhTrangHonNhan)
 INSERT IGNORE INTO DM_DienUuDai (DienUuDaiID, TenDienUuDai) VALUES ('00','Không'),('01','Con thương binh, liệt sĩ'),('02','Hộ nghèo');
 -- Codes as the statistics count them: 01 child of a war martyr, 02-05 child of a war invalid, 06 orphan, 07 poor household.
 INSERT IGNORE INTO DM_DienUuTien (DienUuTienID, TenDienUuTien) VALUES ('00','Không'),('01','Con liệt sĩ'),('02','Con thương binh hạng 1/4'),
-('03','Con thương binh hạng 2/4'),('04','Con thương binh hạng 3/4'),('05','Con thương binh hạng 4/4'),('06','Mồ côi'),('07','Hộ nghèo');
+('03','Con thương binh hạng 2/4'),('04','Con thương binh hạng 3/4'),('05','Con thương binh hạng 4/4'),('06','Con mồ côi'),('07','Con hộ nghèo');
 INSERT IGNORE INTO DM_KhuyetTat (KhuyetTatID, TenKhuyetTat) VALUES
 ('0','Không'),('1','Khiếm thị'),('2','Khiếm thính'),('3','Khuyết tật vận động'),('4','Khuyết tật trí tuệ'),('5','Đa tật');
 INSERT IGNORE INTO DM_LuaHocSinh (LuaHocSinhID, TenLuaHocSinh) VALUES ('01','Đúng độ tuổi'),('02','Trên độ tuổi');

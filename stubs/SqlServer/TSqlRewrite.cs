@@ -60,8 +60,8 @@ namespace SqlServer
         static string Restore(string lit)
         {
             string body = lit.Substring(lit[0] == '\'' ? 1 : 2, lit.Length - (lit[0] == '\'' ? 2 : 3));
-            if (string.Equals(body, "True", StringComparison.OrdinalIgnoreCase)) return "1";
-            if (string.Equals(body, "False", StringComparison.OrdinalIgnoreCase)) return "0";
+            if (string.Equals(body, "True", StringComparison.OrdinalIgnoreCase)) return " 1 ";
+            if (string.Equals(body, "False", StringComparison.OrdinalIgnoreCase)) return " 0 ";
             var d = MdyDate.Match(body);
             if (d.Success) return "'" + d.Groups[3].Value + "-" + d.Groups[1].Value + "-" + d.Groups[2].Value + "'";
             return lit;
