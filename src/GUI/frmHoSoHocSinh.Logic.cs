@@ -102,13 +102,32 @@ namespace ZalnoTo.GUI
             gdvSucKhoe_TabSucKhoe.AddColumns("TextBox", "CanNang", "Cân nặng", 70, true, true, "MC");
 
             gdvKyLuat_TabKyLuat.AutoGenerateColumns = false;
-            gdvKyLuat_TabKyLuat.AddColumns("TextBox", "FK_HinhThucKyLuatID", "Hình thức", 90, true, true, "ML");
+            gdvKyLuat_TabKyLuat.AddColumns("TextBox", "TenHinhThucKyLuat", "Hình thức", 90, true, true, "ML");
             gdvKyLuat_TabKyLuat.AddColumns("TextBox", "NgayKyLuat", "Ngày bắt đầu", 90, true, true, "MC", "dd/MM/yyyy");
             gdvKyLuat_TabKyLuat.AddColumns("TextBox", "NgayKetThuc", "Ngày kết thúc", 90, true, true, "MC", "dd/MM/yyyy");
             gdvKyLuat_TabKyLuat.AddColumns("TextBox", "NguoiQuyetDinh", "Người quyết định", 120, true, true, "ML");
 
             gdv_TabKhenThuong.AutoGenerateColumns = false;
             gdvSuKien_TabKhac.AutoGenerateColumns = false;
+
+            gdvHocLuc_TabKhac.AutoGenerateColumns = false;
+            gdvHocLuc_TabKhac.AddColumns("TextBox", "FK_NamHocID", "Năm học", 70, true, true, "MC");
+            gdvHocLuc_TabKhac.AddColumns("TextBox", "FK_HocKyID", "Học kỳ", 60, true, true, "MC");
+            gdvHocLuc_TabKhac.AddColumns("TextBox", "TenHocLuc", "Học lực", 90, true, true, "MC");
+            gdvHocLuc_TabKhac.AddColumns("TextBox", "TenHanhKiem", "Hạnh kiểm", 90, true, true, "MC");
+        }
+
+        /// <summary>Adds to dt the column cotTen holding the lookup's name (ma/ten) for each row's code.</summary>
+        private static void ThemTen(DataTable dt, string cotMa, string cotTen, DataTable dm)
+        {
+            if (dt == null) return;
+            dt.Columns.Add(cotTen);
+            foreach (DataRow r in dt.Rows)
+            {
+                DataRow[] f = dm.Select("ma = '" + Chuoi(r, cotMa).Replace("'", "''") + "'");
+                r[cotTen] = f.Length > 0 ? f[0]["ten"] : r[cotMa];
+            }
+            dt.AcceptChanges();
         }
 
         private static void BindCombo(ComboBox cb, DataTable dt, string value, string display)
@@ -243,7 +262,8 @@ namespace ZalnoTo.GUI
         private static void ChonGiaTri(ComboBox cb, string value)
         {
             cb.SelectedValue = value;
-            if (cb.SelectedValue == null || cb.SelectedValue.ToString() != value) cb.SelectedIndex = -1;
+            // A bound combo told -1 once moves to its first item (its list keeps a position): told twice, it stays empty.
+            if (cb.SelectedValue == null || cb.SelectedValue.ToString() != value) cb.SelectedIndex = cb.SelectedIndex = -1;
         }
 
         private static string GiaTri(ComboBox cb)
@@ -328,7 +348,7 @@ namespace ZalnoTo.GUI
                 cbNangKhieu_TabCaNhan })
             {
                 if (lstGiuLai.Contains(c)) continue;
-                if (c is ComboBox) ((ComboBox)c).SelectedIndex = -1; else c.Text = "";
+                if (c is ComboBox) ChonGiaTri((ComboBox)c, ""); else c.Text = "";
             }
             dateNgaySinh.Value = dtpNgayKetNapDoanDoi_TabCaNhan.Value = DateTime.MinValue;
             dtpNgayKetNapDang_TabCaNhan.Value = dtpNgayKetNapDangChinhThuc_TabCaNhan.Value = DateTime.MinValue;
@@ -440,6 +460,7 @@ namespace ZalnoTo.GUI
                 }
                 LuuHienTai();
                 LuuSucKhoe();
+                LuuSuKien();
                 LibMessage.ShowDialog("Cập nhật thành công");
                 if (m_lstLop.Count > 0) LoadDanhSachHocSinh(m_lstLop, m_sHocSinhID);
                 LoadHoSo(m_sHocSinhID);
@@ -900,6 +921,7 @@ namespace ZalnoTo.GUI
         private void LoadKyLuat()
         {
             dtKyLuat = m_sHocSinhID == "" ? null : objKyLuatDAO.Load_Items_Into_List(LocHocSinh());
+            ThemTen(dtKyLuat, "FK_HinhThucKyLuatID", "TenHinhThucKyLuat", (DataTable)cbHinhThucKyLuat_TabKyLuat.DataSource);
             gdvKyLuat_TabKyLuat.DataSource = dtKyLuat;
             m_sKyLuat = "";
             HienKyLuat(gdvKyLuat_TabKyLuat.CurrentRow == null ? -1 : gdvKyLuat_TabKyLuat.CurrentRow.Index);
@@ -1007,7 +1029,24 @@ namespace ZalnoTo.GUI
             dtSuKien = m_sHocSinhID == "" ? null : objSuKienDAO.Load_Items_Into_List(LocHocSinh());
             gdvSuKien_TabKhac.DataSource = dtSuKien;
             if (dtSuKien == null || dtSuKien.Rows.Count == 0) gdvSuKien_RowEnter(null, new DataGridViewCellEventArgs(0, -1));
-            gdvHocLuc_TabKhac.DataSource = m_sHocSinhID == "" ? null : objHoSoBLL.Load_Danh_Muc("HienTaiHanhKiemHS", "HocSinhID = '" + m_sHocSinhID.Replace("'", "''") + "'");
+            DataTable dtHocLuc = m_sHocSinhID == "" ? null : objHoSoBLL.Load_Danh_Muc("HienTaiHanhKiemHS", "HocSinhID = '" + m_sHocSinhID.Replace("'", "''") + "'");
+            ThemTen(dtHocLuc, "FK_HocLucID", "TenHocLuc", objHoSoBLL.SelectTable("SELECT HocLucID AS ma, TenHocLuc AS ten FROM DM_HocLuc"));
+            ThemTen(dtHocLuc, "FK_HanhKiemID", "TenHanhKiem", objHoSoBLL.SelectTable("SELECT HanhKiemID AS ma, TenHanhKiem AS ten FROM DM_HanhKiem"));
+            gdvHocLuc_TabKhac.DataSource = dtHocLuc;
+        }
+
+        /// <summary>The events typed into the grid are stored as a whole, as the family rows are.</summary>
+        private void LuuSuKien()
+        {
+            if (dtSuKien == null) return;
+            gdvSuKien_TabKhac.EndEdit();
+            BindingContext[dtSuKien].EndCurrentEdit();
+            if (dtSuKien.GetChanges() == null) return;
+            objSuKienDAO.Delete(m_sHocSinhID);
+            foreach (DataRow r in dtSuKien.Rows)
+                if (r.RowState != DataRowState.Deleted && (Chuoi(r, "SuKien") != "" || r["NgayThang"] != DBNull.Value))
+                    objSuKienDAO.Create_Update(new Hs_Hososukien(m_sHocSinhID, r["NgayThang"] == DBNull.Value ? "" : Ngay(r, "NgayThang").ToString("d"),
+                        0, Chuoi(r, "SuKien"), Chuoi(r, "GhiChu"), false), "N");
         }
 
         private void gdvSuKien_RowEnter(object sender, DataGridViewCellEventArgs e)

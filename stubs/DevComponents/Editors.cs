@@ -91,6 +91,7 @@ namespace DevComponents.Editors.DateTimeAdv
                     base.Format = format == eDateTimePickerFormat.Custom ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
                     base.CustomFormat = customFormat;
                 }
+                Invalidate(); // Mono repaints on a new value or format kind, not on a new custom format (the blank " ")
             }
             finally
             {

@@ -33,6 +33,7 @@ namespace ZalnoTo.Tests
             new Hs_SuckhoeBLL(conn).Delete(id);
             new Hs_HientaiBLL(conn).Delete(id);
             new Hs_KyluathocsinhDAO(conn).Delete(new Hs_Kyluathocsinh { Fk_Hocsinhid = id });
+            new Hs_HososukienDAO(conn).Delete(id);
         }
 
         private string Loc(string extra = "") => "FK_HocSinhID = '" + id + "'" + extra;
@@ -116,6 +117,20 @@ namespace ZalnoTo.Tests
             DataTable dt = dao.Load_Items_Into_List(Loc());
             Assert.Single(dt.Rows);
             Assert.Equal("02", dt.Rows[0]["FK_HinhThucKyLuatID"].ToString());
+        }
+
+        [Fact]
+        public void Events_NumberedInOrder_EmptyDateStoredAsNull_DeletedAsAWhole()
+        {
+            var dao = new Hs_HososukienDAO(conn);
+            dao.Create_Update(new Hs_Hososukien(id, new DateTime(2026, 11, 20).ToString("d"), 0, "Hội khỏe Phù Đổng", "Giải nhì", false), "N");
+            dao.Create_Update(new Hs_Hososukien(id, "", 0, "Chuyển chỗ ở", "", false), "N");
+            DataTable dt = dao.Load_Items_Into_List(Loc());
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal(new DateTime(2026, 11, 20), Convert.ToDateTime(dt.Select("MaCaBiet = 1")[0]["NgayThang"]));
+            Assert.Equal(DBNull.Value, dt.Select("MaCaBiet = 2")[0]["NgayThang"]);
+            dao.Delete(id);
+            Assert.Empty(dao.Load_Items_Into_List(Loc()).Rows);
         }
     }
 }
