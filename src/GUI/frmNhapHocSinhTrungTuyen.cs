@@ -755,6 +755,7 @@ namespace ZalnoTo.GUI
                     MessageBox.Show(ex.ToString(), "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+            Thread.CurrentThread.CurrentCulture = currCulture;
 
 
         }

@@ -43,9 +43,9 @@ namespace ZalnoTo.GUI
         /// </summary>
         private void btnXuat_Click(object sender, EventArgs e)
         {
+            System.Globalization.CultureInfo currentCI = System.Threading.Thread.CurrentThread.CurrentCulture;
             try
             {
-                System.Globalization.CultureInfo currentCI = System.Threading.Thread.CurrentThread.CurrentCulture;
                 // The en-US culture is set before any Excel call so that Interop calls and number
                 // or text conversions behave the same whatever regional settings the machine has.
                 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
@@ -80,6 +80,7 @@ namespace ZalnoTo.GUI
             {
                 MessageBox.Show("Không tìm thấy mẫu ExcelTemplate", "ZalnoTo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             } 
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = currentCI; }
         }
         /// <summary>
         /// Xuất thành công
