@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static ZalnoTo.Tests.FormAccess;
 using ZalnoTo.BLL;
 using ZalnoTo.Entity;
 using ZalnoTo.GUI;
@@ -40,9 +41,7 @@ namespace ZalnoTo.Tests
                 Sql("INSERT INTO HS_PhanLop (FK_HocSinhID, FK_LopHocID, FK_HocKyID, FK_NamHocID, STT, isLocked) VALUES (@p0,@p1,@p2,@p3,@p4,0)", id, lop, hk, nam, ++stt);
             }
             // Messages the screens show ("Cập nhật thành công", warnings) are closed as they open.
-            closer = new Timer { Interval = 200 };
-            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.Close(); break; } };
-            closer.Start();
+            closer = CloseModals();
         }
 
         public void Dispose()
@@ -64,12 +63,6 @@ namespace ZalnoTo.Tests
                 cmd.ExecuteNonQuery();
             }
         }
-
-        static object Call(object o, string m, params object[] args) =>
-            o.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-
-        static T Field<T>(object o, string n) =>
-            (T)o.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
         void Absent(string id, string kind, string day, string term = null) =>
             new Hs_ChitietnghihocBLL(AppVariable.g_strConnection_ZalnoTo).Create_Update(new Hs_Chitietnghihoc

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Common.BLL;
 using Xunit;
+using static ZalnoTo.Tests.FormAccess;
 using ZalnoTo.GUI;
 
 namespace ZalnoTo.Tests
@@ -58,16 +59,6 @@ namespace ZalnoTo.Tests
         }
 
         static DataTable Q(string sql) { return Db.SelectTable(sql); }
-
-        static object Call(object form, string method, params object[] args)
-        {
-            return form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
 
         static void Click(object form, string handler) { Call(form, handler, null, EventArgs.Empty); }
 

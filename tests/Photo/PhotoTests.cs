@@ -5,6 +5,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static ZalnoTo.Tests.FormAccess;
 using ZalnoTo.GUI;
 
 namespace ZalnoTo.Tests
@@ -37,9 +38,7 @@ namespace ZalnoTo.Tests
                 photo.Save(picked, ImageFormat.Jpeg);
             }
             // The form's messages ("Cập nhật thành công", or that the photo service is not running) are closed as they open.
-            var closer = new Timer { Interval = 200 };
-            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.Close(); break; } };
-            closer.Start();
+            var closer = CloseModals();
             try
             {
                 var form = new frmNapAnh();
@@ -78,9 +77,7 @@ namespace ZalnoTo.Tests
             for (int i = 0; i < 2; i++)
                 using (var photo = new Bitmap(40 + i * 10, 50))
                     photo.Save(files[i] = Path.Combine(dir, ids[i] + ".jpg"), ImageFormat.Jpeg);
-            var closer = new Timer { Interval = 200 };
-            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.Close(); break; } };
-            closer.Start();
+            var closer = CloseModals();
             try
             {
                 // What "Nạp ảnh nhiều học sinh" hands its worker: the picked files (paths as this system's file dialog

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Common.BLL;
 using Microsoft.Office.Interop.Excel;
 using Xunit;
+using static ZalnoTo.Tests.FormAccess;
 using ZalnoTo.GUI;
 
 namespace ZalnoTo.Tests
@@ -66,16 +67,6 @@ namespace ZalnoTo.Tests
             }
         }
 
-        private static object Call(object form, string method, params object[] args)
-        {
-            return form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
         /// <summary>The class's file as "Xuất ra Excel" (template: "Xuất mẫu nhập hồ sơ") writes it.</summary>
         private string Export(bool template)
         {
@@ -111,9 +102,7 @@ namespace ZalnoTo.Tests
         /// <summary>Runs the import of one file as "Nạp Hồ Sơ" does (en-US, "/" dates), closing its messages.</summary>
         private static void Import(string file)
         {
-            var closer = new System.Windows.Forms.Timer { Interval = 200 };
-            closer.Tick += (s, e) => { foreach (Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal) { f.Close(); break; } };
-            closer.Start();
+            var closer = CloseModals();
             CultureInfo ci = Thread.CurrentThread.CurrentCulture;
             try
             {

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Common.BLL;
 using NPOI.HSSF.UserModel;
 using Xunit;
+using static ZalnoTo.Tests.FormAccess;
 using ZalnoTo.GUI;
 
 namespace ZalnoTo.Tests
@@ -72,16 +73,6 @@ namespace ZalnoTo.Tests
             Db.ExecuteQuery("INSERT INTO HS_HocSinhHocLuc (FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_HocLucID) VALUES ('" + id + "','01','" + Nam + "','" + hocLuc + "')");
             for (int i = 0; chaMe != null && i < chaMe.Length; i++)
                 Db.ExecuteQuery("INSERT INTO HS_GiaDinhHocSinh (FK_HocSinhID, HoVaTen, NamSinh, FK_QuanHeGiaDinhID, GD_DienThoai) VALUES ('" + id + "', N'" + chaMe[i] + "', '198" + i + "', '0" + (i + 1) + "', '091" + i + "')");
-        }
-
-        static object Call(object o, string m, params object[] a)
-        {
-            return o.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, a);
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
         static void Click(object o, string handler) { Call(o, handler, null, EventArgs.Empty); }

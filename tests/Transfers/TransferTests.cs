@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Common.BLL;
 using DTutility.DAL;
 using Xunit;
+using static ZalnoTo.Tests.FormAccess;
 using ZalnoTo.BLL;
 using ZalnoTo.Entity;
 using ZalnoTo.GUI;
@@ -49,9 +50,7 @@ namespace ZalnoTo.Tests
                 Sql("INSERT INTO HS_PhanLop (FK_HocSinhID, FK_LopHocID, FK_HocKyID, FK_NamHocID, STT, isLocked) VALUES ('{0}','{1}','{2}','{3}',{4},0)", Id(i), lop1, hk, nam, i);
             }
             // The screens' messages are closed as they open ("Xóa …, tiếp tục xóa?" closes as not "No").
-            closer = new System.Windows.Forms.Timer { Interval = 200 };
-            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.Close(); break; } };
-            closer.Start();
+            closer = CloseModals();
         }
 
         public void Dispose()
