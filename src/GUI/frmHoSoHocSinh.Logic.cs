@@ -649,7 +649,8 @@ namespace ZalnoTo.GUI
         {
             DataTable dtAll = m_sHocSinhID == "" ? new DataTable() : objSucKhoeBLL.Load_Items_Into_List(LocHocSinh());
             gdvSucKhoe_TabSucKhoe.DataSource = dtAll;
-            DataRow[] rows = m_sHocSinhID == "" ? new DataRow[0] : objSucKhoeBLL.Load_Items_Into_List(LocHocSinhKy(cbNamHoc_TabSucKhoe, cbHocKy_TabSucKhoe)).Select();
+            DataRow[] rows = m_sHocSinhID == "" ? new DataRow[0] : dtAll.Select("FK_NamHocID = '" + GiaTri(cbNamHoc_TabSucKhoe).Replace("'", "''")
+                + "' AND FK_HocKyID = '" + GiaTri(cbHocKy_TabSucKhoe).Replace("'", "''") + "'");
             DataRow r = rows.Length > 0 ? rows[0] : null;
             txtChieuCao_TabSucKhoe.Text = r == null ? "" : Chuoi(r, "ChieuCao");
             txtCanNang_TabSucKhoe.Text = r == null ? "" : Chuoi(r, "CanNang");
