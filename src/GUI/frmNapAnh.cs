@@ -152,7 +152,7 @@ namespace ZalnoTo.GUI
                 }
 
                 string strMaHocSinh = txtMaHocSinh.Text.Trim();
-                string strFileName = AppDomain.CurrentDomain.BaseDirectory + @"Anh\" + strMaHocSinh + ".jpg";
+                string strFileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Anh", strMaHocSinh + ".jpg");
                 // When the chosen file is already the target in the Anh folder, nothing is copied
                 // or uploaded.
                 if (_strFileName != strFileName)
@@ -160,7 +160,7 @@ namespace ZalnoTo.GUI
                     var fileinfo = new FileInfo(_strFileName);
                     if (fileinfo.Exists)
                     {
-                        string folder = AppDomain.CurrentDomain.BaseDirectory + "Anh";
+                        string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Anh");
                         if (!Directory.Exists(folder)) Directory.CreateDirectory(folder);
                         // Files under 100000 bytes are copied as they are, overwriting any earlier
                         // copy. Larger ones are re-encoded as JPEG into the same target path.

@@ -456,6 +456,8 @@ namespace ZalnoTo.GUI
                     // Column 0 gets 1-based numbers by position, which relies on grid rows being
                     // in the same order as the table rows.
                     gvDanhSachHocSinh.Rows[i].Cells[0].Value = Convert.ToString(i + 1);
+                    // Mono's link cells do not take the column's UseColumnTextForLinkValue when rows are made.
+                    ((DataGridViewLinkCell)gvDanhSachHocSinh.Rows[i].Cells["DuongDanToiTepAnh"]).UseColumnTextForLinkValue = true;
                 }
             }
         }
