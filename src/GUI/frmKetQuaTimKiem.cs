@@ -66,7 +66,7 @@ namespace ZalnoTo.GUI
                         DataRow r = dtPrint.NewRow();
                         r["HocSinhID"] = dt.Rows[i]["ma"].ToString();
                         r["HoVaTenHocSinh"] = dt.Rows[i]["HoVaTenHocSinh"].ToString();
-                        r["NgaySinh"] = dt.Rows[i]["NgaySinh"].ToString();
+                        r["NgaySinh"] = dt.Rows[i]["NgaySinh"];
                         if (dt.Rows[i]["GioiTinh"].ToString() == "0") r["GioiTinh"] = "Nam";
                         else r["GioiTinh"] = "Nữ";
                         r["NoiSinh"] = dt.Rows[i]["NoiSinh"].ToString();
@@ -130,7 +130,7 @@ namespace ZalnoTo.GUI
                         DataRow r = dtExcel.NewRow();
                         r["ma"] = dt.Rows[i]["ma"].ToString();
                         r["HoVaTenHocSinh"] = dt.Rows[i]["HoVaTenHocSinh"].ToString();
-                        r["NgaySinh"] = dt.Rows[i]["NgaySinh"].ToString();
+                        r["NgaySinh"] = dt.Rows[i]["NgaySinh"];
                         r["NhapThangNam"] = dt.Rows[i]["NhapThangNam"].ToString();
                         r["NhapNam"] = dt.Rows[i]["NhapNam"].ToString();
                         if (dt.Rows[i]["GioiTinh"].ToString() == "0") r["GioiTinh"] = "Nam";

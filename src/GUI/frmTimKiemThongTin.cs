@@ -510,6 +510,8 @@ namespace ZalnoTo.GUI
                     try
                     {
                         xmlWriteText = new XmlTextWriter(AppDomain.CurrentDomain.BaseDirectory + fileXML, System.Text.Encoding.UTF8);
+                        // Indented, as XmlDocument.Save writes: the readers skip an element that directly follows the one read.
+                        xmlWriteText.Formatting = Formatting.Indented;
                         xmlWriteText.WriteStartDocument();
                         xmlWriteText.WriteStartElement("Querys");
 

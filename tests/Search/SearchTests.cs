@@ -284,5 +284,47 @@ namespace ZalnoTo.Tests
             }
             finally { form.Dispose(); File.Delete(file); }
         }
+
+        [Fact]
+        public void J77_The_first_query_saved_in_a_new_file_opens_with_its_date_and_runs()
+        {
+            var form = new frmTimKiemThongTin();
+            Answer(form.Show);
+            try
+            {
+                Field<CheckBox>(form, "ckToanTruong").Checked = true;
+                Condition(form, 0, "GioiTinh", 0, "1");
+                Field<TextBox>(form, "tbTenTruyVan").Text = "Nữ";
+                Answer(() => Click(form, "btnGhiTruyvan_Click"));
+            }
+            finally { form.Dispose(); }
+
+            form = new frmTimKiemThongTin();
+            Answer(form.Show);
+            try
+            {
+                var list = Field<DataGridView>(form, "gdvDanhSachTruyVan");
+                Assert.IsType<DateTime>(list.Rows[0].Cells["NgayThang"].Value);
+                Call(form, "gdvDanhSachTruyVan_RowEnter", list, new DataGridViewCellEventArgs(0, 0));
+                Field<CheckBox>(form, "ckToanTruong").Checked = true;
+                Assert.Equal(new[] { "T23000000002" }, Search(form));
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void J77_Results_list_a_student_without_a_birth_date()
+        {
+            Db.ExecuteQuery("UPDATE HS_HoSoHocSinh SET NgaySinh = NULL WHERE HocSinhID = 'T23000000003'");
+            var form = new frmTimKiemThongTin();
+            Answer(form.Show);
+            try
+            {
+                Field<CheckBox>(form, "ckToanTruong").Checked = true;
+                Condition(form, 0, "HoVaTenHocSinh", 1, "Hùng");
+                Assert.Equal(new[] { "T23000000003" }, Search(form));
+            }
+            finally { form.Dispose(); }
+        }
     }
 }
