@@ -98,8 +98,8 @@ namespace ZalnoTo.GUI
             gdvSucKhoe_TabSucKhoe.AutoGenerateColumns = false;
             gdvSucKhoe_TabSucKhoe.AddColumns("TextBox", "FK_NamHocID", "Năm học", 70, true, true, "MC");
             gdvSucKhoe_TabSucKhoe.AddColumns("TextBox", "FK_HocKyID", "Học kỳ", 60, true, true, "MC");
-            gdvSucKhoe_TabSucKhoe.AddColumns("TextBox", "ChieuCao", "Chiều cao", 70, true, true, "MC");
-            gdvSucKhoe_TabSucKhoe.AddColumns("TextBox", "CanNang", "Cân nặng", 70, true, true, "MC");
+            gdvSucKhoe_TabSucKhoe.AddColumns("TextBox", "ChieuCao", "Chiều cao", 70, true, true, "MC", "0.###");
+            gdvSucKhoe_TabSucKhoe.AddColumns("TextBox", "CanNang", "Cân nặng", 70, true, true, "MC", "0.###");
 
             gdvKyLuat_TabKyLuat.AutoGenerateColumns = false;
             gdvKyLuat_TabKyLuat.AddColumns("TextBox", "TenHinhThucKyLuat", "Hình thức", 90, true, true, "ML");
@@ -247,6 +247,12 @@ namespace ZalnoTo.GUI
         private static string Chuoi(DataRow r, string col)
         {
             return r[col] == DBNull.Value ? "" : r[col].ToString();
+        }
+
+        /// <summary>A height or weight as typed: the entity keeps a float, which the database widens to a double.</summary>
+        private static string So(DataRow r, string col)
+        {
+            return r[col] == DBNull.Value ? "" : Convert.ToSingle(r[col]).ToString();
         }
 
         private static bool Co(DataRow r, string col)
@@ -652,14 +658,14 @@ namespace ZalnoTo.GUI
             DataRow[] rows = m_sHocSinhID == "" ? new DataRow[0] : dtAll.Select("FK_NamHocID = '" + GiaTri(cbNamHoc_TabSucKhoe).Replace("'", "''")
                 + "' AND FK_HocKyID = '" + GiaTri(cbHocKy_TabSucKhoe).Replace("'", "''") + "'");
             DataRow r = rows.Length > 0 ? rows[0] : null;
-            txtChieuCao_TabSucKhoe.Text = r == null ? "" : Chuoi(r, "ChieuCao");
-            txtCanNang_TabSucKhoe.Text = r == null ? "" : Chuoi(r, "CanNang");
+            txtChieuCao_TabSucKhoe.Text = r == null ? "" : So(r, "ChieuCao");
+            txtCanNang_TabSucKhoe.Text = r == null ? "" : So(r, "CanNang");
             ChonGiaTri(cbNhomMau_TabSucKhoe, r == null ? "" : Chuoi(r, "FK_NhomMauID"));
             ChonGiaTri(cbThiLuc_TabSucKhoe, r == null ? "" : Chuoi(r, "FK_ThiLucID"));
             ckChatDocDaCam_TabSucKhoe.Checked = r != null && Co(r, "ChatDocDaCam");
             ckTaiNan_TabSucKhoe.Checked = r != null && Co(r, "TaiNan");
             ckKhamDinhKy_TabSucKhoe.Checked = r != null && Co(r, "KhamDinhKy");
-            ckBenhTieuChay_TabSucKhoe.Checked = r != null && Co(r, "TieuChay");
+            ckBenhTieuChay_TabSucKhoe.Checked = r != null && Co(r, "Phoi");
             ckBenhHoHap_TabSucKhoe.Checked = r != null && Co(r, "HoHap");
             ckBenhNgoaiDa_TabSucKhoe.Checked = r != null && Co(r, "NgoaiDa");
             rtbGhiChu_TabSucKhoe.Text = r == null ? "" : Chuoi(r, "GhiChu");
@@ -678,8 +684,10 @@ namespace ZalnoTo.GUI
             obj.Chatdocdacam = ckChatDocDaCam_TabSucKhoe.Checked;
             obj.Tainan = ckTaiNan_TabSucKhoe.Checked;
             obj.Khamdinhky = ckKhamDinhKy_TabSucKhoe.Checked;
-            obj.Phoi = false;
-            obj.Tieuchay = ckBenhTieuChay_TabSucKhoe.Checked;
+            // The box ckBenhTieuChay is labelled "Bệnh tim mạch" (heart): the table has no heart column, so it
+            // takes Phoi (chest), the column no box fills, rather than TieuChay (diarrhoea).
+            obj.Phoi = ckBenhTieuChay_TabSucKhoe.Checked;
+            obj.Tieuchay = false;
             obj.Hohap = ckBenhHoHap_TabSucKhoe.Checked;
             obj.Ngoaida = ckBenhNgoaiDa_TabSucKhoe.Checked;
             obj.Ghichu = rtbGhiChu_TabSucKhoe.Text.Trim();

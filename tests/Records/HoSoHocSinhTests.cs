@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Windows.Forms;
 using Xunit;
 using ZalnoTo.BLL;
 using ZalnoTo.DAL;
 using ZalnoTo.Entity;
+using ZalnoTo.GUI;
 
 namespace ZalnoTo.Tests
 {
@@ -76,6 +78,35 @@ namespace ZalnoTo.Tests
             DataTable dt = bll.Load_Items_Into_List(Loc(" AND FK_NamHocID = '2026' AND FK_HocKyID = '01'"));
             Assert.Single(dt.Rows);
             Assert.Equal(125.0, Convert.ToDouble(dt.Rows[0]["ChieuCao"]));
+        }
+
+        [Fact]
+        public void Health_TabOfTheForm_ShowsTheHeightAsTypedAndStoresTheHeartBoxInPhoi()
+        {
+            CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(conn));
+            Assert.True(AppVariable.Load_GlobalVar_FromDB());
+            var form = new frmHoSoHocSinh(conn);
+            var closer = FormAccess.CloseModals();
+            try
+            {
+                form.Show();
+                FormAccess.Call(form, "LoadHoSo", id);
+                FormAccess.Field<Control>(form, "txtChieuCao_TabSucKhoe").Text = 1.45f.ToString();
+                FormAccess.Field<CheckBox>(form, "ckBenhTieuChay_TabSucKhoe").Checked = true;
+                FormAccess.Call(form, "LuuSucKhoe");
+                FormAccess.Call(form, "LoadSucKhoe");
+                Assert.Equal(1.45f.ToString(), FormAccess.Field<Control>(form, "txtChieuCao_TabSucKhoe").Text);
+                Assert.Equal(1.45.ToString(), FormAccess.Field<DataGridView>(form, "gdvSucKhoe_TabSucKhoe").Rows[0].Cells["ChieuCao"].FormattedValue);
+                Assert.True(FormAccess.Field<CheckBox>(form, "ckBenhTieuChay_TabSucKhoe").Checked);
+                DataRow r = new Hs_SuckhoeBLL(conn).Load_Items_Into_List(Loc()).Rows[0];
+                Assert.True(Convert.ToBoolean(r["Phoi"]));
+                Assert.False(Convert.ToBoolean(r["TieuChay"]));
+            }
+            finally
+            {
+                closer.Dispose();
+                form.Dispose();
+            }
         }
 
         [Fact]
