@@ -258,8 +258,9 @@ namespace ZalnoTo.GUI
         {
             if (MessageBox.Show("Bạn có muốn xoá file đã chọn không.", "Hỏi đáp", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
-                foreach (DataGridViewRow dr in gdvNapHoSo.Rows)
+                for (int k = gdvNapHoSo.Rows.Count - 1; k >= 0; k--)
                 {
+                    DataGridViewRow dr = gdvNapHoSo.Rows[k];
                     // Only rows whose check cell holds true are removed; null, empty and "false"
                     // values are skipped before the cast.
                     if (dr.Cells[0].Value != null && dr.Cells[0].Value.ToString() != "" && dr.Cells[0].Value.ToString() != "false")
@@ -733,8 +734,7 @@ namespace ZalnoTo.GUI
                     }
                     #endregion
 
-                    // In transfer mode no class is created or cleared; bktphanlop keeps the value
-                    // it already has.
+                    // In transfer mode no class is created or cleared; the students are placed in it.
                     if (KTChuyenTruong != 1)
                     {
                         if (CheckLopHocCoHocSinh(strLopHocID))
@@ -771,6 +771,8 @@ namespace ZalnoTo.GUI
                                 bktphanlop = true;
                         }
                     }
+                    else
+                        bktphanlop = true;
                 }
                 else
                 {
@@ -852,9 +854,8 @@ namespace ZalnoTo.GUI
                     // empty cell is rejected too.
                     if (strGioiTinh.CompareTo("0") != 0 && strGioiTinh.CompareTo("1") != 0)
                     {
-                        // The cell reference uses the template's fixed column order (index 1 is
-                        // 'A') and does not use the position found in the header row.
-                        cCot = (char)((int)'A' + GioiTinh_IDX - 1);
+                        // The cell reference uses the column found in the header row (1 is 'A').
+                        cCot = (char)((int)'A' + nViTriCot[GioiTinh_IDX] - 1);
                         MessageBox.Show("Lỗi danh mục giới tính (0 - Nam, 1 - Nữ) tại ô (" + cCot.ToString() + ", " + i + ").\n");
                         return;
                     }
@@ -1393,6 +1394,7 @@ namespace ZalnoTo.GUI
                     if (bXuatHienCot[STT_IDX] == 1)
                     {
                         #region 1 Khởi tạo Hồ Sơ Cho Học Sinh
+                        bool bHocSinhMoi = objHosohocsinhBLL.CheckIDExistInDB(strHocSinhID) == 0;
                         objThongtinhocsinhBLL.importdatatohoso(
                             strHocSinhID,
                             strHo,
@@ -1431,10 +1433,9 @@ namespace ZalnoTo.GUI
                             bOTroDiHoc,
                             strKhoangCachDenTruong);
 
-                        // This runs after the profile call. IDs reported as absent are listed as
-                        // newly created and get the extra import call; the others are listed as
-                        // updated.
-                        if (objHosohocsinhBLL.CheckIDExistInDB(strHocSinhID) == 0)
+                        // Asked before the profile call: IDs that were absent are listed as newly
+                        // created and get the extra import call; the others are listed as updated.
+                        if (bHocSinhMoi)
                         {
                             DanhSachMaHocSinhMoiTaoLap += strHocSinhID + ",";
                             objThongtinhocsinhBLL.Importdatatoanhhocsinh(strHocSinhID);
@@ -1579,7 +1580,7 @@ namespace ZalnoTo.GUI
                 {
                     if (KTChuyenTruong == 1)
                     {
-                        Common.Messages.ShowDialog("Học sinh có mã " + DanhSachMaHocSinhMoiTaoLap + " đăng ký chuyển trường thành công.");
+                        Common.Messages.ShowDialog("Học sinh có mã " + DanhSachMaHocSinhDaTonTai + " đăng ký chuyển trường thành công.");
                         KTChuyenTruong = 0;
                         this.Close();
                     }

@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -48,6 +49,7 @@ namespace ZalnoTo.Tests
 
         public void Dispose()
         {
+            Sql("DELETE FROM HS_ChuyenTruong WHERE FK_LopHocID IN (@p0, @p1)", lop, lopMoi);
             Sql("DELETE FROM HS_GiaDinhHocSinh WHERE FK_HocSinhID IN (SELECT FK_HocSinhID FROM HS_PhanLop WHERE FK_LopHocID IN (@p0, @p1))", lop, lopMoi);
             Sql("DELETE FROM HS_AnhHocSinh WHERE FK_HocSinhID IN (SELECT FK_HocSinhID FROM HS_PhanLop WHERE FK_LopHocID IN (@p0, @p1))", lop, lopMoi);
             Sql("DELETE FROM HS_HoSoHocSinh WHERE HocSinhID IN (SELECT FK_HocSinhID FROM HS_PhanLop WHERE FK_LopHocID IN (@p0, @p1))", lop, lopMoi);
@@ -99,18 +101,20 @@ namespace ZalnoTo.Tests
             app.Quit();
         }
 
-        /// <summary>Runs the import of one file as "Nạp Hồ Sơ" does (en-US, "/" dates), closing its messages.</summary>
-        private static void Import(string file)
+        /// <summary>Runs the import of one file as "Nạp Hồ Sơ" does (en-US, "/" dates), closing its messages
+        /// (or letting <paramref name="closer"/> answer them); transfer mode is "Chuyển đến › Nạp từ Excel".</summary>
+        private static frmNapHoSoHocSinhExcel Import(string file, int chuyenTruong = 0, System.Windows.Forms.Timer closer = null)
         {
-            var closer = CloseModals();
+            closer = closer ?? CloseModals();
             CultureInfo ci = Thread.CurrentThread.CurrentCulture;
             try
             {
-                var form = new frmNapHoSoHocSinhExcel();
+                var form = new frmNapHoSoHocSinhExcel { KTChuyenTruong = chuyenTruong };
                 form.Show();
                 Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
                 Call(form, "ImportDataFromSingleExcelFile", file);
                 form.Close();
+                return form;
             }
             finally
             {
@@ -184,6 +188,78 @@ namespace ZalnoTo.Tests
             Edit(file, ws => { ws.Cells[2, 3] = "1999-2000"; ws.Cells[6, 5] = "Hưng Yên"; });
             Import(file);
             Assert.Equal("Hà Nội", Sql("SELECT NoiSinh FROM HS_HoSoHocSinh WHERE HocSinhID = @p0", ids[0]).Rows[0][0]);
+        }
+
+        /// <summary>The class's template with one new student (row 6) in <paramref name="klass"/>; gender in column D.</summary>
+        private string NewStudentFile(string klass, string gioiTinh, Action<Worksheet> more = null)
+        {
+            string file = Export(true);
+            Edit(file, ws =>
+            {
+                ws.Cells[3, 2] = klass;
+                ws.Cells[6, 1] = "1";
+                ws.Cells[6, 2] = "Đỗ Thu Hà";
+                ws.Cells[6, 3] = "05/06/2013";
+                ws.Cells[6, 4] = gioiTinh;
+                if (more != null) more(ws);
+            });
+            return file;
+        }
+
+        [Fact]
+        public void NewStudent_IsListedAsCreatedAndGetsItsPhotoRow()
+        {
+            var form = Import(NewStudentFile(lopMoi, "1"));
+            DataTable dt = Sql("SELECT p.FK_HocSinhID, a.FK_HocSinhID FROM HS_PhanLop p LEFT JOIN HS_AnhHocSinh a ON a.FK_HocSinhID = p.FK_HocSinhID WHERE p.FK_LopHocID = @p0", lopMoi);
+            Assert.Equal(dt.Rows.Cast<DataRow>().Single()[0], dt.Rows[0][1]);
+            Assert.Equal(dt.Rows[0][0] + ",", Field<string>(form, "DanhSachMaHocSinhMoiTaoLap"));
+        }
+
+        [Fact]
+        public void TransferFile_PlacesTheStudentInTheClassOfRowThree()
+        {
+            Import(NewStudentFile(lop, "1", ws =>
+            {
+                ws.Cells[3, 5] = "T01";
+                ws.Cells[4, 2] = "15/09/2024";
+                ws.Cells[4, 4] = "Nguyễn Văn Bình";
+                ws.Cells[4, 6] = "Chuyển nhà";
+            }), 1);
+            DataTable dt = Sql("SELECT t.FK_HocSinhID FROM HS_ChuyenTruong t JOIN HS_HoSoHocSinh h ON h.HocSinhID = t.FK_HocSinhID WHERE t.FK_LopHocID = @p0 AND h.Ten = 'Hà'", lop);
+            string id = dt.Rows.Cast<DataRow>().Single()[0].ToString();
+            Assert.Equal(lop, Sql("SELECT FK_LopHocID FROM HS_PhanLop WHERE FK_HocSinhID = @p0", id).Rows.Cast<DataRow>().Single()[0]);
+        }
+
+        [Fact]
+        public void WrongGender_NamesTheCellOfTheGenderColumn()
+        {
+            string said = "";
+            var closer = new System.Windows.Forms.Timer { Interval = 200 };
+            closer.Tick += (s, e) => { foreach (Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal) { said += Field<string>(f, "msgbox_text"); f.Close(); break; } };
+            closer.Start();
+            Import(NewStudentFile(lopMoi, "x"), 0, closer);
+            Assert.Contains("tại ô (D, 6)", said);
+            Assert.Empty(Sql("SELECT 1 FROM HS_PhanLop WHERE FK_LopHocID = @p0", lopMoi).Rows);
+        }
+
+        [Fact]
+        public void RemoveFiles_TakesEveryTickedFileOffTheList()
+        {
+            var ok = new System.Windows.Forms.Timer { Interval = 200 };
+            ok.Tick += (s, e) => { foreach (Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal) { f.AcceptButton.PerformClick(); break; } };
+            var form = new frmNapHoSoHocSinhExcel();
+            form.Show();
+            try
+            {
+                var grid = Field<DataGridView>(form, "gdvNapHoSo");
+                grid.Rows.Add(true, "a.xls");
+                grid.Rows.Add(true, "b.xls");
+                grid.Rows.Add(false, "c.xls");
+                ok.Start();
+                Call(form, "btnXoa_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "c.xls" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+            }
+            finally { ok.Dispose(); form.Close(); }
         }
     }
 }
