@@ -216,8 +216,8 @@ namespace ZalnoTo.GUI
         }
         /// <summary>
         /// When the flag is true the id is a student id (one row). When it is false the id is a
-        /// class id, and every non-deleted student assigned to that class is loaded. Rebinding
-        /// cbHocSinh at the end can fire its SelectedIndexChanged again.
+        /// class id, and every non-deleted student assigned to that class is loaded. Only a class
+        /// rebinds cbHocSinh at the end.
         /// </summary>
         private void DanhSachHocSinhCanXuatRa(string HocSinhIDHoacLopID, bool bMotHocSinhHoacCaLop)
         {
@@ -311,6 +311,9 @@ namespace ZalnoTo.GUI
 
 
 
+            // Only a class fills the student picker: refilling it raises the handler that loads one student.
+            if (bMotHocSinhHoacCaLop)
+                return;
             cbHocSinh.DataSource = dtHocSinh;
             cbHocSinh.DisplayMember = "HoVaTenHocSinh";
             cbHocSinh.ValueMember = "ma";

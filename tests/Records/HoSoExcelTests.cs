@@ -261,5 +261,25 @@ namespace ZalnoTo.Tests
             }
             finally { ok.Dispose(); form.Close(); }
         }
+
+        [Fact]
+        public void OneStudentTicked_ExportsThePickedStudentWhileThePickerKeepsTheClass()
+        {
+            var form = new frmXuatHoSoExcel(AppVariable.g_strConnection_ZalnoTo);
+            form.Show();
+            try
+            {
+                Field<ComboBox>(form, "cbKhoiHoc").SelectedValue = "07";
+                Field<ComboBox>(form, "cbLopHoc").SelectedValue = lop;
+                var picker = Field<ComboBox>(form, "cbHocSinh");
+                int reloads = 0;
+                picker.SelectedIndexChanged += (s, e) => { if (++reloads > 20) throw new InvalidOperationException("endless reload"); };
+                Field<CheckBox>(form, "ckHocSinh").Checked = true;
+                picker.SelectedValue = ids[1];
+                Assert.Equal(ids[1], Field<System.Data.DataTable>(form, "dtHocSinh").Rows.Cast<DataRow>().Single()["ma"]);
+                Assert.Equal(2, picker.Items.Count);
+            }
+            finally { form.Close(); }
+        }
     }
 }
