@@ -242,6 +242,9 @@ namespace ZalnoTo.GUI
                                                  "WHERE FK_NamHocID = '" + txtNamHoc.Text.Trim().Replace("'", "''") + "' AND SUBSTRING(LopHocID,1,2) = '" + dtKhoi.Rows[cbKhoiHoc.SelectedIndex]["ma"].ToString() + "' AND isLocked = 'False'");
                 if (dtMain != null)
                     gdvDT.DataSource = dtMain;
+                // An empty grid raises no RowEnter, so the class selected before is let go here.
+                if (gdvDT.RowCount == 0)
+                    strCurrentID = "";
 
             }
             catch (Exception ex)

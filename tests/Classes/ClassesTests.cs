@@ -129,6 +129,27 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
+        public void J11_After_a_grade_with_no_classes_Delete_leaves_the_class_of_the_grade_before()
+        {
+            Lop("109701", "10A1", Nam);
+            var form = new frmLapDanhSachLop(AppVariable.g_strConnection_ZalnoTo);
+            Answer(form.Show);
+            try
+            {
+                var khoi = (ComboBox)Find(form, "cbKhoiHoc");
+                Answer(() => khoi.SelectedValue = "10");
+                var grid = (DataGridView)Find(form, "gdvDT");
+                grid.CurrentCell = grid["LopHocID", 0];
+                Call(form, "gdvDT_RowEnter", grid, new DataGridViewCellEventArgs(0, 0));
+                Answer(() => khoi.SelectedValue = "11");
+                Assert.Equal(0, grid.Rows.Count);
+                Answer(() => Click(form, "btnXoa_Click"));
+                Assert.Equal(1, Q("SELECT * FROM HS_LopHoc WHERE LopHocID = '109701'").Rows.Count);
+            }
+            finally { form.Dispose(); Clean(); }
+        }
+
+        [Fact]
         public void J12_Classes_are_created_automatically_after_the_lowest_free_number()
         {
             Lop("109702", "10A2", Nam);
