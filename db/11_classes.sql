@@ -118,12 +118,13 @@ BEGIN
   SELECT FK_LopHocID, FK_BanHocID, FK_NamHocID, isLocked FROM HS_DangKyLopChuyenBan WHERE FK_LopHocID = p_fk_lophocid;
 END//
 
--- Placement of a student in a class, one row per student and school year.
+-- Placement of a student in a class, one row per student and school year; he comes last in the register order (STT).
 CREATE OR REPLACE PROCEDURE sp_Hs_Phanlop_Ins(IN p_Fk_Hocsinhid VARCHAR(12), IN p_Fk_Lophocid VARCHAR(6), IN p_Fk_Hockyid VARCHAR(2),
   IN p_Fk_Namhocid VARCHAR(4), IN p_Islocked TINYINT(1))
 BEGIN
-  INSERT INTO HS_PhanLop (FK_HocSinhID, FK_LopHocID, FK_HocKyID, FK_NamHocID, isLocked)
-  VALUES (p_Fk_Hocsinhid, p_Fk_Lophocid, p_Fk_Hockyid, p_Fk_Namhocid, IFNULL(p_Islocked, 0));
+  INSERT INTO HS_PhanLop (FK_HocSinhID, FK_LopHocID, FK_HocKyID, FK_NamHocID, STT, isLocked)
+  SELECT p_Fk_Hocsinhid, p_Fk_Lophocid, p_Fk_Hockyid, p_Fk_Namhocid, IFNULL(MAX(STT), 0) + 1, IFNULL(p_Islocked, 0)
+  FROM HS_PhanLop WHERE FK_LopHocID = p_Fk_Lophocid AND FK_NamHocID = p_Fk_Namhocid;
 END//
 CREATE OR REPLACE PROCEDURE sp_Hs_Phanlop_Upd(IN p_Fk_Hocsinhid VARCHAR(12), IN p_Fk_Lophocid VARCHAR(6), IN p_Fk_Hockyid VARCHAR(2),
   IN p_Fk_Namhocid VARCHAR(4), IN p_Islocked TINYINT(1))
@@ -264,14 +265,15 @@ BEGIN
 END//
 
 -- End-of-year roll-over. The students of an old class (in the old class's own year, records not
--- deleted) are placed in the new class for p_fk_namhocid: promoted ones (no XetLenLop '04' held back
+-- deleted) are placed in the new class for p_fk_namhocid, numbered after its students in the old order: promoted ones (no XetLenLop '04' held back
 -- that year) by sp_KetChuyenLenLop, held-back ones by sp_KetChuyenLuuBan. A student already placed
 -- in that year is left where he is. The Xoa procedures take those placements out again.
 CREATE OR REPLACE PROCEDURE sp_KetChuyen(IN p_luuban TINYINT(1), IN p_fk_lophocidcu VARCHAR(6), IN p_fk_lophocidmoi VARCHAR(6),
   IN p_fk_hockyid VARCHAR(2), IN p_fk_namhocid VARCHAR(4))
 BEGIN
   INSERT INTO HS_PhanLop (FK_HocSinhID, FK_LopHocID, FK_HocKyID, FK_NamHocID, STT, isLocked)
-  SELECT p.FK_HocSinhID, p_fk_lophocidmoi, p_fk_hockyid, p_fk_namhocid, NULL, 0
+  SELECT p.FK_HocSinhID, p_fk_lophocidmoi, p_fk_hockyid, p_fk_namhocid,
+    (SELECT IFNULL(MAX(m.STT), 0) FROM HS_PhanLop m WHERE m.FK_LopHocID = p_fk_lophocidmoi AND m.FK_NamHocID = p_fk_namhocid) + ROW_NUMBER() OVER (ORDER BY p.STT, h.Ten, h.HoDem), 0
   FROM HS_PhanLop p
   JOIN HS_LopHoc l ON l.LopHocID = p.FK_LopHocID AND l.FK_NamHocID = p.FK_NamHocID
   JOIN HS_HoSoHocSinh h ON h.HocSinhID = p.FK_HocSinhID AND IFNULL(h.IsDelete, 0) = 0

@@ -260,6 +260,28 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
+        public void J15_A_class_placed_by_Phan_lop_is_saved_unsorted_in_the_order_of_placing()
+        {
+            Lop("109701", "10A1", Nam);
+            var phanLop = new ZalnoTo.BLL.Hs_PhanlopBLL(AppVariable.g_strConnection_ZalnoTo);
+            foreach (var id in new[] { "T17000000001", "T17000000002" })
+            {
+                Student(id, "Vũ", "Cường", "0", null, Nam);
+                phanLop.Create_Update(new ZalnoTo.Entity.Hs_Phanlop { Fk_Hocsinhid = id, Fk_Lophocid = "109701", Fk_Hockyid = "01", Fk_Namhocid = Nam, Islocked = false }, "N");
+            }
+            var form = new frmSapXepDanhSachHocSinh();
+            Answer(form.Show);
+            try
+            {
+                Answer(() => ((ComboBox)Find(form, "cbKhoiHoc")).SelectedValue = "10");
+                Assert.Contains("Cập nhật thành công", Answer(() => Click(form, "btnLuu_Click")));
+                Assert.Equal(new[] { "T17000000001:1", "T17000000002:2" },
+                    Q("SELECT CONCAT(FK_HocSinhID, ':', STT) FROM HS_PhanLop WHERE FK_LopHocID = '109701' ORDER BY FK_HocSinhID").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            }
+            finally { form.Dispose(); Clean(); }
+        }
+
+        [Fact]
         public void J16_The_class_list_prints_in_the_grid_order()
         {
             var form = SortedClass();
@@ -326,6 +348,27 @@ namespace ZalnoTo.Tests
                 Answer(() => Click(form, "btnXoa2_Click"));
                 Assert.Equal(0, Q("SELECT * FROM HS_PhanLop WHERE FK_NamHocID = '2097'").Rows.Count);
                 Assert.Equal(3, Q("SELECT * FROM HS_PhanLop WHERE FK_NamHocID = '2096'").Rows.Count);
+            }
+            finally { form.Dispose(); Clean(); }
+        }
+
+        [Fact]
+        public void J18_Promoted_students_get_register_numbers_in_the_new_class()
+        {
+            Lop("109601", "10A1", NamCu); Lop("119701", "11A1", Nam);
+            Student("T17000000001", "Phạm", "Dũng", "0", "109601", NamCu);
+            Student("T17000000002", "Hoàng", "Em", "1", "109601", NamCu);
+            var form = new frmKetChuyenLenLop(AppVariable.g_strConnection_ZalnoTo);
+            Answer(form.Show);
+            try
+            {
+                Answer(() => ((ComboBox)Find(form, "cbKhoi1")).SelectedValue = "10");
+                var grid = (DataGridView)Find(form, "gdvDT1");
+                grid.Rows[0].Cells["Check"].Value = true;
+                grid.Rows[0].Cells["LopHocID2"].Value = "119701";
+                Answer(() => Click(form, "btnLuu_Click"));
+                Assert.Equal(new[] { "T17000000001:1", "T17000000002:2" },
+                    Q("SELECT CONCAT(FK_HocSinhID, ':', STT) FROM HS_PhanLop WHERE FK_LopHocID = '119701' ORDER BY FK_HocSinhID").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             }
             finally { form.Dispose(); Clean(); }
         }
