@@ -216,6 +216,11 @@ namespace ZalnoTo.GUI
                 {
                     gdvDT.DataSource = dtMain;
                 }
+                // Only gdvDT_CellClick sets the term boxes, so their cells are read-only: a click
+                // would otherwise toggle the box back after the handler has set it.
+                foreach (DataGridViewRow row in gdvDT.Rows)
+                    for (int c = 3; c <= 5; c++)
+                        row.Cells[c].ReadOnly = true;
             }
             catch (Exception ex)
             {

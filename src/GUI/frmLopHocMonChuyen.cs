@@ -139,7 +139,8 @@ namespace ZalnoTo.GUI
             check1.HeaderText = "";
             check1.Width = 18;
             check1.Visible = true;
-            check1.ReadOnly = false;
+            // Read-only: gdvDT_CellClick alone sets the tick, which an editable cell would undo.
+            check1.ReadOnly = true;
             check1.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
             gdvDT.Columns.Add(check1);

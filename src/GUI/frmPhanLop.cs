@@ -584,8 +584,9 @@ namespace ZalnoTo.GUI
             this.gdvDT.SetColorRow(Color.AliceBlue);
             this.gdvDT.RowTemplate.Height = 0x19;
             // The checkbox column is created first, so Cells[0] in the click and button handlers
-            // is always the Check column.
-            this.gdvDT.AddColumns("CheckBox", "Check", "", 20, true, false, "MC", "");
+            // is always the Check column. Both Check columns are read-only: the CellClick handlers
+            // alone flip the tick, which an editable cell would flip back on the same click.
+            this.gdvDT.AddColumns("CheckBox", "Check", "", 20, true, true, "MC", "");
             this.gdvDT.AddColumns("TextBox", "FK_HocSinhID", "Mã học sinh", 100, true, true, "ML", "");
             this.gdvDT.AddColumns("TextBox", "HoDem", "Họ", 60, true, true, "ML", "");
             this.gdvDT.AddColumns("TextBox", "TenDem", "Tên đệm", 80, true, true, "ML", "");
@@ -615,7 +616,7 @@ namespace ZalnoTo.GUI
             this.gdvDT2.ModeColorRow = 1;
             this.gdvDT2.SetColorRow(Color.AliceBlue);
             this.gdvDT2.RowTemplate.Height = 0x19;
-            this.gdvDT2.AddColumns("CheckBox", "Check", "", 20, true, false, "MC", "");
+            this.gdvDT2.AddColumns("CheckBox", "Check", "", 20, true, true, "MC", "");
             this.gdvDT2.AddColumns("TextBox", "FK_HocSinhID", "Mã học sinh", 120, true, true, "ML", "");
             this.gdvDT2.AddColumns("TextBox", "HoDem", "Họ đệm", 110, true, true, "ML", "");
             this.gdvDT2.AddColumns("TextBox", "TenDem", "Tên đệm", 140, true, true, "ML", "");

@@ -92,8 +92,9 @@ namespace ZalnoTo.GUI
             gdvDT.ModeColorRow = 1;
             gdvDT.SetColorRow(System.Drawing.Color.AliceBlue);
             gdvDT.RowTemplate.Height = 25;
-            // Check is added first, so the button handlers can reach it as Cells[0].
-            gdvDT.AddColumns("CheckBox", "Check", "Chọn", 50, true, false, "MC", "");
+            // Check is added first, so the button handlers can reach it as Cells[0]. It is
+            // read-only: gdvDT_CellClick alone flips the tick, which an editable cell would undo.
+            gdvDT.AddColumns("CheckBox", "Check", "Chọn", 50, true, true, "MC", "");
             gdvDT.AddColumns("TextBox", "PhongThiID", "Mã phòng thi", 150, true, true, "ML", "");
             gdvDT.AddColumns("TextBox", "TenPhongThi", "Tên phòng thi", 350, true, true, "ML", "");
             gdvDT.AddColumns("TextBox", "SucChua", "Sức chứa", 150, true, true, "MC", "");
