@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -20,6 +21,7 @@ namespace BaseControlLib
 
         private object modeColorRow = -1;
         private Color rowColor = Color.Empty;
+        private readonly HashSet<DataGridViewColumn> added = new HashSet<DataGridViewColumn>();
 
         /// <summary>
         /// Whether every other row takes the colour given to SetColorRow: a positive value turns it
@@ -61,7 +63,10 @@ namespace BaseControlLib
         /// <summary>
         /// Adds a column bound to the data column of the same name. columnType is "TextBox" or
         /// "CheckBox" (GridViewType); align is "MC" or "ML" (GridViewAlignment, any case) for middle
-        /// centre or middle left; format is the cell format, e.g. "0.##".
+        /// centre or middle left; format is the cell format, e.g. "0.##". A grid bound before its
+        /// columns are added has made a column of its own for each data column: the added column
+        /// takes the place of the one made for its data column, and the added columns stand first,
+        /// as when they are added before binding.
         /// </summary>
         public void AddColumns(string columnType, string name, string headerText, int width, bool visible, bool readOnly, string align, string format = "")
         {
@@ -81,7 +86,17 @@ namespace BaseControlLib
                 : DataGridViewContentAlignment.MiddleCenter;
             if (!string.IsNullOrEmpty(format))
                 column.DefaultCellStyle.Format = format;
-            Columns.Add(column);
+            foreach (DataGridViewColumn made in Columns)
+                if (!added.Contains(made) && string.Equals(made.DataPropertyName, name, StringComparison.OrdinalIgnoreCase))
+                {
+                    Columns.Remove(made);
+                    break;
+                }
+            int index = 0;
+            while (index < Columns.Count && added.Contains(Columns[index]))
+                index++;
+            Columns.Insert(index, column);
+            added.Add(column);
         }
     }
 
