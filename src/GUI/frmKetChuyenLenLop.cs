@@ -836,7 +836,7 @@ namespace ZalnoTo.GUI
                         if (gdvDT1.Rows[i].Cells["Check"].Value.ToString() == "True" && gdvDT1.Rows[i].Cells["LopHocID2"].Value != null)
                         {
                             //Ket chuyen
-                            KetChuyenLenLop(gdvDT1.Rows[i].Cells["LopHocID"].Value.ToString(), gdvDT1.Rows[i].Cells["LopHocID2"].Value.ToString());
+                            KetChuyenLenLop(gdvDT1.Rows[i].Cells["LopHocID"].Value.ToString(), LopMoiID(dtLopMoi1, gdvDT1.Rows[i].Cells["LopHocID2"].Value));
                         }
                     }
 
@@ -858,7 +858,7 @@ namespace ZalnoTo.GUI
                         if (gdvDT2.Rows[i].Cells["Check"].Value.ToString() == "True" && gdvDT2.Rows[i].Cells["LopHocID2"].Value != null)
                         {
                             //Ket chuyen
-                            KetChuyenLuuBan(gdvDT2.Rows[i].Cells["LopHocID"].Value.ToString(), gdvDT2.Rows[i].Cells["LopHocID2"].Value.ToString());
+                            KetChuyenLuuBan(gdvDT2.Rows[i].Cells["LopHocID"].Value.ToString(), LopMoiID(dtLopMoi2, gdvDT2.Rows[i].Cells["LopHocID2"].Value));
                         }
                     }
 
@@ -870,6 +870,17 @@ namespace ZalnoTo.GUI
                     MessageBox.Show(ex.ToString(), "ZalnoTo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+        }
+        /// <summary>
+        /// The LopHocID of the class picked in a row's "Lớp mới" cell. Under Mono that cell holds
+        /// the picked class's display text, so the text is looked up in the list it came from.
+        /// </summary>
+        private static string LopMoiID(DataTable dtLopMoi, object value)
+        {
+            foreach (DataRow row in dtLopMoi.Rows)
+                if (row["TenLopHoc"].ToString() == value.ToString())
+                    return row["LopHocID"].ToString();
+            return value.ToString();
         }
         /// <summary>
         /// Moves one old class into the chosen new class of the next grade for the current semester
