@@ -700,9 +700,9 @@ namespace ZalnoTo.GUI
             {
                 dtKhoi = new DataTable();
                 dtKhoi = objDTcommon.Load_dtKhoi(AppVariable.g_intCapTruong);
-                cbKhoiHoc.DataSource = dtKhoi;
                 cbKhoiHoc.ValueMember = "ma";
                 cbKhoiHoc.DisplayMember = "ten";
+                cbKhoiHoc.DataSource = dtKhoi;
                 LoadLopHoc();
             }
             catch

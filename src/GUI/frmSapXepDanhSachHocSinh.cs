@@ -95,18 +95,18 @@ namespace ZalnoTo.GUI
                     dtKhoi.Rows.Add(dr);
                 }
             }
-            cbKhoiHoc.DataSource = dtKhoi;
             cbKhoiHoc.ValueMember = "ma";
             cbKhoiHoc.DisplayMember = "ten";
+            cbKhoiHoc.DataSource = dtKhoi;
         }
 
         private void loadlop(string khoiID, String namhocID)
         {
             dtLoadLop = new DataTable();
             dtLoadLop = objThongtinhocsinhBLL.DanhSachLopHocTheoKhoi(khoiID, namhocID);
-            cbLopHoc.DataSource = dtLoadLop;
             cbLopHoc.DisplayMember = "Tenlop";
             cbLopHoc.ValueMember = "lopID";
+            cbLopHoc.DataSource = dtLoadLop;
         }
 
         private void LoadData()
