@@ -4,8 +4,38 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
+    /// <summary>
+    /// A form. Shown modal, it ends its ShowDialog with Cancel when it is hidden or disposed, as on
+    /// Windows: Mono gives back the forms that ShowDialog disabled only once the dialog's closed
+    /// events are raised, which Hide and Dispose do not do there. Closed, it lets go of the forms it
+    /// owns: Mono leaves each message box shown over it undisposed and owned by it, and the finalizers
+    /// of a dialog left undisposed and of its message boxes would then lay the dialog out on the
+    /// finalizer thread, with fonts that may already be freed (GDI+ InvalidParameter ends the program).
+    /// </summary>
     public class Office2007Form : Form
     {
+        protected override void OnVisibleChanged(System.EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!Visible) EndModal();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) EndModal();
+            base.Dispose(disposing);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            foreach (Form owned in OwnedForms) owned.Owner = null;
+        }
+
+        private void EndModal()
+        {
+            if (Modal && DialogResult == DialogResult.None) DialogResult = DialogResult.Cancel;
+        }
     }
 
     public class ButtonX : Button
