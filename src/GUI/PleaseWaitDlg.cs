@@ -22,7 +22,9 @@ namespace ZalnoTo.GUI
             if (ShouldCloseNow)
             {
                 tmrKiemTra.Stop();
-                this.Close();
+                // Not Close(): Mono ignores it while a message box shown from the worker thread has
+                // this box disabled. Setting the result ends ShowDialog all the same.
+                DialogResult = DialogResult.OK;
             }
         }
 

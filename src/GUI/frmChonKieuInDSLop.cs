@@ -25,8 +25,8 @@ namespace ZalnoTo.GUI
 
         private void btnPrilevia_Click(object sender, EventArgs e)
         {
-            this.Dispose();
             this.Close();
+            this.Dispose();
         }
     }
 }
