@@ -50,6 +50,8 @@ CREATE TABLE IF NOT EXISTS DM_LoaiDiem (LoaiDiemID VARCHAR(20) NOT NULL PRIMARY 
 CREATE TABLE IF NOT EXISTS DM_ChiTietDanToc (ChiTietDanTocID VARCHAR(20) NOT NULL PRIMARY KEY, TenChiTietDanToc VARCHAR(255) NULL, FK_DanTocID VARCHAR(20) NULL);
 CREATE TABLE IF NOT EXISTS DM_QuanHuyen (QuanHuyenID VARCHAR(20) NOT NULL PRIMARY KEY, TenQuanHuyen VARCHAR(255) NULL, FK_TinhID VARCHAR(20) NULL);
 CREATE TABLE IF NOT EXISTS DM_CalralixXa (CalralixXaID VARCHAR(20) NOT NULL PRIMARY KEY, TenCalralixXa VARCHAR(255) NULL, FK_QuanHuyenID VARCHAR(20) NULL);
+-- The EMIS export (HS_XuatHoSoCapTruong) finds a commune by its district and province too; a database made before gains the column.
+ALTER TABLE DM_CalralixXa ADD COLUMN IF NOT EXISTS FK_TinhID VARCHAR(20) NULL;
 
 -- Subjects taught per grade; HocKyHoc: '00' not in either term, '01' first, '02' second, '03' both.
 CREATE TABLE IF NOT EXISTS DM_MonHocKhoiLop (FK_MonHocID VARCHAR(20) NOT NULL, FK_KhoiLopID VARCHAR(20) NOT NULL, HocKyHoc VARCHAR(2) NULL,

@@ -39,9 +39,9 @@ INSERT IGNORE INTO DM_TonGiao (TonGiaoID, TenTonGiao) VALUES
 INSERT IGNORE INTO DM_Tinh (TinhID, TenTinh) VALUES ('01','Hà Nội'),('48','Đà Nẵng'),('79','TP. Hồ Chí Minh');
 INSERT IGNORE INTO DM_QuanHuyen (QuanHuyenID, TenQuanHuyen, FK_TinhID) VALUES
 ('001','Quận Ba Đình','01'),('002','Quận Hoàn Kiếm','01'),('490','Quận Liên Chiểu','48'),('760','Quận 1','79');
-INSERT IGNORE INTO DM_CalralixXa (CalralixXaID, TenCalralixXa, FK_QuanHuyenID) VALUES
-('00001','Phường Phúc Xá','001'),('00004','Phường Trúc Bạch','001'),('00037','Phường Hàng Bạc','002'),
-('20194','Phường Hòa Minh','490'),('26734','Phường Bến Nghé','760');
+INSERT IGNORE INTO DM_CalralixXa (CalralixXaID, TenCalralixXa, FK_QuanHuyenID, FK_TinhID) VALUES
+('00001','Phường Phúc Xá','001','01'),('00004','Phường Trúc Bạch','001','01'),('00037','Phường Hàng Bạc','002','01'),
+('20194','Phường Hòa Minh','490','48'),('26734','Phường Bến Nghé','760','79');
 INSERT IGNORE INTO DM_DangDoanDoi (DangDoanDoiID, TenDangDoanDoi) VALUES ('1','Đội viên'),('2','Đoàn viên'),('3','Đảng viên');
 INSERT IGNORE INTO DM_TinhTrangHonNhan (TinhTrangHonNhanID, TenTinhTrangHonNhan) VALUES ('01','Chưa kết hôn'),('02','Đã kết hôn');
 INSERT IGNORE INTO DM_DienUuDai (DienUuDaiID, TenDienUuDai) VALUES ('00','Không'),('01','Con thương binh, liệt sĩ'),('02','Hộ nghèo');

@@ -22,7 +22,10 @@ namespace ZalnoTo.Tests
 
         static SystemTests()
         {
+            // What the program sets up at its start: the connection, the lookup lists and the system parameters (the school).
             AppVariable.Load_StringConnection();
+            CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(AppVariable.g_strConnection_ZalnoTo));
+            AppVariable.Load_GlobalVar_FromDB();
         }
 
         static object Get(object o, string field)
@@ -204,6 +207,17 @@ namespace ZalnoTo.Tests
         public void Export_FirstTermLeavesOutTheWholeYearRows()
         {
             WithExportRows(() => Assert.Equal(new[] { "T16000000001/01" }, Own(Export("01"), "HS_HanhKiem")));
+        }
+
+        [Fact]
+        public void EmisExport_SchoolSheetNamesTheSchoolsProvinceDistrictAndCommune()
+        {
+            var ws = (Microsoft.Office.Interop.Excel.Worksheet)new Microsoft.Office.Interop.Excel.Application().Workbooks.Add().Worksheets[1];
+            // The rows frmXuatHoSoCapTruong gives a school's first sheet: the address block from row 9, column 5.
+            object emis = Activator.CreateInstance(typeof(frmMain).Assembly.GetType("ZalnoTo.BLL.HS_XuatHoSoCapTruong"), AppVariable.g_strConnection_ZalnoTo);
+            FormAccess.Call(emis, "XuatThongTinVaoSheetTruong", 4, 9, 28, 45, ws);
+            Assert.Equal(new[] { "Hà Nội", "Quận Ba Đình", "Phường Phúc Xá" },
+                new[] { 9, 10, 11 }.Select(r => Convert.ToString(((Microsoft.Office.Interop.Excel.Range)ws.Cells[r, 5]).Value2)));
         }
 
         [Fact]
