@@ -73,19 +73,21 @@ INSERT IGNORE INTO DM_KhoiLop (KhoiLopID, TenKhoiLop) VALUES
 INSERT IGNORE INTO DM_BanHoc (BanHocID, TenBanHoc) VALUES
 ('1','Ban cơ bản'),('2','Ban Khoa học tự nhiên'),('3','Ban Khoa học xã hội và nhân văn'),('9','Không phân ban'),
 ('4','Ban cơ bản - nâng cao Toán, Lí, Hóa'),('5','Ban cơ bản - nâng cao Văn, Sử, Địa');
+-- The codes the program names: the admissions import's Toán 01, Văn 07, Ngoại ngữ 12 and specialised 01-04, 07-09,
+-- 12, 13; Tin học 13 and Nghề phổ thông 97 (encouraged subjects), Tiếng Việt 16 (primary exams and statistics).
 INSERT IGNORE INTO DM_MonHoc (MonHocID, TenMonHoc) VALUES
-('01','Toán'),('02','Vật lí'),('03','Hóa học'),('04','Sinh học'),('05','Ngữ văn'),('06','Lịch sử'),('07','Địa lí'),
-('08','Tiếng Anh'),('09','Giáo dục công dân'),('10','Công nghệ'),('11','Thể dục'),('12','Âm nhạc'),('13','Tin học'),
+('01','Toán'),('02','Vật lí'),('03','Hóa học'),('04','Sinh học'),('05','Giáo dục công dân'),('06','Âm nhạc'),('07','Ngữ văn'),
+('08','Lịch sử'),('09','Địa lí'),('10','Công nghệ'),('11','Thể dục'),('12','Ngoại ngữ'),('13','Tin học'),
 ('14','Mĩ thuật'),('16','Tiếng Việt'),('97','Nghề phổ thông');
 -- Primary grades: Toán, Tiếng Việt; secondary grades: the other subjects. HocKyHoc '03' = both terms.
 INSERT IGNORE INTO DM_MonHocKhoiLop (FK_MonHocID, FK_KhoiLopID, HocKyHoc)
 SELECT m.MonHocID, k.KhoiLopID, '03' FROM DM_MonHoc m JOIN DM_KhoiLop k
-WHERE (k.KhoiLopID <= '05' AND m.MonHocID IN ('01','16','12','14','11'))
+WHERE (k.KhoiLopID <= '05' AND m.MonHocID IN ('01','16','06','14','11'))
    OR (k.KhoiLopID >= '06' AND m.MonHocID NOT IN ('16','97'))
    OR (k.KhoiLopID = '11' AND m.MonHocID = '97');
 INSERT IGNORE INTO DM_BanHocMonHoc (FK_BanHocID, FK_MonHocID) VALUES
-('1','01'),('1','05'),('1','08'),('2','01'),('2','02'),('2','03'),('2','04'),('3','05'),('3','06'),('3','07'),
-('4','01'),('4','02'),('4','03'),('5','05'),('5','06'),('5','07'),('9','01'),('9','05');
+('1','01'),('1','07'),('1','12'),('2','01'),('2','02'),('2','03'),('2','04'),('3','07'),('3','08'),('3','09'),
+('4','01'),('4','02'),('4','03'),('5','07'),('5','08'),('5','09'),('9','01'),('9','07');
 
 -- Exams, sessions, results, conduct, titles, attendance, discipline, drop-out reasons, mark kinds.
 INSERT IGNORE INTO DM_KyThi (KyThiID, TenKyThi) VALUES
