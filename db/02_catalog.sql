@@ -202,7 +202,8 @@ FROM HS_PhongThi pt LEFT JOIN HS_NgayToChucKyThi o ON o.FK_KyThiID = pt.FK_KyThi
 
 -- Candidates of an exam group, with their number and class.
 CREATE OR REPLACE VIEW vwHocSinhNhomThi AS
-SELECT n.FK_HocSinhID, CONCAT_WS(' ', NULLIF(TRIM(h.HoDem),''), NULLIF(TRIM(h.TenDem),''), NULLIF(TRIM(h.Ten),'')) AS HoTen, h.HoDem, h.TenDem, h.Ten, h.NgaySinh, CASE h.GioiTinh WHEN '1' THEN 'Nữ' WHEN '0' THEN 'Nam' ELSE '' END AS GioiTinh, s.SoBaoDanh,
+SELECT n.FK_HocSinhID, CONCAT_WS(' ', NULLIF(TRIM(h.HoDem),''), NULLIF(TRIM(h.TenDem),''), NULLIF(TRIM(h.Ten),'')) AS HoTen,
+       CONCAT_WS(' ', NULLIF(TRIM(h.HoDem),''), NULLIF(TRIM(h.TenDem),'')) AS HoDemTenDem, h.HoDem, h.TenDem, h.Ten, h.NgaySinh, CASE h.GioiTinh WHEN '1' THEN 'Nữ' WHEN '0' THEN 'Nam' ELSE '' END AS GioiTinh, s.SoBaoDanh,
        n.FK_NhomThiID, nt.TenNhomThi, n.FK_KyThiID, n.FK_NamHocID, p.FK_LopHocID, l.TenLopHoc,
        COALESCE(o.isActived,0) AS isActived, h.IsDelete
 FROM HS_HocSinhNhomThi n

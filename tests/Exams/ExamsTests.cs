@@ -105,6 +105,20 @@ namespace ZalnoTo.Tests
             finally { Clean(); }
         }
 
+        /// <summary>J69: the seating screen lists a group's candidates by number, family and middle name ("Họ tên đệm"), and name.</summary>
+        [Fact]
+        public void XepPhongThi_GroupListShowsFamilyAndMiddleName()
+        {
+            Clean();
+            try
+            {
+                AddStudentInRoom();
+                DataRow r = Db.Load_Danh_Muc("DM_HocSinhNhomThi", "FK_NhomThiID = '" + Nhom + "' AND FK_KyThiID = '" + Ky + "' AND FK_NamHocID = '" + Nam + "'").Rows[0];
+                Assert.Equal(new[] { "T9SBD001", "Nguyễn Văn", "Thử" }, new[] { r["SoBaoDanh"], r["HoDemTenDem"], r["Ten"] }.Select(x => x.ToString()));
+            }
+            finally { Clean(); }
+        }
+
         /// <summary>J73: the score-sheet rows start with number, name, birth date and sex once the export drops its five helper columns.</summary>
         [Fact]
         public void XuatDiem_SheetColumns()
