@@ -4,11 +4,12 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    /// <summary>A panel with a title bar; clicking the title toggles between the title alone and ExpandedBounds' size.</summary>
+    /// <summary>A panel with a title bar; clicking the title toggles between the title alone (where the designer put it) and ExpandedBounds.</summary>
     public class ExpandablePanel : Panel
     {
         private const int TitleHeight = 26;
         private bool expanded = true;
+        private Rectangle collapsedBounds;
 
         public ExpandablePanel()
         {
@@ -38,8 +39,8 @@ namespace DevComponents.DotNetBar
                 expanded = value;
                 if (!ExpandedBounds.IsEmpty)
                 {
-                    Size = expanded ? ExpandedBounds.Size : new Size(Width, TitleHeight);
-                    if (expanded) BringToFront();
+                    if (expanded) { collapsedBounds = Bounds; Bounds = ExpandedBounds; BringToFront(); }
+                    else Bounds = collapsedBounds.IsEmpty ? new Rectangle(Location, new Size(Width, TitleHeight)) : collapsedBounds;
                 }
                 Invalidate();
             }
