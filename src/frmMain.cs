@@ -581,9 +581,12 @@ namespace ZalnoTo
                 // The help file is looked for next to the executable. If it is missing, nothing
                 // happens.
                 string Path = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "ZalnoTo.chm");
-                // Process.Start opens the file with whatever program is registered for its type.
+                // Process.Start opens the file with whatever program is registered for its type;
+                // Mono's starts programs only, so there the file goes to the desktop's opener.
                 // Any error from that is swallowed, so the help menu never raises an error.
-                if (System.IO.File.Exists(Path)) System.Diagnostics.Process.Start(Path);
+                if (System.IO.File.Exists(Path))
+                    try { System.Diagnostics.Process.Start(Path); }
+                    catch (System.ComponentModel.Win32Exception) { System.Diagnostics.Process.Start("xdg-open", "\"" + Path + "\""); }
             }
             catch
             { }

@@ -435,7 +435,10 @@ namespace ZalnoTo.GUI
                 // Help opens only when the file sits next to the program; otherwise the click does
                 // nothing.
                 string strHelpPath = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "ZalnoTo.chm");
-                if (File.Exists(strHelpPath)) System.Diagnostics.Process.Start(strHelpPath);
+                // Mono's Process.Start starts programs only: there the file goes to the desktop's opener.
+                if (File.Exists(strHelpPath))
+                    try { System.Diagnostics.Process.Start(strHelpPath); }
+                    catch (System.ComponentModel.Win32Exception) { System.Diagnostics.Process.Start("xdg-open", "\"" + strHelpPath + "\""); }
             }
             catch { }
         }
