@@ -16,6 +16,14 @@ namespace ZalnoTo.Tests
     /// </summary>
     public class PhotoTests
     {
+        static PhotoTests()
+        {
+            // What the program sets up at its start: the connection, the lookup lists and the system parameters (the school).
+            AppVariable.Load_StringConnection();
+            CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(AppVariable.g_strConnection_ZalnoTo));
+            AppVariable.Load_GlobalVar_FromDB();
+        }
+
         private static object Call(object form, string method, params object[] args)
         {
             return typeof(frmNapAnh).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
