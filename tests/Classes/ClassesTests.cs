@@ -205,6 +205,37 @@ namespace ZalnoTo.Tests
             finally { form.Dispose(); Clean(); }
         }
 
+        [Fact]
+        public void J09_J13_J14_A_class_registered_for_Ngu_van_is_offered_the_students_admitted_in_Van()
+        {
+            Lop("109701", "10A1", Nam);
+            try
+            {
+                // Admitted with a specialised score in Văn (CVăn), and in Toán (CToán).
+                Import(Sheet(new[] { "T17000000001", "Nguyễn Thị Hoa", "01", "S01", "05/03/2011", "1", "01", "001", "00001", "10", "1", "8", "7", "9", "", "", "", "", "8,5" },
+                             new[] { "T17000000002", "Lê Minh", "01", "S02", "21/11/2011", "0", "01", "001", "00004", "10", "1", "5", "6", "7", "9" }), "Yes");
+                var mon = new frmLopHocMonChuyen(AppVariable.g_strConnection_ZalnoTo, "10", "109701");
+                Answer(mon.Show);
+                try
+                {
+                    var grid = (DataGridView)Find(mon, "gdvDT");
+                    int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["TenMonHoc"].Value.ToString() == "Ngữ văn").Index;
+                    Call(mon, "gdvDT_CellClick", grid, new DataGridViewCellEventArgs(0, row));
+                    Answer(() => Click(mon, "btnLuu_Click"));
+                }
+                finally { mon.Dispose(); }
+                var form = new frmPhanLop(AppVariable.g_strConnection_ZalnoTo);
+                Answer(form.Show);
+                try
+                {
+                    Answer(() => ((ComboBox)Find(form, "cbKhoiHoc")).SelectedValue = "10");
+                    Assert.Equal(new[] { "T17000000001" }, ((DataGridView)Find(form, "gdvDT")).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FK_HocSinhID"].Value.ToString()));
+                }
+                finally { form.Dispose(); }
+            }
+            finally { Clean(); }
+        }
+
         static frmSapXepDanhSachHocSinh SortedClass()
         {
             Lop("109701", "10A1", Nam);
