@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Common.BLL;
 using Xunit;
@@ -62,7 +61,7 @@ namespace ZalnoTo.Tests
             Rectangle r = g.GetCellDisplayRectangle(col, row, false);
             var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
             foreach (string m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
-                typeof(Control).GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { e });
+                Call(g, m, e);
         }
 
         /// <summary>J55: a click on Kỳ I ticks the term, and Lưu saves it (Mono's cell used to undo it).</summary>
