@@ -341,7 +341,7 @@ namespace ZalnoTo.GUI
                                                 string subdatetime3 = datetime3.Substring(0, _index);
                                                 xlWorkSheet.Cells[i + 2, k + 1] = subdatetime3;
                                             }
-                                            else if (dtExcel.Columns[k].ColumnName.ToString() == "NgaySinh")
+                                            else if (dtExcel.Columns[k].ColumnName.ToString() == "NgaySinh" && !dtExcel.Rows[i].IsNull("NgaySinh"))
                                             {
                                                 // Neu co check 1 trong 2 tuy chon "Nhap thang - nam"/"Nhap nam" thi logic "Nhap vao Excel chi chuoi"
                                                 DateTime CurrentDateTime = (DateTime)dtExcel.Rows[i]["NgaySinh"];

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -264,7 +265,12 @@ namespace ZalnoTo.GUI
                     // Only rows whose check cell holds true are removed; null, empty and "false"
                     // values are skipped before the cast.
                     if (dr.Cells[0].Value != null && dr.Cells[0].Value.ToString() != "" && dr.Cells[0].Value.ToString() != "false")
-                        if ((bool)dr.Cells[0].Value == true) this.gdvNapHoSo.Rows.Remove(dr);
+                        if ((bool)dr.Cells[0].Value == true)
+                        {
+                            // Grid row k shows arrfileExcel[k]: its file leaves the list with it.
+                            this.gdvNapHoSo.Rows.Remove(dr);
+                            arrfileExcel = arrfileExcel.Where((f, n) => n != k).ToArray();
+                        }
                 }
             }
         }

@@ -534,15 +534,15 @@ namespace ZalnoTo.GUI
                                 {
                                     string sCotDangNghien = dtHocSinh.Rows[i][j].ToString();
                                     // Values made only of 9s (9 up to 99999) are treated as "not
-                                    // set" and written blank. The exception is FK_QuocTichID,
-                                    // where 9 and 99 are kept as real codes.
-                                    if (sCotDangNghien == "99999" || sCotDangNghien == "9999" || sCotDangNghien == "999" || (sCotDangNghien == "99" && sColumnName != "FK_QuocTichID") || (sCotDangNghien == "9" && sColumnName != "FK_QuocTichID"))
+                                    // set" and written blank, as is no value at all (a record without
+                                    // a birth date). The exception is FK_QuocTichID, where 9 and 99
+                                    // are kept as real codes.
+                                    if (sCotDangNghien == "" || sCotDangNghien == "99999" || sCotDangNghien == "9999" || sCotDangNghien == "999" || (sCotDangNghien == "99" && sColumnName != "FK_QuocTichID") || (sCotDangNghien == "9" && sColumnName != "FK_QuocTichID"))
                                         xlWorkSheet.Cells[i + 6, j + 1] = "";
                                     else if (sColumnName == "NgaySinh" || sColumnName == "NgayKetNap" || sColumnName == "NgayKetNapVaoDang" || sColumnName == "NgayChinhThucKetNapDang")
                                     {
                                         // Parsed under the culture chosen by the caller (en-US
-                                        // with "/"). An empty or non-date value throws here, and
-                                        // the whole export aborts to the error box.
+                                        // with "/").
                                         DateTime dTime = Convert.ToDateTime(sCotDangNghien);
                                         xlWorkSheet.Cells[i + 6, j + 1] = dTime.ToString("dd/MM/yyyy");
                                     }

@@ -124,8 +124,9 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void ClassExport_WritesEachStudentWithBirthDateAndFather()
+        public void ClassExport_WritesEachStudentWithBirthDateAndFather_AndNoDateEmpty()
         {
+            Sql("UPDATE HS_HoSoHocSinh SET NgaySinh = NULL WHERE HocSinhID = @p0", ids[1]);
             var app = new Microsoft.Office.Interop.Excel.Application();
             Workbook wb = app.Workbooks.Open(Export(false));
             var ws = (Worksheet)wb.Worksheets.get_Item(1);
@@ -135,6 +136,7 @@ namespace ZalnoTo.Tests
             Assert.Equal("14/03/2013", Cell(ws, 6, "Ngày sinh"));
             Assert.Equal("Trần Văn Hùng", Cell(ws, 6, "Họ và tên bố"));
             Assert.Equal(ids[1], Cell(ws, 7, "Mã học sinh (STT)"));
+            Assert.Equal("", Cell(ws, 7, "Ngày sinh"));
             wb.Close(false);
             app.Quit();
         }
@@ -243,8 +245,9 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void RemoveFiles_TakesEveryTickedFileOffTheList()
+        public void RemoveFiles_TakesEveryTickedFileOffTheListAndOutOfTheImport()
         {
+            string kept = NewStudentFile(lopMoi, "1");
             var ok = new System.Windows.Forms.Timer { Interval = 200 };
             ok.Tick += (s, e) => { foreach (Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal) { f.AcceptButton.PerformClick(); break; } };
             var form = new frmNapHoSoHocSinhExcel();
@@ -254,10 +257,15 @@ namespace ZalnoTo.Tests
                 var grid = Field<DataGridView>(form, "gdvNapHoSo");
                 grid.Rows.Add(true, "a.xls");
                 grid.Rows.Add(true, "b.xls");
-                grid.Rows.Add(false, "c.xls");
+                grid.Rows.Add(false, "mau.xls");
+                form.GetType().GetField("arrfileExcel", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new[] { "a.xls", "b.xls", kept });
                 ok.Start();
                 Call(form, "btnXoa_Click", null, EventArgs.Empty);
-                Assert.Equal(new[] { "c.xls" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+                ok.Dispose();
+                Assert.Equal(new[] { "mau.xls" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+                grid.Rows[0].Cells[0].Value = true;
+                using (CloseModals()) Call(form, "buttonX1_Click", null, EventArgs.Empty);
+                Assert.Equal("Hà", Sql("SELECT h.Ten FROM HS_PhanLop p JOIN HS_HoSoHocSinh h ON h.HocSinhID = p.FK_HocSinhID WHERE p.FK_LopHocID = @p0", lopMoi).Rows.Cast<DataRow>().Single()[0]);
             }
             finally { ok.Dispose(); form.Close(); }
         }

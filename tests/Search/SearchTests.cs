@@ -235,7 +235,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J78_Results_export_the_chosen_columns_with_parents_and_print_the_list()
+        public void J78_Results_export_the_chosen_columns_with_parents_and_no_birth_date_empty_and_print_the_list()
         {
             string file = Path.Combine(Path.GetTempPath(), "t23_ketqua_" + Guid.NewGuid().ToString("N") + ".xls");
             string culture = Thread.CurrentThread.CurrentCulture.Name;
@@ -243,6 +243,7 @@ namespace ZalnoTo.Tests
             Answer(form.Show);
             try
             {
+                Db.ExecuteQuery("UPDATE HS_HoSoHocSinh SET NgaySinh = NULL WHERE HocSinhID = 'T23000000001'");
                 Field<CheckBox>(form, "ckToanTruong").Checked = true;
                 Condition(form, 0, "HoVaTenHocSinh", 1, "Tìm");
                 object printed = null;
@@ -255,8 +256,8 @@ namespace ZalnoTo.Tests
                         printed = viewer.GetType().GetProperty("ReportSource").GetValue(viewer);
                         return false;
                     });
-                    // Export: name, sex and the father's name only.
-                    foreach (var c in new[] { "HoVaTenHocSinh", "GioiTinh", "HoVaTenBo" })
+                    // Export: name, birth date (none: an empty cell), sex and the father's name only.
+                    foreach (var c in new[] { "HoVaTenHocSinh", "GioiTinh", "NgaySinh", "HoVaTenBo" })
                         Field<CheckBox>(kq, c).Checked = true;
                     Answer(() => Click(kq, "btnXuatExcel_Click"), f =>
                     {
@@ -275,11 +276,12 @@ namespace ZalnoTo.Tests
                 {
                     var sheet = new HSSFWorkbook(s).GetSheetAt(0);
                     var head = sheet.GetRow(0);
-                    Assert.Equal(new[] { "Họ tên học sinh", "Giới tính", "Họ và tên bố" }, Enumerable.Range(0, head.LastCellNum).Select(i => head.GetCell(i).StringCellValue));
+                    Assert.Equal(new[] { "Họ tên học sinh", "Ngày sinh", "Giới tính", "Họ và tên bố" }, Enumerable.Range(0, head.LastCellNum).Select(i => head.GetCell(i).StringCellValue));
                     var row = Enumerable.Range(1, sheet.LastRowNum).Select(sheet.GetRow).First(r => r.GetCell(0).StringCellValue.EndsWith("Tìm"));
                     Assert.Equal("Nguyễn Văn Tìm", row.GetCell(0).StringCellValue);
-                    Assert.Equal("Nam", row.GetCell(1).StringCellValue);
-                    Assert.Equal("Nguyễn Văn Bố", row.GetCell(2).StringCellValue);
+                    Assert.Equal("", row.GetCell(1)?.ToString() ?? "");
+                    Assert.Equal("Nam", row.GetCell(2).StringCellValue);
+                    Assert.Equal("Nguyễn Văn Bố", row.GetCell(3).StringCellValue);
                 }
             }
             finally { form.Dispose(); File.Delete(file); }
