@@ -118,6 +118,12 @@ BEGIN
   SELECT FK_LopHocID, FK_BanHocID, FK_NamHocID, isLocked FROM HS_DangKyLopChuyenBan WHERE FK_LopHocID = p_fk_lophocid;
 END//
 
+-- A placement written without a register number (the restore of a class transfer) comes last in the class, as below.
+CREATE OR REPLACE TRIGGER trg_HS_PhanLop_STT BEFORE INSERT ON HS_PhanLop FOR EACH ROW
+  IF NEW.STT IS NULL THEN
+    SET NEW.STT = (SELECT IFNULL(MAX(STT), 0) + 1 FROM HS_PhanLop WHERE FK_LopHocID = NEW.FK_LopHocID AND FK_NamHocID = NEW.FK_NamHocID);
+  END IF//
+
 -- Placement of a student in a class, one row per student and school year; he comes last in the register order (STT).
 CREATE OR REPLACE PROCEDURE sp_Hs_Phanlop_Ins(IN p_Fk_Hocsinhid VARCHAR(12), IN p_Fk_Lophocid VARCHAR(6), IN p_Fk_Hockyid VARCHAR(2),
   IN p_Fk_Namhocid VARCHAR(4), IN p_Islocked TINYINT(1))
@@ -129,7 +135,10 @@ END//
 CREATE OR REPLACE PROCEDURE sp_Hs_Phanlop_Upd(IN p_Fk_Hocsinhid VARCHAR(12), IN p_Fk_Lophocid VARCHAR(6), IN p_Fk_Hockyid VARCHAR(2),
   IN p_Fk_Namhocid VARCHAR(4), IN p_Islocked TINYINT(1))
 BEGIN
-  UPDATE HS_PhanLop SET FK_LopHocID = p_Fk_Lophocid, FK_HocKyID = p_Fk_Hockyid, isLocked = IFNULL(p_Islocked, 0)
+  -- A student who changes class comes last in the new one, as a placement does.
+  UPDATE HS_PhanLop SET STT = IF(FK_LopHocID <=> p_Fk_Lophocid, STT, (SELECT IFNULL(MAX(STT), 0) + 1 FROM HS_PhanLop
+      WHERE FK_LopHocID = p_Fk_Lophocid AND FK_NamHocID = p_Fk_Namhocid)),
+    FK_LopHocID = p_Fk_Lophocid, FK_HocKyID = p_Fk_Hockyid, isLocked = IFNULL(p_Islocked, 0)
   WHERE FK_HocSinhID = p_Fk_Hocsinhid AND FK_NamHocID = p_Fk_Namhocid;
 END//
 CREATE OR REPLACE PROCEDURE sp_Hs_Phanlop_InsUpd(IN p_flag CHAR(1), IN p_Fk_Hocsinhid VARCHAR(12), IN p_Fk_Lophocid VARCHAR(6),

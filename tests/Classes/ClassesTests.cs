@@ -38,7 +38,7 @@ namespace ZalnoTo.Tests
 
         static void Clean()
         {
-            foreach (string t in new[] { "HS_PhanLop", "HS_HoSoHocSinh", "HS_DanhSachTuyenSinh", "HS_AnhHocSinh", "HS_GiaDinhHocSinh", "HS_SucKhoe", "HS_HienTai", "HS_XetLenLop" })
+            foreach (string t in new[] { "HS_PhanLop", "HS_ChuyenLop", "HS_HoSoHocSinh", "HS_DanhSachTuyenSinh", "HS_AnhHocSinh", "HS_GiaDinhHocSinh", "HS_SucKhoe", "HS_HienTai", "HS_XetLenLop" })
                 Db.ExecuteQuery("DELETE FROM " + t + " WHERE " + (t == "HS_HoSoHocSinh" ? "HocSinhID" : "FK_HocSinhID") + " LIKE 'T17%'");
             foreach (string t in new[] { "HS_LopHocMonChuyen", "HS_DangKyLopChuyenBan", "ThongTinSXDSHS" })
                 Db.ExecuteQuery("DELETE FROM " + t + " WHERE SUBSTRING(FK_LopHocID,3,2) IN ('97','96')");
@@ -402,6 +402,66 @@ namespace ZalnoTo.Tests
                     Q("SELECT CONCAT(FK_HocSinhID, ':', STT) FROM HS_PhanLop WHERE FK_LopHocID = '119701' ORDER BY FK_HocSinhID").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             }
             finally { form.Dispose(); Clean(); }
+        }
+
+        /// <summary>10A1 holds students 1 and 2 (numbers 1, 2), 10A2 student 3 (number 1); J48 moves student 1 to 10A2,
+        /// recording the move or only correcting the class.</summary>
+        static void MovedToA2(bool thongKe)
+        {
+            Lop("109701", "10A1", Nam); Lop("109702", "10A2", Nam);
+            foreach (var id in new[] { "T17000000001", "T17000000002", "T17000000003" }) Student(id, "Vũ", "Cường", "0", null, Nam);
+            Db.ExecuteQuery("INSERT INTO HS_PhanLop (FK_HocSinhID, FK_LopHocID, FK_HocKyID, FK_NamHocID, STT, isLocked) VALUES "
+                + "('T17000000001','109701','01','2097',1,0), ('T17000000002','109701','01','2097',2,0), ('T17000000003','109702','01','2097',1,0)");
+            var form = new frmChuyenLop(AppVariable.g_strConnection_ZalnoTo);
+            Answer(form.Show);
+            try
+            {
+                Answer(() => ((ComboBox)Find(form, "cbKhoiHoc")).SelectedValue = "10");
+                Answer(() => ((ComboBox)Find(form, "cbLopHoc2")).SelectedValue = "109702");
+                ((CheckBox)Find(form, "ckbThongKe")).Checked = thongKe;
+                Find(form, "txtNguoiQuyetDinh").Text = "Hieu truong";
+                ((DataGridView)Find(form, "gdvDT")).Rows.Cast<DataGridViewRow>().First(r => r.Cells["FK_HocSinhID"].Value.ToString() == "T17000000001").Cells["Check"].Value = true;
+                Answer(() => Click(form, "btnadd_Click"));
+            }
+            finally { form.Dispose(); }
+        }
+
+        static string[] Numbers(string lop)
+        {
+            return Q("SELECT CONCAT(FK_HocSinhID, ':', STT) FROM HS_PhanLop WHERE FK_LopHocID = '" + lop + "' ORDER BY FK_HocSinhID").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
+        }
+
+        [Fact]
+        public void J48_A_student_moved_as_a_correction_comes_last_in_the_new_class()
+        {
+            try
+            {
+                MovedToA2(false);
+                Assert.Equal(new[] { "T17000000001:2", "T17000000003:1" }, Numbers("109702"));
+            }
+            finally { Clean(); }
+        }
+
+        [Fact]
+        public void J50_J15_A_student_moved_back_by_Khoi_phuc_comes_last_and_the_class_list_is_saved()
+        {
+            MovedToA2(true);
+            var chiTiet = new frmChiTietChuyenLop(AppVariable.g_strConnection_ZalnoTo);
+            Answer(chiTiet.Show);
+            frmSapXepDanhSachHocSinh form = null;
+            try
+            {
+                Answer(() => ((ComboBox)Find(chiTiet, "cbKhoiHoc")).SelectedValue = "10");
+                ((DataGridView)Find(chiTiet, "gdvDT")).Rows.Cast<DataGridViewRow>().Single(r => r.Cells["MaHS"].Value.ToString() == "T17000000001").Cells["Check"].Value = true;
+                Assert.Contains("Khôi phục thành công", Answer(() => Click(chiTiet, "btnKhoiPhuc_Click")));
+                Assert.Equal(new[] { "T17000000001:3", "T17000000002:2" }, Numbers("109701"));
+
+                form = new frmSapXepDanhSachHocSinh();
+                Answer(form.Show);
+                Answer(() => ((ComboBox)Find(form, "cbKhoiHoc")).SelectedValue = "10");
+                Assert.Contains("Cập nhật thành công", Answer(() => Click(form, "btnLuu_Click")));
+            }
+            finally { chiTiet.Dispose(); form?.Dispose(); Clean(); }
         }
 
         static DataTable Sheet(params string[][] rows)

@@ -7,6 +7,7 @@ using ZalnoTo.BLL;
 using ZalnoTo.DAL;
 using ZalnoTo.Entity;
 using ZalnoTo.GUI;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace ZalnoTo.Tests
 {
@@ -36,6 +37,7 @@ namespace ZalnoTo.Tests
             new Hs_HientaiBLL(conn).Delete(id);
             new Hs_KyluathocsinhDAO(conn).Delete(new Hs_Kyluathocsinh { Fk_Hocsinhid = id });
             new Hs_HososukienDAO(conn).Delete(id);
+            new Hs_PhanlopBLL(conn).Delete(id, AppVariable.g_strNamHocID);
         }
 
         private string Loc(string extra = "") => "FK_HocSinhID = '" + id + "'" + extra;
@@ -51,6 +53,38 @@ namespace ZalnoTo.Tests
             DataRow r = new ThongtinhocsinhBLL(conn).Load_HocSinhTheoID(id).Rows[0];
             Assert.Equal("Hải Phòng", r["NoiSinh"].ToString());
             Assert.Equal(new DateTime(2015, 5, 1), Convert.ToDateTime(r["NgaySinh"]));
+        }
+
+        [Fact]
+        public void Record_SavedWithPriorityLeftBlank_IsNoPolicyPupilInTheSchoolWorkbook()
+        {
+            CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(conn));
+            Assert.True(AppVariable.Load_GlobalVar_FromDB());
+            // J06 writes the grade's policy pupils of the current year into the cell it is given.
+            object emis = FormAccess.Field<object>(new frmXuatHoSoCapTruong(conn), "HsEmis");
+            var ws = (Excel.Worksheet)new Excel.Application().Workbooks.Add().Worksheets[1];
+            Func<int> policy = () =>
+            {
+                emis.GetType().GetMethod("SoHocSinhTheoDienChinhSach").Invoke(emis, new object[] { 1, 1, "9", ws });
+                return Convert.ToInt32(Convert.ToString(((Excel.Range)ws.Cells[1, 1]).Value2));
+            };
+            int before = policy();
+            new Hs_PhanlopBLL(conn).Create_Update(new Hs_Phanlop { Fk_Hocsinhid = id, Fk_Lophocid = "09" + AppVariable.g_strNamHocID.Substring(2) + "Z8", Fk_Hockyid = "01", Fk_Namhocid = AppVariable.g_strNamHocID }, "N");
+            var form = new frmHoSoHocSinh(conn);
+            var closer = FormAccess.CloseModals();
+            try
+            {
+                form.Show();
+                FormAccess.Call(form, "LoadHoSo", id);
+                FormAccess.Call(form, "btnLuu_Click", null, EventArgs.Empty);
+                Assert.Equal(before, policy());
+                Assert.Equal("", FormAccess.Field<ComboBox>(form, "cbUuTien_TabCaNhan").Text);
+            }
+            finally
+            {
+                closer.Dispose();
+                form.Dispose();
+            }
         }
 
         [Fact]
