@@ -66,7 +66,7 @@ namespace BaseControlLib
         /// centre or middle left; format is the cell format, e.g. "0.##". A grid bound before its
         /// columns are added has made a column of its own for each data column: the added column
         /// takes the place of the one made for its data column, and the added columns stand first,
-        /// as when they are added before binding.
+        /// as when they are added before binding. Columns show in the order they stand.
         /// </summary>
         public void AddColumns(string columnType, string name, string headerText, int width, bool visible, bool readOnly, string align, string format = "")
         {
@@ -97,6 +97,11 @@ namespace BaseControlLib
                 index++;
             Columns.Insert(index, column);
             added.Add(column);
+            // Mono gives an inserted column the display place of the column already there and
+            // orders the two in no fixed order; each column put past the last in turn (Mono takes
+            // any place past the last) shows them all in their order.
+            for (int i = index; i < Columns.Count; i++)
+                Columns[i].DisplayIndex = Columns.Count;
         }
     }
 
