@@ -354,12 +354,12 @@ namespace ZalnoTo.GUI
                 {
                     if (gdvCauLenhTruyVan.CurrentRow.Index != 0)
                     {
-                        gdvCauLenhTruyVan.Rows.Remove(gdvCauLenhTruyVan.CurrentRow);
+                        ((DataRowView)gdvCauLenhTruyVan.CurrentRow.DataBoundItem).Delete();
                         gdvCauLenhTruyVan.Rows[gdvCauLenhTruyVan.CurrentRow.Index].Selected = true;
                     }
                     else
                     {
-                        gdvCauLenhTruyVan.Rows.Remove(gdvCauLenhTruyVan.CurrentRow);
+                        ((DataRowView)gdvCauLenhTruyVan.CurrentRow.DataBoundItem).Delete();
                     }
                 }
                 else
