@@ -49,7 +49,6 @@ namespace ZalnoTo.GUI
                 MessageBox.Show("Chưa có dữ liệu về lớp", "Cảnh báo");
                 // With no classes for the school year, the warning is shown and the form closes
                 // during Load.
-                this.Dispose();
                 this.Close();
             }
         }

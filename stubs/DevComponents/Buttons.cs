@@ -1,5 +1,6 @@
 // Stand-in for the DevComponents DotNetBar control suite: form, button and label.
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -11,13 +12,28 @@ namespace DevComponents.DotNetBar
     /// owns: Mono leaves each message box shown over it undisposed and owned by it, and the finalizers
     /// of a dialog left undisposed and of its message boxes would then lay the dialog out on the
     /// finalizer thread, with fonts that may already be freed (GDI+ InvalidParameter ends the program).
+    /// A modal one gives the keyboard back to the control that had it when it opened, as Windows does by
+    /// activating the form that opened it: with no window manager Mono's activation does nothing, and the
+    /// focus stays with the dialog's destroyed windows, so no window takes keys.
     /// </summary>
     public class Office2007Form : Form
     {
+        private Form opener;
+
+        protected override void OnLoad(System.EventArgs e)
+        {
+            if (Modal) opener = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != this && f.ContainsFocus);
+            base.OnLoad(e);
+        }
+
         protected override void OnVisibleChanged(System.EventArgs e)
         {
             base.OnVisibleChanged(e);
-            if (!Visible) EndModal();
+            if (!Visible)
+            {
+                EndModal();
+                GiveKeyboardBack();
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -30,6 +46,16 @@ namespace DevComponents.DotNetBar
         {
             base.OnFormClosed(e);
             foreach (Form owned in OwnedForms) owned.Owner = null;
+            GiveKeyboardBack();
+        }
+
+        /// <summary>Once the form that opened the dialog is enabled again, its control that had the keyboard
+        /// takes it back.</summary>
+        private void GiveKeyboardBack()
+        {
+            Control focused = opener;
+            while (focused is ContainerControl c && c.ActiveControl != null) focused = c.ActiveControl;
+            focused?.Focus();
         }
 
         private void EndModal()

@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
@@ -36,7 +37,9 @@ namespace DevComponents.Editors.DateTimeAdv
 
     /// <summary>
     /// A date input that can hold an empty value (DateTime.MinValue, shown blank; the starting value).
-    /// With the calendar's clear button enabled, Delete or Backspace empties it.
+    /// With the calendar's clear button enabled, Delete or Backspace empties it. Empty, it has no day,
+    /// month or year to type into (Mono's calendar draws no days here): a digit typed takes the date
+    /// below the blank (today at first) and goes into its first part.
     /// </summary>
     public class DateTimeInput : DateTimePicker, ISupportInitialize
     {
@@ -88,8 +91,10 @@ namespace DevComponents.Editors.DateTimeAdv
                 else
                 {
                     base.Value = value;
-                    base.Format = format == eDateTimePickerFormat.Custom ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
-                    base.CustomFormat = customFormat;
+                    // Custom for the short date too: a new format kind makes Mono recreate the window, which
+                    // loses the keyboard in the middle of typing.
+                    base.Format = DateTimePickerFormat.Custom;
+                    base.CustomFormat = format == eDateTimePickerFormat.Custom ? customFormat : CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
                 }
                 Invalidate(); // Mono repaints on a new value or format kind, not on a new custom format (the blank " ")
             }
@@ -125,6 +130,11 @@ namespace DevComponents.Editors.DateTimeAdv
                 Value = DateTime.MinValue;
                 e.Handled = true;
                 return;
+            }
+            if (IsEmpty && char.IsDigit((char)e.KeyCode))
+            {
+                TakeBaseValue();
+                base.OnKeyDown(new KeyEventArgs(Keys.Right));
             }
             base.OnKeyDown(e);
         }

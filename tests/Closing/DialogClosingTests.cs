@@ -113,9 +113,25 @@ namespace ZalnoTo.Tests
                     Find<DataGridView>(d, "gridTheoDoiNghiHoc").Rows[0].Cells[4].Value = "P";
                     Click(d, "btnCapNhat_Click");
                 }));
+                Assert.True(screen.ContainsFocus);
                 Assert.Equal("01", Scalar("SELECT FK_ChuyenCanID FROM HS_ChiTietNghiHoc WHERE FK_HocSinhID = '" + ids[0] + "'"));
             }
             finally { screen.Dispose(); }
+        }
+
+        /// <summary>The class picker closes itself in its Load when the year has no class.</summary>
+        [Fact]
+        public void J23_The_class_picker_of_a_year_without_classes_gives_the_screen_back()
+        {
+            var screen = new frmHoSoHocSinh(Conn);
+            try
+            {
+                Answer(screen.Show, null);
+                AppVariable.g_strNamHocID = "1999";
+                Assert.True(ScreenAnswers(screen, "chonlopButton_Click", null));
+                Assert.True(screen.ContainsFocus);
+            }
+            finally { screen.Dispose(); AppVariable.g_strNamHocID = nam; }
         }
 
         [Fact]

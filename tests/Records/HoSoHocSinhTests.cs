@@ -109,6 +109,42 @@ namespace ZalnoTo.Tests
             }
         }
 
+        /// <summary>J23: a new record, its birth date typed into the empty input as a user types it (">" is the
+        /// Right key to the next part), saved with Lưu hồ sơ.</summary>
+        [Fact]
+        public void NewRecord_BirthDateTypedIntoTheEmptyInput_IsSavedAndShownOnReopening()
+        {
+            CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(conn));
+            Assert.True(AppVariable.Load_GlobalVar_FromDB());
+            new Hs_HosohocsinhBLL(conn).Delete(id);
+            var form = new frmHoSoHocSinh(conn);
+            var closer = FormAccess.CloseModals();
+            try
+            {
+                form.Show();
+                FormAccess.Call(form, "btnThemMoi_Click", null, EventArgs.Empty);
+                FormAccess.Field<Control>(form, "txtMaHocSinh05").Text = id.Substring(0, 6);
+                FormAccess.Field<Control>(form, "txtMaHocSinh611").Text = id.Substring(6);
+                FormAccess.Field<Control>(form, "txtHoTen").Text = "Lê Thị Hoa";
+                var date = FormAccess.Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dateNgaySinh");
+                foreach (char k in "05>03>2014")
+                {
+                    FormAccess.Call(date, "OnKeyDown", new KeyEventArgs(k == '>' ? Keys.Right : (Keys)k));
+                    if (k != '>') FormAccess.Call(date, "OnKeyPress", new KeyPressEventArgs(k));
+                }
+                FormAccess.Call(form, "btnLuu_Click", null, EventArgs.Empty);
+                FormAccess.Call(form, "ClearHoSo", false);
+                FormAccess.Call(form, "LoadHoSo", id);
+                Assert.Equal(new DateTime(2014, 3, 5), date.Value);
+                Assert.Equal(new DateTime(2014, 3, 5), Convert.ToDateTime(new ThongtinhocsinhBLL(conn).Load_HocSinhTheoID(id).Rows[0]["NgaySinh"]));
+            }
+            finally
+            {
+                closer.Dispose();
+                form.Dispose();
+            }
+        }
+
         [Fact]
         public void CurrentStatus_EditOfAYearAndTerm_LeavesOneRow()
         {
