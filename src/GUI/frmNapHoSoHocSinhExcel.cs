@@ -283,27 +283,28 @@ namespace ZalnoTo.GUI
             openFileDialog.Multiselect = true;
             try
             {
+                string[] chon = null;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     for (int i = 0; i < openFileDialog.FileNames.Length; i++)
                     {
                         // If any selected name contains ".xls", the whole selection is taken,
-                        // including files that do not. If none match, arrfileExcel keeps whatever
-                        // an earlier selection set.
+                        // including files that do not. It is added after the files already listed.
                         if (openFileDialog.FileNames[i].IndexOf(".xls") > 0)
-                            arrfileExcel = openFileDialog.FileNames;
+                            chon = openFileDialog.FileNames;
                     }
-                    if (arrfileExcel == null || arrfileExcel.Length == 0)
+                    if (chon == null)
                     {
                         Common.Messages.ShowWarning("Không có file excel trong file được chọn.");
                         return;
                     }
+                    arrfileExcel = (arrfileExcel ?? new string[0]).Concat(chon).ToArray();
                 }
                 else
                     return;
 
                 int j = 0;
-                for (int i = 0; i < arrfileExcel.Length; i++)
+                for (int i = arrfileExcel.Length - chon.Length; i < arrfileExcel.Length; i++)
                 {
                     j++;
                     // Only the part after the last backslash is shown in the grid; the full path
@@ -1550,8 +1551,8 @@ namespace ZalnoTo.GUI
                 DanhSachMaHocSinhDaTonTai = "";
                 ChuaPhanLop_Msg = "";
                 PhanLop_Msg = "";
-                // Grid row i is matched to arrfileExcel[i] by position. The two stay in step only
-                // while every grid row came from the last file selection.
+                // Grid row i is matched to arrfileExcel[i] by position: Thêm file Excel adds to both,
+                // Xoá File removes from both.
                 for (int i = 0; i < arrfileExcel.Length; i++)
                 {
                     if ((bool)gdvNapHoSo.Rows[i].Cells[0].Value)

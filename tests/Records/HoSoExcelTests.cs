@@ -271,6 +271,32 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
+        public void SecondAddFile_AddsItsFileAfterTheFirst_AndATickedSecondRowImportsIt()
+        {
+            var form = new frmNapHoSoHocSinhExcel();
+            form.Show();
+            try
+            {
+                string[] files = { Export(false), NewStudentFile(lopMoi, "1") };
+                foreach (string file in files)
+                {
+                    // Types the file's path into the open dialog's name box and presses its Open button.
+                    var pick = new System.Windows.Forms.Timer { Interval = 200 };
+                    pick.Tick += (s, e) => { foreach (Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal) { f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file; f.AcceptButton.PerformClick(); break; } };
+                    pick.Start();
+                    Call(form, "btnNap_Click", null, EventArgs.Empty);
+                    pick.Dispose();
+                }
+                var grid = Field<DataGridView>(form, "gdvNapHoSo");
+                Assert.Equal(files, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+                grid.Rows[1].Cells[0].Value = true;
+                using (CloseModals()) Call(form, "buttonX1_Click", null, EventArgs.Empty);
+                Assert.Equal("Hà", Sql("SELECT h.Ten FROM HS_PhanLop p JOIN HS_HoSoHocSinh h ON h.HocSinhID = p.FK_HocSinhID WHERE p.FK_LopHocID = @p0", lopMoi).Rows.Cast<DataRow>().Single()[0]);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void OneStudentTicked_ExportsThePickedStudentWhileThePickerKeepsTheClass()
         {
             var form = new frmXuatHoSoExcel(AppVariable.g_strConnection_ZalnoTo);
