@@ -307,9 +307,8 @@ namespace ZalnoTo.GUI
                 for (int i = arrfileExcel.Length - chon.Length; i < arrfileExcel.Length; i++)
                 {
                     j++;
-                    // Only the part after the last backslash is shown in the grid; the full path
-                    // stays in arrfileExcel.
-                    this.gdvNapHoSo.Rows.Add(false, arrfileExcel[i].Remove(0, arrfileExcel[i].LastIndexOf('\\') + 1));
+                    // Only the file name is shown in the grid; the full path stays in arrfileExcel.
+                    this.gdvNapHoSo.Rows.Add(false, System.IO.Path.GetFileName(arrfileExcel[i]));
                 }
                 if (j == 0)
                 {

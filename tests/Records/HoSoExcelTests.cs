@@ -288,7 +288,7 @@ namespace ZalnoTo.Tests
                     pick.Dispose();
                 }
                 var grid = Field<DataGridView>(form, "gdvNapHoSo");
-                Assert.Equal(files, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+                Assert.Equal(files.Select(System.IO.Path.GetFileName), grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
                 grid.Rows[1].Cells[0].Value = true;
                 using (CloseModals()) Call(form, "buttonX1_Click", null, EventArgs.Empty);
                 Assert.Equal("Hà", Sql("SELECT h.Ten FROM HS_PhanLop p JOIN HS_HoSoHocSinh h ON h.HocSinhID = p.FK_HocSinhID WHERE p.FK_LopHocID = @p0", lopMoi).Rows.Cast<DataRow>().Single()[0]);
