@@ -2,7 +2,7 @@
 -- HS_LoadDuLieuBaoCao_DongDAO (Rpt_*) and HS_LoadDuLieuReportDAO (sp_SoLop*) that the report
 -- screen and the workbook export call. A pupil counts in a year when placed in a class of that
 -- year (HS_PhanLop) and not deleted; a grade is the first two characters of the class ID; an
--- ethnic-minority pupil is neither FK_DanTocID '01' nor FK_DanTocThuongDungID '0101'; a girl is
+-- ethnic-minority pupil has an ethnicity, neither FK_DanTocID '01' nor FK_DanTocThuongDungID '0101'; a girl is
 -- GioiTinh '1'.
 USE ZalnoTo;
 DELIMITER //
@@ -19,7 +19,7 @@ BEGIN
   WHERE pl.FK_NamHocID = p_namhoc AND SUBSTRING(pl.FK_LopHocID, 1, 2) = p_khoi AND b.FK_BanHocID = p_ban
     AND COALESCE(hs.IsDelete, 0) = 0
     AND (p_khoa <> 'TongSoHS_DanToc'
-         OR (COALESCE(hs.FK_DanTocID, '') <> '01' AND COALESCE(hs.FK_DanTocThuongDungID, '') <> '0101'));
+         OR (COALESCE(NULLIF(hs.FK_DanTocID, ''), NULLIF(hs.FK_DanTocThuongDungID, ''), '01') NOT IN ('01', '0101')));
 END //
 
 -- Pioneers (FK_DangDoanDoiID '1'), Youth-Union members ('2') and Party members ('3' or DangVien)
@@ -85,7 +85,7 @@ BEGIN
     SUM(t.tuoi > 15 AND t.dt) AS Tren15DTocTong, SUM(t.tuoi > 15 AND t.nu AND t.dt) AS Tren15DTocNu
   FROM (SELECT FLOOR((TO_DAYS(NOW()) - TO_DAYS(hs.NgaySinh)) / 365) AS tuoi,
                hs.GioiTinh = '1' AS nu,
-               COALESCE(hs.FK_DanTocID, '') <> '01' AND COALESCE(hs.FK_DanTocThuongDungID, '') <> '0101' AS dt
+               COALESCE(NULLIF(hs.FK_DanTocID, ''), NULLIF(hs.FK_DanTocThuongDungID, ''), '01') NOT IN ('01', '0101') AS dt
         FROM HS_PhanLop pl JOIN HS_HoSoHocSinh hs ON hs.HocSinhID = pl.FK_HocSinhID
         WHERE pl.FK_LopHocID = p_lophocid AND pl.FK_NamHocID = p_namhocid AND COALESCE(hs.IsDelete, 0) = 0) t;
 END //

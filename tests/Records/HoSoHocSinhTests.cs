@@ -56,19 +56,23 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void Record_SavedWithPriorityLeftBlank_IsNoPolicyPupilInTheSchoolWorkbook()
+        public void Record_SavedWithPriorityAndEthnicityLeftBlank_IsNeitherPolicyNorMinorityPupilInTheSchoolWorkbook()
         {
             CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(conn));
             Assert.True(AppVariable.Load_GlobalVar_FromDB());
-            // J06 writes the grade's policy pupils of the current year into the cell it is given.
+            // J06 writes grade 9's policy pupils into A1, its minority pupils into B3 and, by age, into H56:H62.
             object emis = FormAccess.Field<object>(new frmXuatHoSoCapTruong(conn), "HsEmis");
             var ws = (Excel.Worksheet)new Excel.Application().Workbooks.Add().Worksheets[1];
-            Func<int> policy = () =>
+            Func<int, int, int> at = (r, c) => Convert.ToInt32(Convert.ToString(((Excel.Range)ws.Cells[r, c]).Value2));
+            Action<string, object[]> run = (m, a) => emis.GetType().GetMethod(m).Invoke(emis, a);
+            Func<int[]> counts = () =>
             {
-                emis.GetType().GetMethod("SoHocSinhTheoDienChinhSach").Invoke(emis, new object[] { 1, 1, "9", ws });
-                return Convert.ToInt32(Convert.ToString(((Excel.Range)ws.Cells[1, 1]).Value2));
+                run("SoHocSinhTheoDienChinhSach", new object[] { 1, 1, "9", ws });
+                run("SoHSTheoKhoi", new object[] { 1, 2, "9", ws });
+                run("XuatThongTinSheetHS_THCST12", new object[] { ws });
+                return new[] { at(1, 1), at(3, 2), at(56, 8) + at(57, 8) + at(58, 8) + at(59, 8) + at(60, 8) + at(61, 8) + at(62, 8) };
             };
-            int before = policy();
+            int[] before = counts();
             new Hs_PhanlopBLL(conn).Create_Update(new Hs_Phanlop { Fk_Hocsinhid = id, Fk_Lophocid = "09" + AppVariable.g_strNamHocID.Substring(2) + "Z8", Fk_Hockyid = "01", Fk_Namhocid = AppVariable.g_strNamHocID }, "N");
             var form = new frmHoSoHocSinh(conn);
             var closer = FormAccess.CloseModals();
@@ -77,8 +81,10 @@ namespace ZalnoTo.Tests
                 form.Show();
                 FormAccess.Call(form, "LoadHoSo", id);
                 FormAccess.Call(form, "btnLuu_Click", null, EventArgs.Empty);
-                Assert.Equal(before, policy());
+                Assert.Equal(before, counts());
+                FormAccess.Call(form, "LoadHoSo", id);
                 Assert.Equal("", FormAccess.Field<ComboBox>(form, "cbUuTien_TabCaNhan").Text);
+                Assert.Equal("", FormAccess.Field<ComboBox>(form, "cbDanToc_TabCaNhan").Text);
             }
             finally
             {

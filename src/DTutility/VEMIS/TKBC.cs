@@ -13,8 +13,8 @@ namespace DTutility.VEMIS
     /// TongSo/TatCa = all) or a category (ConLietSy: FK_UuTienID '01'; ConThuongBinh: '02'-'05';
     /// HoNgheo/ConHoNgheo: '07'; ChatDocDaCam: HS_SucKhoe.ChatDocDaCam in the year; KhuyetTat:
     /// any FK_KhuyetTatID other than '0'; KhiemThi '1', KhiemThinh '2', KKveVanDong '3',
-    /// KKveTriTue '4', DaTat '5'), then any of _Nu (GioiTinh '1'), _DT (ethnic minority: not
-    /// FK_DanTocID '01' nor FK_DanTocThuongDungID '0101'), _Doan (FK_DangDoanDoiID '2'), _Doi
+    /// KKveTriTue '4', DaTat '5'), then any of _Nu (GioiTinh '1'), _DT (ethnic minority: an ethnicity
+    /// given, and not FK_DanTocID '01' nor FK_DanTocThuongDungID '0101'), _Doan (FK_DangDoanDoiID '2'), _Doi
     /// ('1'); TongSoNu is TongSo_Nu. Age keys "6Tuoi" or "6_10Tuoi" count pupils whose age today
     /// (whole 365-day years since birth, as the school-wide age counts of the reports) is in the band.
     /// A pupil counts in a year when placed in a class of that year and not deleted.
@@ -76,7 +76,7 @@ namespace DTutility.VEMIS
             for (int i = 1; i < parts.Length; i++)
             {
                 if (parts[i] == "Nu") sql += " AND hs.GioiTinh = '1'";
-                else if (parts[i] == "DT") sql += " AND COALESCE(hs.FK_DanTocID,'') <> '01' AND COALESCE(hs.FK_DanTocThuongDungID,'') <> '0101'";
+                else if (parts[i] == "DT") sql += " AND COALESCE(NULLIF(hs.FK_DanTocID,''), NULLIF(hs.FK_DanTocThuongDungID,''), '01') NOT IN ('01','0101')";
                 else if (parts[i] == "Doan") sql += " AND hs.FK_DangDoanDoiID = '2'";
                 else if (parts[i] == "Doi") sql += " AND hs.FK_DangDoanDoiID = '1'";
                 else throw new ArgumentException("Khóa thống kê không hợp lệ: " + key);
