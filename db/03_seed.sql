@@ -114,6 +114,6 @@ INSERT IGNORE INTO HS_KieuHienThiTen (KieuHienThiID, TenKieuHienThi) VALUES
 ('01','Họ - Tên đệm - Tên'),('02','Họ - Tên - Tên đệm'),('03','Tên - Tên đệm - Họ'),
 ('04','Tên - Họ - Tên đệm'),('05','Tên đệm - Họ - Tên'),('06','Tên đệm - Tên - Họ');
 INSERT IGNORE INTO Hs_Dantocthuongdung (DanTocThuongDungID, TenDanTocThuongDung) VALUES
-('01','Kinh'),('02','Tày'),('03','Thái'),('06','Mường'),('07','Nùng');
+('0101','Kinh'),('0201','Tày'),('0301','Thái Đen'),('0601','Mường');
 INSERT IGNORE INTO Hs_Tinhthuongdung (TinhThuongDungID, TenTinhThuongDung) VALUES ('01','Hà Nội'),('79','TP. Hồ Chí Minh');
 INSERT IGNORE INTO Version (Version) VALUES ('1.0.0');

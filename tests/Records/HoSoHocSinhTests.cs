@@ -85,6 +85,11 @@ namespace ZalnoTo.Tests
                 FormAccess.Call(form, "LoadHoSo", id);
                 Assert.Equal("", FormAccess.Field<ComboBox>(form, "cbUuTien_TabCaNhan").Text);
                 Assert.Equal("", FormAccess.Field<ComboBox>(form, "cbDanToc_TabCaNhan").Text);
+                // Kinh picked from the registered list (ticked) is no minority either.
+                FormAccess.Field<CheckBox>(form, "ckDanToc_TabCaNhan").Checked = true;
+                FormAccess.Field<ComboBox>(form, "cbDanToc_TabCaNhan").Text = "Kinh";
+                FormAccess.Call(form, "btnLuu_Click", null, EventArgs.Empty);
+                Assert.Equal(before, counts());
             }
             finally
             {

@@ -18,7 +18,7 @@ namespace ZalnoTo.Tests
         public void DaoLookupTakesTheCallersWhereText()
         {
             Hs_DantocthuongdungDAO dao = new Hs_DantocthuongdungDAO(AppVariable.g_strConnection_ZalnoTo);
-            DataTable dt = dao.Load_Danh_Muc("DM_DanTocThuongDung", "DanTocThuongDungID = '02' ORDER BY DanTocThuongDungID");
+            DataTable dt = dao.Load_Danh_Muc("DM_DanTocThuongDung", "DanTocThuongDungID = '0201' ORDER BY DanTocThuongDungID");
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal("Tày", dt.Rows[0]["TenDanTocThuongDung"].ToString());
         }
