@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -22,6 +23,7 @@ namespace BaseControlLib
         private object modeColorRow = -1;
         private Color rowColor = Color.Empty;
         private readonly HashSet<DataGridViewColumn> added = new HashSet<DataGridViewColumn>();
+        private bool deleting;
 
         /// <summary>
         /// Whether every other row takes the colour given to SetColorRow: a positive value turns it
@@ -102,6 +104,25 @@ namespace BaseControlLib
             // any place past the last) shows them all in their order.
             for (int i = index; i < Columns.Count; i++)
                 Columns[i].DisplayIndex = Columns.Count;
+        }
+
+        /// <summary>
+        /// Deletes the current row from the table the grid is bound to (Mono's Rows.Remove on a bound
+        /// grid takes off the last row and leaves the table). Mono raises RowEnter during the removal
+        /// with the row numbers of before it: that one is held back, and RowEnter is raised once for
+        /// the row current after it.
+        /// </summary>
+        public void DeleteCurrentRow()
+        {
+            deleting = true;
+            ((DataRowView)CurrentRow.DataBoundItem).Delete();
+            deleting = false;
+            OnRowEnter(new DataGridViewCellEventArgs(0, CurrentRow == null ? 0 : CurrentRow.Index));
+        }
+
+        protected override void OnRowEnter(DataGridViewCellEventArgs e)
+        {
+            if (!deleting) base.OnRowEnter(e);
         }
     }
 

@@ -325,13 +325,8 @@ namespace ZalnoTo.GUI
                 objAnhHocSinhBLL.Delete(strID1);
                 objPhanLopBLL.Delete(strID1, strID3);
                 objHosohocsinhBLL.ExecuteQuery("DELETE HS_HoSoHocSinh WHERE HocSinhID = '" + EscapeSql(strID1) + "'");
-                // Removes the grid row with its dtMain row after the database delete. Mono raises
-                // RowEnter during the removal with the row numbers of before it: the keys are taken
-                // from the row current after it.
-                gdvDT.RowEnter -= gdvDT_RowEnter;
-                ((DataRowView)gdvDT.CurrentRow.DataBoundItem).Delete();
-                gdvDT.RowEnter += gdvDT_RowEnter;
-                gdvDT_RowEnter(gdvDT, new DataGridViewCellEventArgs(0, gdvDT.CurrentRow == null ? 0 : gdvDT.CurrentRow.Index));
+                // Removes the grid row with its dtMain row after the database delete.
+                gdvDT.DeleteCurrentRow();
                 gdvDT.Refresh();
                 ActiveControl = gdvDT;
             }

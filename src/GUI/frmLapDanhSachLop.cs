@@ -431,14 +431,8 @@ namespace ZalnoTo.GUI
                     return;
 
                 }
-                // Removes the row from the grid's table (Mono's Rows.Remove on a bound grid takes
-                // off the last row); the grid is not reloaded from the database. Mono raises
-                // RowEnter during the removal with the row numbers of before it: the keys are taken
-                // from the row current after it.
-                gdvDT.RowEnter -= gdvDT_RowEnter;
-                ((DataRowView)gdvDT.CurrentRow.DataBoundItem).Delete();
-                gdvDT.RowEnter += gdvDT_RowEnter;
-                gdvDT_RowEnter(gdvDT, new DataGridViewCellEventArgs(0, gdvDT.CurrentRow == null ? 0 : gdvDT.CurrentRow.Index));
+                // Removes the row from the grid's table; the grid is not reloaded from the database.
+                gdvDT.DeleteCurrentRow();
                 gdvDT.Refresh();
                 this.ActiveControl = gdvDT;
 

@@ -204,12 +204,7 @@ namespace ZalnoTo.GUI
                 objNhomThiBLL.Delete(strNhomThiID, strKyThiID, strNamHocID);
                 // The row is removed from the grid directly rather than reloaded; the data source
                 // table drops the row with it.
-                // Mono raises RowEnter during the removal with the row numbers of before it: the
-                // keys are taken from the row current after it.
-                gdvDT.RowEnter -= gdvDT_RowEnter;
-                ((DataRowView)gdvDT.CurrentRow.DataBoundItem).Delete();
-                gdvDT.RowEnter += gdvDT_RowEnter;
-                gdvDT_RowEnter(gdvDT, new DataGridViewCellEventArgs(0, gdvDT.CurrentRow == null ? 0 : gdvDT.CurrentRow.Index));
+                gdvDT.DeleteCurrentRow();
                 gdvDT.Refresh();
                 this.ActiveControl = gdvDT;
             }

@@ -272,12 +272,7 @@ namespace ZalnoTo.GUI
                 
                 // Removes the row from the grid directly instead of reloading it from the
                 // database.
-                // Mono raises RowEnter during the removal with the row numbers of before it: the
-                // keys are taken from the row current after it.
-                this.gdvDT.RowEnter -= this.gdvDT_RowEnter;
-                ((DataRowView)this.gdvDT.CurrentRow.DataBoundItem).Delete();
-                this.gdvDT.RowEnter += this.gdvDT_RowEnter;
-                this.gdvDT_RowEnter(this.gdvDT, new DataGridViewCellEventArgs(0, this.gdvDT.CurrentRow == null ? 0 : this.gdvDT.CurrentRow.Index));
+                this.gdvDT.DeleteCurrentRow();
                
                 this.gdvDT.Refresh();
                 this.ActiveControl = this.gdvDT;
