@@ -363,6 +363,9 @@ CREATE OR REPLACE PROCEDURE importExceltoHosohocsinh(IN p_HocSinhID VARCHAR(12),
   IN p_NgayChinhThucKetNapDang DATETIME, IN p_FK_HocNhanID VARCHAR(20), IN p_FK_NangKhieuID VARCHAR(20), IN p_OTro TINYINT(1),
   IN p_QuaMauGiao5Tuoi TINYINT(1), IN p_KhoangCachDenTruong INT, IN p_GhiChu VARCHAR(500))
 BEGIN
+  -- Blank lookups are stored as no value, as the record screen stores them (sp_Hs_Hosohocsinh_InsUpd).
+  SET p_Fk_UuTienID = NULLIF(p_Fk_UuTienID, ''), p_FK_TonGiaoID = NULLIF(p_FK_TonGiaoID, '');
+  IF CONCAT(p_FK_DanTocID, p_FK_DanTocThuongDungID) = '' THEN SET p_FK_DanTocID = NULL, p_FK_DanTocThuongDungID = NULL; END IF;
   INSERT INTO HS_HoSoHocSinh (HocSinhID, HoDem, TenDem, Ten, FK_KieuHienThiID, NhapThangNam, NhapNam, NgaySinh, NoiSinh, GioiTinh, QueQuan,
     FK_QuocTichID, FK_DanTocID, FK_DanTocThuongDungID, DanTocCheck, FK_TonGiaoID, NoiOHienNay, FK_MaXaID, FK_MaHuyenID, FK_MaTinhID,
     FK_MaXaDangKyHoKhauID, FK_MaHuyenDangKyHoKhauID, FK_MaTinhDangKyHoKhauID, Email, DienThoai, FK_UuTienID, FK_UuDaiID, HuongDanTocNoiTru,

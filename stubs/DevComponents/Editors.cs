@@ -3,6 +3,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
@@ -38,8 +40,10 @@ namespace DevComponents.Editors.DateTimeAdv
     /// <summary>
     /// A date input that can hold an empty value (DateTime.MinValue, shown blank; the starting value).
     /// With the calendar's clear button enabled, Delete or Backspace empties it. Empty, it has no day,
-    /// month or year to type into (Mono's calendar draws no days here): a digit typed takes the date
-    /// below the blank (today at first) and goes into its first part.
+    /// month or year to type into (Mono's calendar draws no days here): what is typed is shown as it comes
+    /// and read in the order of the shown format, with or without separators (17/08/2013, 17082013, 1/8/2013),
+    /// whatever date stood under the blank; a whole date becomes the value, one that does not exist leaves it
+    /// empty. A filled date is corrected part by part.
     /// </summary>
     public class DateTimeInput : DateTimePicker, ISupportInitialize
     {
@@ -47,6 +51,7 @@ namespace DevComponents.Editors.DateTimeAdv
         private eDateTimePickerFormat format = eDateTimePickerFormat.ShortDate;
         private string customFormat;
         private bool syncing;
+        private string typed; // typed into the empty input, until it makes a whole date
 
         public DateTimeInput()
         {
@@ -81,6 +86,7 @@ namespace DevComponents.Editors.DateTimeAdv
         private void Sync()
         {
             syncing = true;
+            typed = null;
             try
             {
                 if (IsEmpty)
@@ -131,12 +137,37 @@ namespace DevComponents.Editors.DateTimeAdv
                 e.Handled = true;
                 return;
             }
-            if (IsEmpty && char.IsDigit((char)e.KeyCode))
-            {
-                TakeBaseValue();
-                base.OnKeyDown(new KeyEventArgs(Keys.Right));
-            }
             base.OnKeyDown(e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (!IsEmpty || !(char.IsDigit(e.KeyChar) || "/-. ".IndexOf(e.KeyChar) >= 0))
+            {
+                base.OnKeyPress(e);
+                return;
+            }
+            e.Handled = true;
+            typed += e.KeyChar;
+            // Day and month: two digits, or one before a separator; the year: four digits.
+            string[] parts = Regex.Matches(format == eDateTimePickerFormat.Custom ? customFormat : CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern, "d+|M+|y+")
+                .Cast<Match>().Select(m => m.Value[0] == 'y' ? "yyyy" : m.Value.Substring(0, 1)).ToArray();
+            Match date = Regex.Match(typed, "^" + string.Join(@"\D?", parts.Select(p => p == "yyyy" ? @"(\d{4})" : @"(\d\d|\d(?=\D))")) + "$");
+            if (!date.Success)
+            {
+                base.CustomFormat = "'" + typed + "'";
+                Invalidate();
+                return;
+            }
+            DateTime d;
+            Value = DateTime.TryParseExact(string.Join("/", date.Groups.Cast<Group>().Skip(1).Select(g => g.Value)), string.Join("/", parts),
+                CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            if (typed != null) Sync(); // a date left half typed stays empty
+            base.OnLeave(e);
         }
 
         public void BeginInit()

@@ -208,6 +208,32 @@ namespace ZalnoTo.Tests
             return file;
         }
 
+        /// <summary>J22, then J06's count of grade 8's policy pupils: of two new students, the one whose priority
+        /// is left blank is none; the one of "Con liệt sĩ" (01) is one.</summary>
+        [Fact]
+        public void NewStudents_OnlyTheOneWithAPriorityIsAPolicyPupilInTheSchoolWorkbook()
+        {
+            object emis = Field<object>(new frmXuatHoSoCapTruong(AppVariable.g_strConnection_ZalnoTo), "HsEmis");
+            var sheet = (Worksheet)new Microsoft.Office.Interop.Excel.Application().Workbooks.Add().Worksheets[1];
+            Func<int> policyPupils = () =>
+            {
+                emis.GetType().GetMethod("SoHocSinhTheoDienChinhSach").Invoke(emis, new object[] { 1, 1, "8", sheet });
+                return Convert.ToInt32(Convert.ToString(((Range)sheet.Cells[1, 1]).Value2));
+            };
+            int before = policyPupils();
+            Import(NewStudentFile(lopMoi, "1", ws =>
+            {
+                ws.Cells[7, 1] = "2";
+                ws.Cells[7, 2] = "Vũ Đức Anh";
+                ws.Cells[7, 3] = "20/12/2013";
+                ws.Cells[7, 4] = "0";
+                for (int c = 1; c < 60; c++)
+                    if (Convert.ToString(((Range)ws.Cells[5, c]).Text) == "Diện ưu tiên") ws.Cells[7, c] = "01";
+            }));
+            Assert.Equal(2, Sql("SELECT 1 FROM HS_PhanLop WHERE FK_LopHocID = @p0", lopMoi).Rows.Count);
+            Assert.Equal(before + 1, policyPupils());
+        }
+
         [Fact]
         public void NewStudent_IsListedAsCreatedAndGetsItsPhotoRow()
         {

@@ -154,39 +154,77 @@ namespace ZalnoTo.Tests
             }
         }
 
-        /// <summary>J23: a new record, its birth date typed into the empty input as a user types it (">" is the
-        /// Right key to the next part), saved with Lưu hồ sơ.</summary>
+        /// <summary>Types <paramref name="text"/> into a date input key by key, as the keyboard does.</summary>
+        private static void Type(DevComponents.Editors.DateTimeAdv.DateTimeInput date, string text)
+        {
+            foreach (char k in text)
+            {
+                FormAccess.Call(date, "OnKeyDown", new KeyEventArgs((Keys)k));
+                FormAccess.Call(date, "OnKeyPress", new KeyPressEventArgs(k));
+            }
+        }
+
+        /// <summary>J23: after another student was shown, a new record's birth date typed into the empty input in
+        /// one go without separators (a day that student's month would not hold), saved with Lưu hồ sơ.</summary>
         [Fact]
-        public void NewRecord_BirthDateTypedIntoTheEmptyInput_IsSavedAndShownOnReopening()
+        public void NewRecord_BirthDateTypedInOneGoAfterAnotherStudent_IsSavedAndShownOnReopening()
         {
             CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(conn));
             Assert.True(AppVariable.Load_GlobalVar_FromDB());
-            new Hs_HosohocsinhBLL(conn).Delete(id);
             var form = new frmHoSoHocSinh(conn);
             var closer = FormAccess.CloseModals();
             try
             {
                 form.Show();
+                FormAccess.Call(form, "LoadHoSo", id);
+                new Hs_HosohocsinhBLL(conn).Delete(id);
                 FormAccess.Call(form, "btnThemMoi_Click", null, EventArgs.Empty);
                 FormAccess.Field<Control>(form, "txtMaHocSinh05").Text = id.Substring(0, 6);
                 FormAccess.Field<Control>(form, "txtMaHocSinh611").Text = id.Substring(6);
                 FormAccess.Field<Control>(form, "txtHoTen").Text = "Lê Thị Hoa";
                 var date = FormAccess.Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dateNgaySinh");
-                foreach (char k in "05>03>2014")
-                {
-                    FormAccess.Call(date, "OnKeyDown", new KeyEventArgs(k == '>' ? Keys.Right : (Keys)k));
-                    if (k != '>') FormAccess.Call(date, "OnKeyPress", new KeyPressEventArgs(k));
-                }
+                Type(date, "31082013");
                 FormAccess.Call(form, "btnLuu_Click", null, EventArgs.Empty);
                 FormAccess.Call(form, "ClearHoSo", false);
                 FormAccess.Call(form, "LoadHoSo", id);
-                Assert.Equal(new DateTime(2014, 3, 5), date.Value);
-                Assert.Equal(new DateTime(2014, 3, 5), Convert.ToDateTime(new ThongtinhocsinhBLL(conn).Load_HocSinhTheoID(id).Rows[0]["NgaySinh"]));
+                Assert.Equal(new DateTime(2013, 8, 31), date.Value);
+                Assert.Equal(new DateTime(2013, 8, 31), Convert.ToDateTime(new ThongtinhocsinhBLL(conn).Load_HocSinhTheoID(id).Rows[0]["NgaySinh"]));
             }
             finally
             {
                 closer.Dispose();
                 form.Dispose();
+            }
+        }
+
+        /// <summary>J27: a new reward's date typed with its separators, a part of one digit among them, and one that
+        /// does not exist, which leaves the input empty to type again.</summary>
+        [Fact]
+        public void NewReward_DateTypedAsWritten_IsSaved_AndADayTheMonthLacksLeavesItEmpty()
+        {
+            CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(conn));
+            Assert.True(AppVariable.Load_GlobalVar_FromDB());
+            var form = new frmHoSoHocSinh(conn);
+            var closer = FormAccess.CloseModals();
+            var dao = new Hs_KhenthuongDAO(conn);
+            try
+            {
+                form.Show();
+                FormAccess.Call(form, "LoadHoSo", id);
+                FormAccess.Call(form, "btnthemkt_Click_1", null, EventArgs.Empty);
+                FormAccess.Field<Control>(form, "txtHinhThucKhenThuong_TabKhenThuong").Text = "Giấy khen";
+                var date = FormAccess.Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dateNgay_TabKhenThuong");
+                Type(date, "31/02/2013");
+                Assert.Equal(DateTime.MinValue, date.Value);
+                Type(date, "17/8/2013");
+                FormAccess.Call(form, "btnluukt_Click_1", null, EventArgs.Empty);
+                Assert.Equal(new DateTime(2013, 8, 17), Convert.ToDateTime(dao.Load_Items_Into_List(Loc()).Rows[0]["NgayKhenThuong"]));
+            }
+            finally
+            {
+                closer.Dispose();
+                form.Dispose();
+                foreach (DataRow r in dao.Load_Items_Into_List(Loc()).Rows) dao.Delete(new Hs_Khenthuong { Matang = Convert.ToInt32(r["MaTang"]) });
             }
         }
 
