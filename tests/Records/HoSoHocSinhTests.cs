@@ -24,6 +24,8 @@ namespace ZalnoTo.Tests
         {
             Assert.True(AppVariable.Load_StringConnection());
             conn = AppVariable.g_strConnection_ZalnoTo;
+            CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(conn));
+            Assert.True(AppVariable.Load_GlobalVar_FromDB());
             Hs_Hosohocsinh hs = new Hs_Hosohocsinh(id, "Nguyễn", "Văn", "An", "01", false, false, new DateTime(2015, 5, 1).ToString("d"), "Hà Nội", "0", "", "", "", "",
                 false, "", "", "", "", "", "", "", "", "", "", "", "", false, "", "", "", false, "", "", "", "", false, false, 0, "", false);
             new Hs_HosohocsinhBLL(conn).Create_Update(hs, "N");
@@ -37,10 +39,31 @@ namespace ZalnoTo.Tests
             new Hs_HientaiBLL(conn).Delete(id);
             new Hs_KyluathocsinhDAO(conn).Delete(new Hs_Kyluathocsinh { Fk_Hocsinhid = id });
             new Hs_HososukienDAO(conn).Delete(id);
+            var khenThuong = new Hs_KhenthuongDAO(conn);
+            foreach (DataRow r in khenThuong.Load_Items_Into_List(Loc()).Rows) khenThuong.Delete(new Hs_Khenthuong { Matang = Convert.ToInt32(r["MaTang"]) });
             new Hs_PhanlopBLL(conn).Delete(id, AppVariable.g_strNamHocID);
         }
 
         private string Loc(string extra = "") => "FK_HocSinhID = '" + id + "'" + extra;
+
+        /// <summary>The record screen as the menu opens it, showing this class's student, handed to <paramref name="use"/>
+        /// while each message box is closed as it opens.</summary>
+        private void OnTheScreen(Action<frmHoSoHocSinh> use)
+        {
+            var form = new frmHoSoHocSinh(conn);
+            var closer = FormAccess.CloseModals();
+            try
+            {
+                form.Show();
+                FormAccess.Call(form, "LoadHoSo", id);
+                use(form);
+            }
+            finally
+            {
+                closer.Dispose();
+                form.Dispose();
+            }
+        }
 
         [Fact]
         public void Record_SavedNewThenEdited_ReopensWithTheEdit()
@@ -58,8 +81,6 @@ namespace ZalnoTo.Tests
         [Fact]
         public void Record_SavedWithPriorityAndEthnicityLeftBlank_IsNeitherPolicyNorMinorityPupilInTheSchoolWorkbook()
         {
-            CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(conn));
-            Assert.True(AppVariable.Load_GlobalVar_FromDB());
             // J06 writes grade 9's policy pupils into A1, its minority pupils into B3 and, by age, into H56:H62.
             object emis = FormAccess.Field<object>(new frmXuatHoSoCapTruong(conn), "HsEmis");
             var ws = (Excel.Worksheet)new Excel.Application().Workbooks.Add().Worksheets[1];
@@ -74,12 +95,8 @@ namespace ZalnoTo.Tests
             };
             int[] before = counts();
             new Hs_PhanlopBLL(conn).Create_Update(new Hs_Phanlop { Fk_Hocsinhid = id, Fk_Lophocid = "09" + AppVariable.g_strNamHocID.Substring(2) + "Z8", Fk_Hockyid = "01", Fk_Namhocid = AppVariable.g_strNamHocID }, "N");
-            var form = new frmHoSoHocSinh(conn);
-            var closer = FormAccess.CloseModals();
-            try
+            OnTheScreen(form =>
             {
-                form.Show();
-                FormAccess.Call(form, "LoadHoSo", id);
                 FormAccess.Call(form, "btnLuu_Click", null, EventArgs.Empty);
                 Assert.Equal(before, counts());
                 FormAccess.Call(form, "LoadHoSo", id);
@@ -90,12 +107,7 @@ namespace ZalnoTo.Tests
                 FormAccess.Field<ComboBox>(form, "cbDanToc_TabCaNhan").Text = "Kinh";
                 FormAccess.Call(form, "btnLuu_Click", null, EventArgs.Empty);
                 Assert.Equal(before, counts());
-            }
-            finally
-            {
-                closer.Dispose();
-                form.Dispose();
-            }
+            });
         }
 
         [Fact]
@@ -128,14 +140,8 @@ namespace ZalnoTo.Tests
         [Fact]
         public void Health_TabOfTheForm_ShowsTheHeightAsTypedAndStoresTheHeartBoxInPhoi()
         {
-            CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(conn));
-            Assert.True(AppVariable.Load_GlobalVar_FromDB());
-            var form = new frmHoSoHocSinh(conn);
-            var closer = FormAccess.CloseModals();
-            try
+            OnTheScreen(form =>
             {
-                form.Show();
-                FormAccess.Call(form, "LoadHoSo", id);
                 FormAccess.Field<Control>(form, "txtChieuCao_TabSucKhoe").Text = 1.45f.ToString();
                 FormAccess.Field<CheckBox>(form, "ckBenhTieuChay_TabSucKhoe").Checked = true;
                 FormAccess.Call(form, "LuuSucKhoe");
@@ -146,12 +152,7 @@ namespace ZalnoTo.Tests
                 DataRow r = new Hs_SuckhoeBLL(conn).Load_Items_Into_List(Loc()).Rows[0];
                 Assert.True(Convert.ToBoolean(r["Phoi"]));
                 Assert.False(Convert.ToBoolean(r["TieuChay"]));
-            }
-            finally
-            {
-                closer.Dispose();
-                form.Dispose();
-            }
+            });
         }
 
         /// <summary>Types <paramref name="text"/> into a date input key by key, as the keyboard does.</summary>
@@ -169,14 +170,8 @@ namespace ZalnoTo.Tests
         [Fact]
         public void NewRecord_BirthDateTypedInOneGoAfterAnotherStudent_IsSavedAndShownOnReopening()
         {
-            CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(conn));
-            Assert.True(AppVariable.Load_GlobalVar_FromDB());
-            var form = new frmHoSoHocSinh(conn);
-            var closer = FormAccess.CloseModals();
-            try
+            OnTheScreen(form =>
             {
-                form.Show();
-                FormAccess.Call(form, "LoadHoSo", id);
                 new Hs_HosohocsinhBLL(conn).Delete(id);
                 FormAccess.Call(form, "btnThemMoi_Click", null, EventArgs.Empty);
                 FormAccess.Field<Control>(form, "txtMaHocSinh05").Text = id.Substring(0, 6);
@@ -189,12 +184,7 @@ namespace ZalnoTo.Tests
                 FormAccess.Call(form, "LoadHoSo", id);
                 Assert.Equal(new DateTime(2013, 8, 31), date.Value);
                 Assert.Equal(new DateTime(2013, 8, 31), Convert.ToDateTime(new ThongtinhocsinhBLL(conn).Load_HocSinhTheoID(id).Rows[0]["NgaySinh"]));
-            }
-            finally
-            {
-                closer.Dispose();
-                form.Dispose();
-            }
+            });
         }
 
         /// <summary>J27: a new reward's date typed with its separators, a part of one digit among them, and one that
@@ -202,15 +192,8 @@ namespace ZalnoTo.Tests
         [Fact]
         public void NewReward_DateTypedAsWritten_IsSaved_AndADayTheMonthLacksLeavesItEmpty()
         {
-            CommonTable.InitCommonTable(new Common.BLL.Sys_MenuBLL(conn));
-            Assert.True(AppVariable.Load_GlobalVar_FromDB());
-            var form = new frmHoSoHocSinh(conn);
-            var closer = FormAccess.CloseModals();
-            var dao = new Hs_KhenthuongDAO(conn);
-            try
+            OnTheScreen(form =>
             {
-                form.Show();
-                FormAccess.Call(form, "LoadHoSo", id);
                 FormAccess.Call(form, "btnthemkt_Click_1", null, EventArgs.Empty);
                 FormAccess.Field<Control>(form, "txtHinhThucKhenThuong_TabKhenThuong").Text = "Giấy khen";
                 var date = FormAccess.Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dateNgay_TabKhenThuong");
@@ -218,14 +201,8 @@ namespace ZalnoTo.Tests
                 Assert.Equal(DateTime.MinValue, date.Value);
                 Type(date, "17/8/2013");
                 FormAccess.Call(form, "btnluukt_Click_1", null, EventArgs.Empty);
-                Assert.Equal(new DateTime(2013, 8, 17), Convert.ToDateTime(dao.Load_Items_Into_List(Loc()).Rows[0]["NgayKhenThuong"]));
-            }
-            finally
-            {
-                closer.Dispose();
-                form.Dispose();
-                foreach (DataRow r in dao.Load_Items_Into_List(Loc()).Rows) dao.Delete(new Hs_Khenthuong { Matang = Convert.ToInt32(r["MaTang"]) });
-            }
+                Assert.Equal(new DateTime(2013, 8, 17), Convert.ToDateTime(new Hs_KhenthuongDAO(conn).Load_Items_Into_List(Loc()).Rows[0]["NgayKhenThuong"]));
+            });
         }
 
         [Fact]
