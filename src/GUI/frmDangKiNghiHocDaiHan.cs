@@ -458,7 +458,7 @@ namespace ZalnoTo.GUI
                 Common.Messages.ShowWarning("Không thể gán giá trị cho một học sinh đang nghỉ học!");
                 return;
             }
-            if (this.dtiNgayBatDau.Value.ToShortDateString().Equals("1/1/0001"))
+            if (this.dtiNgayBatDau.Value.Date == DateTime.MinValue)
             {
                 Common.Messages.ShowWarning("Hãy chọn ngày bắt đầu nghỉ");
                 return;

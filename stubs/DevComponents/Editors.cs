@@ -123,6 +123,14 @@ namespace DevComponents.Editors.DateTimeAdv
             base.OnValueChanged(eventargs);
         }
 
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // After a message box Mono leaves the form's active control on the input without the keyboard;
+            // a click gives it back.
+            if (!Focused) Focus();
+            base.OnMouseDown(e);
+        }
+
         protected override void OnCloseUp(EventArgs eventargs)
         {
             if (IsEmpty) TakeBaseValue();
@@ -137,6 +145,12 @@ namespace DevComponents.Editors.DateTimeAdv
                 e.Handled = true;
                 return;
             }
+            if (e.KeyCode == Keys.Right && typed != null)
+            {
+                e.Handled = true;
+                if (char.IsDigit(typed[typed.Length - 1])) Type('/'); // Right ends a typed part as a separator does
+                return;
+            }
             base.OnKeyDown(e);
         }
 
@@ -148,7 +162,12 @@ namespace DevComponents.Editors.DateTimeAdv
                 return;
             }
             e.Handled = true;
-            typed += e.KeyChar;
+            Type(e.KeyChar);
+        }
+
+        private void Type(char c)
+        {
+            typed += c;
             // Day and month: two digits, or one before a separator; the year: four digits.
             string[] parts = Regex.Matches(format == eDateTimePickerFormat.Custom ? customFormat : CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern, "d+|M+|y+")
                 .Cast<Match>().Select(m => m.Value[0] == 'y' ? "yyyy" : m.Value.Substring(0, 1)).ToArray();

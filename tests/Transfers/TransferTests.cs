@@ -294,6 +294,17 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
+        public void J51_EmptyStartDate_IsNotAssigned()
+        {
+            var f = LeaveForm();
+            C<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtiNgayBatDau").Value = DateTime.MinValue;
+            Assign(f, Id(1), "Ốm dài ngày");   // refused: "Hãy chọn ngày bắt đầu nghỉ"
+            var g = C<DataGridView>(f, "gdvData");
+            Assert.Equal("", Convert.ToString(g.Rows[RowOf(g, Id(1))].Cells[5].Value));
+            f.Dispose();
+        }
+
+        [Fact]
         public void J53_ReturnToSchool_ClosesTheLeaveAfterItsStart()
         {
             var start = DateTime.Today.AddDays(-10);
