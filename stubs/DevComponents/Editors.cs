@@ -83,6 +83,8 @@ namespace DevComponents.Editors.DateTimeAdv
 
         private bool IsEmpty => value < MinDate || value > MaxDate;
 
+        private string ShownFormat => format == eDateTimePickerFormat.Custom ? customFormat : CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+
         private void Sync()
         {
             syncing = true;
@@ -100,7 +102,7 @@ namespace DevComponents.Editors.DateTimeAdv
                     // Custom for the short date too: a new format kind makes Mono recreate the window, which
                     // loses the keyboard in the middle of typing.
                     base.Format = DateTimePickerFormat.Custom;
-                    base.CustomFormat = format == eDateTimePickerFormat.Custom ? customFormat : CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+                    base.CustomFormat = ShownFormat;
                 }
                 Invalidate(); // Mono repaints on a new value or format kind, not on a new custom format (the blank " ")
             }
@@ -169,7 +171,7 @@ namespace DevComponents.Editors.DateTimeAdv
         {
             typed += c;
             // Day and month: two digits, or one before a separator; the year: four digits.
-            string[] parts = Regex.Matches(format == eDateTimePickerFormat.Custom ? customFormat : CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern, "d+|M+|y+")
+            string[] parts = Regex.Matches(ShownFormat, "d+|M+|y+")
                 .Cast<Match>().Select(m => m.Value[0] == 'y' ? "yyyy" : m.Value.Substring(0, 1)).ToArray();
             Match date = Regex.Match(typed, "^" + string.Join(@"\D?", parts.Select(p => p == "yyyy" ? @"(\d{4})" : @"(\d\d|\d(?=\D))")) + "$");
             if (!date.Success)
