@@ -228,12 +228,12 @@ namespace ZalnoTo.BLL
             // empty. The value is written as a string, not a number.
             DiKhoi.Value2 = obj_LoadBaoCaoTortelioBLL.LoadSoHS_TheoKhoi(khoi, AppVariable.g_strNamHocID).Rows[0][chuyenDi].ToString();
 
-            // This reuses hang and cot from the line above, so each write lands in the same cell.
+            // Each value is written one row below the previous one, in the same column.
             // The query also runs again for each value.
-            Range Denkhoi = (Range)xlWorkSheet.Cells[hang, cot];
+            Range Denkhoi = (Range)xlWorkSheet.Cells[hang + 1, cot];
             Denkhoi.Value2 = obj_LoadBaoCaoTortelioBLL.LoadSoHS_TheoKhoi(khoi, AppVariable.g_strNamHocID).Rows[0][chuyenDen].ToString();
 
-            Range Robo = (Range)xlWorkSheet.Cells[hang, cot];
+            Range Robo = (Range)xlWorkSheet.Cells[hang + 2, cot];
             Robo.Value2 = obj_LoadBaoCaoTortelioBLL.LoadSoHS_TheoKhoi(khoi, AppVariable.g_strNamHocID).Rows[0][BoHoc].ToString();
             
         }

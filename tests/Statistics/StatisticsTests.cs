@@ -277,7 +277,7 @@ namespace ZalnoTo.Tests
                 emis.GetType().GetMethod("SoHocSinhBienDong").Invoke(emis, new object[] { 20, 3, "12", "02", ws });
             };
             fill();
-            int[] truoc = { cell(1), cell(3), cell(5), cell(20) };
+            int[] truoc = { cell(1), cell(3), cell(5), cell(22) };
             try
             {
                 StatisticsData.Exec("INSERT INTO HS_LopHoc (LopHocID,TenLopHoc,FK_HocKyID,FK_NamHocID,isLocked) VALUES (@l,'12Z9','01',@n,0)", StatisticsData.P("@l", lop), StatisticsData.P("@n", nam));
@@ -286,8 +286,8 @@ namespace ZalnoTo.Tests
                 StatisticsData.Exec("INSERT INTO HS_PhanLop (FK_HocSinhID,FK_LopHocID,FK_HocKyID,FK_NamHocID) VALUES ('T24S99',@l,'02',@n)", StatisticsData.P("@l", lop), StatisticsData.P("@n", nam));
                 StatisticsData.Exec("INSERT INTO HS_BoHocThoiHoc (FK_HocSinhID,FK_HocKyID,FK_NamHocID) VALUES ('T24S99','02',@n)", StatisticsData.P("@n", nam));
                 fill();
-                // classes, classes exempt from computing, English classes, term-2 dropouts: one more each
-                Assert.Equal(new[] { truoc[0] + 1, truoc[1] + 1, truoc[2] + 1, truoc[3] + 1 }, new[] { cell(1), cell(3), cell(5), cell(20) });
+                // classes, classes exempt from computing, English classes, term-2 dropouts (two rows below transfers out): one more each
+                Assert.Equal(new[] { truoc[0] + 1, truoc[1] + 1, truoc[2] + 1, truoc[3] + 1 }, new[] { cell(1), cell(3), cell(5), cell(22) });
             }
             finally
             {
