@@ -27,7 +27,7 @@ namespace ZalnoTo.BLL
         public string strDuongDanLuu = "";
         /// <summary>
         /// Grade ranges per school level are set in cap/sonam pairs: 10–12, 6–9 and 1–5. The
-        /// subject-result loops treat sonam as exclusive.
+        /// subject-result loops treat sonam as inclusive.
         /// </summary>
         public int cap3 = 10;
         public int sonam3 = 12;
@@ -222,9 +222,9 @@ namespace ZalnoTo.BLL
         public void XuatCacThongTinDanhGiaMonHocTHPT(int hang, int sheet,string hockyID, Microsoft.Office.Interop.Excel.Workbook xlWorkBook)
         {
             _xlWorkSheet = (Microsoft.Office.Interop.Excel.Worksheet)xlWorkBook.Worksheets[sheet];
-            // The upper bound is exclusive, so with cap3=10 and sonam3=12 only grades 10 and 11
+            // The upper bound is inclusive, so with cap3=10 and sonam3=12 grades 10, 11 and 12
             // are written.
-            for (int i = cap3; i < sonam3; i++)
+            for (int i = cap3; i <= sonam3; i++)
             {
                 for (int k = 1; k <= 5; k++)
                 {
@@ -283,9 +283,9 @@ namespace ZalnoTo.BLL
         public void XuatCacThongTinDanhGiaMonHocTHCS(int sheet,int hang,string hockyID,Microsoft.Office.Interop.Excel.Workbook xlWorkBook)
         {
             _xlWorkSheet = (Microsoft.Office.Interop.Excel.Worksheet)xlWorkBook.Worksheets[sheet];
-            // With cap2=6 and sonam2=9 the exclusive bound writes grades 6, 7 and 8. Grade 6 maps
+            // With cap2=6 and sonam2=9 the inclusive bound writes grades 6, 7, 8 and 9. Grade 6 maps
             // to column 7.
-            for (int i = cap2; i < sonam2; i++)
+            for (int i = cap2; i <= sonam2; i++)
             {
                 for (int k = 1; k <= 5; k++)
                 {
@@ -297,7 +297,7 @@ namespace ZalnoTo.BLL
                     Range rS2 = (Range)_xlWorkSheet.Cells[hang+6 + k, 7 + i - cap2];
                     rS2.Value2 = objLoadDuLieuEmis.SoHocSinhTheoHocLucMon(i.ToString(), hockyID, AppVariable.g_strNamHocID, "02", k.ToString());
                     // Subject "03" is written only for grades 8 and above, so within this loop
-                    // only grade 8 gets it. Its cells for grades 6 and 7 keep whatever the
+                    // grades 8 and 9 get it. Its cells for grades 6 and 7 keep whatever the
                     // template holds.
                     if (i >= 8)
                     {
