@@ -2864,6 +2864,8 @@ namespace ZalnoTo.DAL
                 sqlStr += " AND HS_ChuyenTruong.LoaiChuyen = 'false'";
                 sqlStr += " AND HS_ChuyenTruong.NgayQuyetDinh >=Convert(SmallDateTime,@NgayKetThuc,103)";
                 sqlStr += " AND HS_ChuyenTruong.NgayQuyetDinh <=Convert(SmallDateTime,@NgayBatDau,103)";
+                if (dtNam == null || dtNamHoc == null)
+                    return 0;
                 string ngayKetThuc = dtNam.Rows[0]["NgayKetThuc"].ToString();
                 string ngayBatDau = dtNamHoc.Rows[0]["NgayBatDau"].ToString();
                 using (SqlConnection conn = new SqlConnection(ConnectionString))
@@ -2919,6 +2921,8 @@ namespace ZalnoTo.DAL
                 sqlStr += " AND HS_PhanLop.FK_LopHocID= HS_LopHoc.LopHocID AND HS_PhanLop.FK_LopHocID = @LopHoc";
                 sqlStr += " AND HS_BoHocThoiHoc.NgayBoHoc >=Convert(SmallDateTime,@NgayKetThuc,103)";
                 sqlStr += " AND HS_BoHocThoiHoc.NgayBoHoc <=Convert(SmallDateTime,@NgayBatDau,103)";
+                if (dtNam == null || dtNamHoc == null)
+                    return 0;
                 string ngayKetThuc = dtNam.Rows[0]["NgayKetThuc"].ToString();
                 string ngayBatDau = dtNamHoc.Rows[0]["NgayBatDau"].ToString();
                 using (SqlConnection conn = new SqlConnection(ConnectionString))
@@ -3200,6 +3204,8 @@ namespace ZalnoTo.DAL
                 sqlStr += " AND HS_ChuyenTruong.LoaiChuyen = 'false'";
                 sqlStr += " AND HS_ChuyenTruong.NgayQuyetDinh >=Convert(SmallDateTime,@NgayKetThuc,103)";
                 sqlStr += " AND HS_ChuyenTruong.NgayQuyetDinh <=Convert(SmallDateTime,@NgayBatDau,103)";
+                if (dtNam == null || dtNamHoc == null)
+                    return 0;
                 string ngayKetThuc = dtNam.Rows[0]["NgayKetThuc"].ToString();
                 string ngayBatDau = dtNamHoc.Rows[0]["NgayBatDau"].ToString();
                 using (SqlConnection conn = new SqlConnection(ConnectionString))
@@ -3255,6 +3261,8 @@ namespace ZalnoTo.DAL
                 sqlStr += " AND HS_PhanLop.FK_LopHocID= HS_LopHoc.LopHocID AND Substring(HS_PhanLop.FK_LopHocID,1,2) = @Khoi";
                 sqlStr += " AND HS_BoHocThoiHoc.NgayBoHoc >=Convert(SmallDateTime,@NgayKetThuc,103)";
                 sqlStr += " AND HS_BoHocThoiHoc.NgayBoHoc <=Convert(SmallDateTime,@NgayBatDau,103)";
+                if (dtNam == null || dtNamHoc == null)
+                    return 0;
                 string ngayKetThuc = dtNam.Rows[0]["NgayKetThuc"].ToString();
                 string ngayBatDau = dtNamHoc.Rows[0]["NgayBatDau"].ToString();
                 using (SqlConnection conn = new SqlConnection(ConnectionString))
