@@ -70,9 +70,10 @@ namespace ZalnoTo.DAL
             {
                 objHs_Chitietnghihoc.Fk_Hocsinhid = reader["Fk_Hocsinhid"].ToString();
                 objHs_Chitietnghihoc.Fk_Chuyencanid = reader["Fk_Chuyencanid"].ToString();
-                // NgayNghi is kept as text produced with the current culture. A NULL date becomes
+                // NgayNghi is kept as text produced with the French culture, the same culture that
+                // Create_Update parses with. A NULL date becomes
                 // "", the same empty value that Create_Update writes back as NULL.
-                objHs_Chitietnghihoc.Ngay = (reader["NgayNghi"].ToString());
+                objHs_Chitietnghihoc.Ngay = (reader["NgayNghi"] == DBNull.Value ? "" : Convert.ToDateTime(reader["NgayNghi"]).ToString(cultureFrench));
                 objHs_Chitietnghihoc.Fk_Hockyid = reader["Fk_Hockyid"].ToString();
                 objHs_Chitietnghihoc.Fk_Namhocid = reader["Fk_Namhocid"].ToString();
                 // Convert.ToBoolean throws InvalidCastException on a DBNull Islocked. That is not
@@ -221,10 +222,9 @@ namespace ZalnoTo.DAL
                     SqlCommand sqlCommand = new SqlCommand("Select FK_HocSinhID from Hs_Chitietnghihoc Where (FK_HocSinhID=@FK_HocSinhID and NgayNghi=@NgayNghi and FK_HocKyID=@FK_HocKyID and FK_NamHocID=@FK_NamHocID)", sqlConnect);
                     sqlCommand.CommandType = CommandType.Text;
                     sqlCommand.Parameters.Add("@FK_HocSinhID", SqlDbType.VarChar).Value = strID ?? "";
-                    // This parse uses the current culture, not the French culture that
-                    // Create_Update uses. On a machine whose settings put the month first, the
-                    // same text names a different day, and text that is not a date throws.
-                    sqlCommand.Parameters.Add("@NgayNghi", SqlDbType.DateTime).Value = Convert.ToDateTime(strngay);
+                    // This parse uses the French culture, as Create_Update does, so the text is
+                    // read day first on any machine. Text that is not a date throws.
+                    sqlCommand.Parameters.Add("@NgayNghi", SqlDbType.DateTime).Value = Convert.ToDateTime(strngay, cultureFrench);
                     sqlCommand.Parameters.Add("@FK_HocKyID", SqlDbType.VarChar).Value = strhocki ?? "";
                     sqlCommand.Parameters.Add("@FK_NamHocID", SqlDbType.VarChar).Value = strnam ?? "";
                     DataTable dtLoad = new DataTable("LOADDATA");
