@@ -64,9 +64,9 @@ namespace ZalnoTo.DAL
 
                 objHs_Chuyencan.Fk_Hocsinhid = reader["Fk_Hocsinhid"].ToString();
                 objHs_Chuyencan.Fk_Chuyencanid = reader["Fk_Chuyencanid"].ToString();
-                // The date is read back as DateTime.ToString text in the current culture, which
-                // may not match the French format used when saving.
-                objHs_Chuyencan.Ngaytongketchuyencan = reader["Ngaytongketchuyencan"].ToString();
+                // The date is read back as DateTime.ToString text in the French culture, which
+                // matches the format used when saving.
+                objHs_Chuyencan.Ngaytongketchuyencan = reader["Ngaytongketchuyencan"] == DBNull.Value ? "" : Convert.ToDateTime(reader["Ngaytongketchuyencan"]).ToString(cultureFrench);
                 objHs_Chuyencan.Tongdiemchuyencan = Convert.ToInt32(reader["Tongdiemchuyencan"]);
                 objHs_Chuyencan.Fk_Hockyid = reader["Fk_Hockyid"].ToString();
                 objHs_Chuyencan.Fk_Namhocid = reader["Fk_Namhocid"].ToString();
