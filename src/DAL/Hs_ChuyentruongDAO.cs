@@ -52,11 +52,11 @@ namespace ZalnoTo.DAL
                     // take their size from the value.
                     _cmd.Parameters.Add("@Fk_Hocsinhid", SqlDbType.VarChar).Value = objHs_Chuyentruong.Fk_Hocsinhid;
                     _cmd.Parameters.Add("@Fk_Lophocid", SqlDbType.VarChar).Value = objHs_Chuyentruong.Fk_Lophocid;
-                    // Either "/  /" or an empty string sends SQL NULL. Other text is parsed with
-                    // cultureFrench, and a null string becomes DateTime.MinValue. Stored values
+                    // Either "/  /", an empty string or a null string sends SQL NULL. Other text is parsed with
+                    // cultureFrench. Stored values
                     // must lie within SmallDateTime, 1900-01-01 to 2079-06-06, and keep only whole
                     // minutes.
-                    if (objHs_Chuyentruong.Ngayquyetdinh == "/  /" || objHs_Chuyentruong.Ngayquyetdinh == "")
+                    if (objHs_Chuyentruong.Ngayquyetdinh == null || objHs_Chuyentruong.Ngayquyetdinh == "/  /" || objHs_Chuyentruong.Ngayquyetdinh == "")
                         _cmd.Parameters.Add("@Ngayquyetdinh", SqlDbType.SmallDateTime).Value = System.Data.SqlTypes.SqlDateTime.Null;
                     else
                         _cmd.Parameters.Add("@Ngayquyetdinh", SqlDbType.SmallDateTime).Value = Convert.ToDateTime(objHs_Chuyentruong.Ngayquyetdinh, cultureFrench);
@@ -98,9 +98,9 @@ namespace ZalnoTo.DAL
 
                     _cmd.Parameters.Add("@Fk_Hocsinhid", SqlDbType.VarChar).Value = objHs_Chuyentruong.Fk_Hocsinhid;
                     _cmd.Parameters.Add("@Fk_Lophocid", SqlDbType.VarChar).Value = objHs_Chuyentruong.Fk_Lophocid;
-                    // The same date rule as Create applies: "/  /" or "" sends NULL, and other
+                    // The same date rule as Create applies: "/  /", "" or null sends NULL, and other
                     // text is parsed with cultureFrench.
-                    if (objHs_Chuyentruong.Ngayquyetdinh == "/  /" || objHs_Chuyentruong.Ngayquyetdinh == "")
+                    if (objHs_Chuyentruong.Ngayquyetdinh == null || objHs_Chuyentruong.Ngayquyetdinh == "/  /" || objHs_Chuyentruong.Ngayquyetdinh == "")
                         _cmd.Parameters.Add("@Ngayquyetdinh", SqlDbType.SmallDateTime).Value = System.Data.SqlTypes.SqlDateTime.Null;
                     else
                         _cmd.Parameters.Add("@Ngayquyetdinh", SqlDbType.SmallDateTime).Value = Convert.ToDateTime(objHs_Chuyentruong.Ngayquyetdinh, cultureFrench);
@@ -145,7 +145,7 @@ namespace ZalnoTo.DAL
                     _cmd.Parameters.Add("@Fk_Hocsinhid", SqlDbType.VarChar).Value = objHs_Chuyentruong.Fk_Hocsinhid;
                     _cmd.Parameters.Add("@Fk_Lophocid", SqlDbType.VarChar).Value = objHs_Chuyentruong.Fk_Lophocid;
                     // The same date rule as Create applies here.
-                    if (objHs_Chuyentruong.Ngayquyetdinh == "/  /" || objHs_Chuyentruong.Ngayquyetdinh == "")
+                    if (objHs_Chuyentruong.Ngayquyetdinh == null || objHs_Chuyentruong.Ngayquyetdinh == "/  /" || objHs_Chuyentruong.Ngayquyetdinh == "")
                         _cmd.Parameters.Add("@Ngayquyetdinh", SqlDbType.SmallDateTime).Value = System.Data.SqlTypes.SqlDateTime.Null;
                     else
                         _cmd.Parameters.Add("@Ngayquyetdinh", SqlDbType.SmallDateTime).Value = Convert.ToDateTime(objHs_Chuyentruong.Ngayquyetdinh, cultureFrench);
