@@ -80,8 +80,8 @@ namespace ZalnoTo.DAL
             }
         }
         /// <summary>
-        /// Deletes by student id only, like the conduct DAO, so all of that student's attendance
-        /// rows the procedure matches may be removed.
+        /// Deletes by student id only, so all of that student's attendance rows the procedure
+        /// matches may be removed.
         /// </summary>
         public void Delete(Hs_Chuyencan objHs_Chuyencan)
         {

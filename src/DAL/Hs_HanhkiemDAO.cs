@@ -96,8 +96,8 @@ namespace ZalnoTo.DAL
             }
         }
         /// <summary>
-        /// Deletes by student id alone, so every conduct row the procedure matches for that student
-        /// may go, across all terms and years.
+        /// Deletes only the row for the entity's student, term and year. Null ids are sent as empty
+        /// strings, as Create_Update stores them.
         /// </summary>
         public void Delete(Hs_Hanhkiem objHs_Hanhkiem)
         {
@@ -106,9 +106,11 @@ namespace ZalnoTo.DAL
                 using (SqlConnection cnn = new SqlConnection(this.ConnectionString))
                 {
 
-                    SqlCommand cmd = new SqlCommand("sp_Hs_Hanhkiem_Del", cnn);
-                    cmd.CommandType = CommandType.StoredProcedure;
-                    cmd.Parameters.Add("@Fk_Hocsinhid", SqlDbType.VarChar).Value = objHs_Hanhkiem.Fk_Hocsinhid;
+                    SqlCommand cmd = new SqlCommand("Delete from Hs_Hanhkiem Where (FK_HocSinhID=@hsid and FK_HocKyID=@hkid and FK_NamHocID=@namid)", cnn);
+                    cmd.CommandType = CommandType.Text;
+                    cmd.Parameters.Add("@hsid", SqlDbType.VarChar).Value = objHs_Hanhkiem.Fk_Hocsinhid ?? "";
+                    cmd.Parameters.Add("@hkid", SqlDbType.VarChar).Value = objHs_Hanhkiem.Fk_Hockyid ?? "";
+                    cmd.Parameters.Add("@namid", SqlDbType.VarChar).Value = objHs_Hanhkiem.Fk_Namhocid ?? "";
                     cnn.Open();
                     cmd.ExecuteNonQuery();
                 }
@@ -119,7 +121,7 @@ namespace ZalnoTo.DAL
             }
         }
         /// <summary>
-        /// Same as the entity overload, with the student id passed directly. A null id is sent
+        /// Deletes through the procedure by student id alone, passed directly. A null id is sent
         /// unchanged rather than turned into an empty string.
         /// </summary>
         public void Delete(string strIDEntity)
