@@ -125,9 +125,8 @@ namespace ZalnoTo.DAL
 
         /// <summary>
         /// Updates a student through sp_Hs_Hosohocsinh_Upd, with the same parameter set as Create.
-        /// Dates here are parsed with cultureFrench, not the current culture that Create and
-        /// Create_Update use. The same date text can therefore give a different day and month in
-        /// Update than in Create when the two cultures differ.
+        /// Dates here are parsed with the current culture, as Create and Create_Update do, so the
+        /// same date text gives the same day and month in Update as in Create.
         /// </summary>
         public void Update(ZalnoTo.Entity.Hs_Hosohocsinh objHs_Hosohocsinh)
         {
@@ -146,12 +145,12 @@ namespace ZalnoTo.DAL
 			cmd.Parameters.Add("@Fk_Kieuhienthiid", SqlDbType.VarChar).Value = objHs_Hosohocsinh.Fk_Kieuhienthiid;
 			cmd.Parameters.Add("@Nhapthangnam", SqlDbType.Bit).Value = objHs_Hosohocsinh.Nhapthangnam;
 			cmd.Parameters.Add("@Nhapnam", SqlDbType.Bit).Value = objHs_Hosohocsinh.Nhapnam;
-                            // This follows the same blank rule as Create, but non-blank text is
-                            // parsed with cultureFrench.
+                            // This follows the same blank rule as Create, and non-blank text is
+                            // parsed with the current culture.
                             if (objHs_Hosohocsinh.Ngaysinh == "/  /" || objHs_Hosohocsinh.Ngaysinh == "")
                                 cmd.Parameters.Add("@Ngaysinh", SqlDbType.SmallDateTime).Value = SqlDateTime.Null;
                             else
-                                cmd.Parameters.Add("@Ngaysinh", SqlDbType.SmallDateTime).Value = Convert.ToDateTime(objHs_Hosohocsinh.Ngaysinh, cultureFrench);
+                                cmd.Parameters.Add("@Ngaysinh", SqlDbType.SmallDateTime).Value = Convert.ToDateTime(objHs_Hosohocsinh.Ngaysinh);
 			cmd.Parameters.Add("@Noisinh", SqlDbType.NVarChar).Value = objHs_Hosohocsinh.Noisinh;
 			cmd.Parameters.Add("@Gioitinh", SqlDbType.VarChar).Value = objHs_Hosohocsinh.Gioitinh;
 			cmd.Parameters.Add("@Quequan", SqlDbType.NVarChar).Value = objHs_Hosohocsinh.Quequan;
@@ -174,25 +173,25 @@ namespace ZalnoTo.DAL
 			cmd.Parameters.Add("@Huongdantocnoitru", SqlDbType.Bit).Value = objHs_Hosohocsinh.Huongdantocnoitru;
 			cmd.Parameters.Add("@Fk_Khuyettatid", SqlDbType.VarChar).Value = objHs_Hosohocsinh.Fk_Khuyettatid;
 			cmd.Parameters.Add("@Fk_Dangdoandoiid", SqlDbType.VarChar).Value = objHs_Hosohocsinh.Fk_Dangdoandoiid;
-                            // Non-blank text is parsed with cultureFrench. An empty string or "/
+                            // Non-blank text is parsed with the current culture. An empty string or "/
                             // /" becomes NULL.
                             if (objHs_Hosohocsinh.Ngayketnap == "/  /" || objHs_Hosohocsinh.Ngayketnap == "")
                                 cmd.Parameters.Add("@Ngayketnap", SqlDbType.SmallDateTime).Value = SqlDateTime.Null;
                             else
-                                cmd.Parameters.Add("@Ngayketnap", SqlDbType.SmallDateTime).Value = Convert.ToDateTime(objHs_Hosohocsinh.Ngayketnap, cultureFrench);
+                                cmd.Parameters.Add("@Ngayketnap", SqlDbType.SmallDateTime).Value = Convert.ToDateTime(objHs_Hosohocsinh.Ngayketnap);
 			cmd.Parameters.Add("@Dangvien", SqlDbType.Bit).Value = objHs_Hosohocsinh.Dangvien;
-                            // Non-blank text is parsed with cultureFrench. An empty string or "/
+                            // Non-blank text is parsed with the current culture. An empty string or "/
                             // /" becomes NULL.
                             if (objHs_Hosohocsinh.Ngayketnapvaodang == "/  /" || objHs_Hosohocsinh.Ngayketnapvaodang == "")
                                 cmd.Parameters.Add("@Ngayketnapvaodang", SqlDbType.SmallDateTime).Value = SqlDateTime.Null;
                             else
-                                cmd.Parameters.Add("@Ngayketnapvaodang", SqlDbType.SmallDateTime).Value = Convert.ToDateTime(objHs_Hosohocsinh.Ngayketnapvaodang, cultureFrench);
-                            // Non-blank text is parsed with cultureFrench. An empty string or "/
+                                cmd.Parameters.Add("@Ngayketnapvaodang", SqlDbType.SmallDateTime).Value = Convert.ToDateTime(objHs_Hosohocsinh.Ngayketnapvaodang);
+                            // Non-blank text is parsed with the current culture. An empty string or "/
                             // /" becomes NULL.
                             if (objHs_Hosohocsinh.Ngaychinhthucketnapdang == "/  /" || objHs_Hosohocsinh.Ngaychinhthucketnapdang == "")
                                 cmd.Parameters.Add("@Ngaychinhthucketnapdang", SqlDbType.SmallDateTime).Value = SqlDateTime.Null;
                             else
-                                cmd.Parameters.Add("@Ngaychinhthucketnapdang", SqlDbType.SmallDateTime).Value = Convert.ToDateTime(objHs_Hosohocsinh.Ngaychinhthucketnapdang, cultureFrench);
+                                cmd.Parameters.Add("@Ngaychinhthucketnapdang", SqlDbType.SmallDateTime).Value = Convert.ToDateTime(objHs_Hosohocsinh.Ngaychinhthucketnapdang);
 			cmd.Parameters.Add("@Fk_Honnhanid", SqlDbType.VarChar).Value = objHs_Hosohocsinh.Fk_Honnhanid;
 			cmd.Parameters.Add("@Fk_Nangkhieuid", SqlDbType.VarChar).Value = objHs_Hosohocsinh.Fk_Nangkhieuid;
 			cmd.Parameters.Add("@Otro", SqlDbType.Bit).Value = objHs_Hosohocsinh.Otro;
