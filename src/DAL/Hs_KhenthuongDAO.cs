@@ -140,10 +140,10 @@ namespace ZalnoTo.DAL
                 // back as "" and never as null.
                 objHs_Khenthuong.Fk_Hocsinhid = reader["Fk_Hocsinhid"].ToString();
                 objHs_Khenthuong.Hinhthuckhenthuong = reader["Hinhthuckhenthuong"].ToString();
-                // The date comes back as its ToString() text in the current culture. Create and
+                // The date comes back as text in the French culture, "" for NULL. Create and
                 // Update parse text with the French culture and treat only "" or "/  /" as no
                 // date.
-                objHs_Khenthuong.Ngaykhenthuong = reader["Ngaykhenthuong"].ToString();
+                objHs_Khenthuong.Ngaykhenthuong = Convert.IsDBNull(reader["Ngaykhenthuong"]) ? "" : Convert.ToDateTime(reader["Ngaykhenthuong"]).ToString(cultureFrench);
                 objHs_Khenthuong.Ghichu = reader["Ghichu"].ToString();
                 objHs_Khenthuong.Fk_Hockyid = reader["Fk_Hockyid"].ToString();
                 objHs_Khenthuong.Fk_Namhocid = reader["Fk_Namhocid"].ToString();
