@@ -45,7 +45,7 @@ namespace ZalnoTo.DAL
                     cmd.Parameters.Add("@Fk_Hinhthuckyluatid", SqlDbType.VarChar).Value = objHs_Kyluathocsinh.Fk_Hinhthuckyluatid;
                 }
 
-                if (((objHs_Kyluathocsinh.Ngaykyluat == SqlDateTime.Null )) || (objHs_Kyluathocsinh.Ngaykyluat == SqlDateTime.Null ))
+                if (objHs_Kyluathocsinh.Ngaykyluat == DateTime.MinValue)
                 {
                     cmd.Parameters.Add("@Ngaykyluat", SqlDbType.SmallDateTime).Value = SqlDateTime.Null;
                 }
@@ -54,7 +54,7 @@ namespace ZalnoTo.DAL
                     cmd.Parameters.Add("@Ngaykyluat", SqlDbType.SmallDateTime).Value = Convert.ToDateTime(objHs_Kyluathocsinh.Ngaykyluat);
                 }
 
-                if (((objHs_Kyluathocsinh.Ngayketthuc == SqlDateTime.Null)) || (objHs_Kyluathocsinh.Ngayketthuc == SqlDateTime.Null))
+                if (objHs_Kyluathocsinh.Ngayketthuc == DateTime.MinValue)
                 {
                     cmd.Parameters.Add("@Ngayketthuc", SqlDbType.SmallDateTime).Value = SqlDateTime.Null;
                 }
@@ -109,8 +109,8 @@ namespace ZalnoTo.DAL
             {
                 objHs_Kyluathocsinh.Fk_Hocsinhid = reader["Fk_Hocsinhid"].ToString();
                 objHs_Kyluathocsinh.Fk_Hinhthuckyluatid = reader["Fk_Hinhthuckyluatid"].ToString();
-                objHs_Kyluathocsinh.Ngaykyluat = Convert.ToDateTime(reader["Ngaykyluat"]);
-                objHs_Kyluathocsinh.Ngayketthuc = Convert.ToDateTime(reader["Ngayketthuc"]);
+                objHs_Kyluathocsinh.Ngaykyluat = reader["Ngaykyluat"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(reader["Ngaykyluat"]);
+                objHs_Kyluathocsinh.Ngayketthuc = reader["Ngayketthuc"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(reader["Ngayketthuc"]);
                 objHs_Kyluathocsinh.Nguoiquyetdinh = reader["Nguoiquyetdinh"].ToString();
                 objHs_Kyluathocsinh.Ghichu = reader["Ghichu"].ToString();             
                 objHs_Kyluathocsinh.Fk_Hockyid = reader["Fk_Hockyid"].ToString();
