@@ -47,6 +47,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -87,6 +88,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -127,6 +129,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -167,6 +170,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -207,6 +211,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -247,6 +252,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -287,6 +293,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -327,6 +334,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -367,6 +375,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -407,6 +416,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -447,6 +457,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -500,6 +511,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -549,6 +561,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -613,6 +626,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -677,6 +691,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -720,6 +735,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -763,6 +779,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -804,6 +821,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -853,6 +871,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -895,6 +914,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -935,6 +955,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -974,6 +995,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb != null && dtb.Rows.Count > 0)
                         return dtb.Rows.Count;
@@ -1017,6 +1039,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     return dtb;
                 }
@@ -1054,6 +1077,7 @@ namespace ZalnoTo.DAL
                     {
                         Conn.Close();
                         Comm.Connection.Close();
+                        throw;
                     }
                     if (dtb.Rows.Count > 0)
                         return dtb.Rows[0][0].ToString();
