@@ -119,8 +119,8 @@ namespace ZalnoTo.DAL
             }
         }
         /// <summary>
-        /// Saves a term exam mark to HS_DiemThi. The lookup also matches on HocKy, but the UPDATE
-        /// WHERE clause does not, so the update rewrites this mark in every term.
+        /// Saves a term exam mark to HS_DiemThi. The lookup and the UPDATE WHERE clause both
+        /// match on HocKy, so the update rewrites this mark in that term only.
         /// </summary>
         public void Insert_UpdateDT(string SBD, string MaKyThi, string Monthi, float DiemThi, string HocKy, string NamHoc)
         {
@@ -134,7 +134,7 @@ namespace ZalnoTo.DAL
                     {
 
                         strSql += "UPDATE dbo.HS_DiemThi set DiemThi=@DiemThi WHERE ";
-                        strSql += "FK_HocSinhID = @SBD and FK_MaKyThiID=@MaKyThi and FK_NamHocID=@NamHoc and FK_MonThiID=@Monthi";
+                        strSql += "FK_HocSinhID = @SBD and FK_MaKyThiID=@MaKyThi and FK_NamHocID=@NamHoc and FK_MonThiID=@Monthi and FK_HocKyID=@HocKy";
                     }
                     else
                     {
