@@ -66,12 +66,15 @@ namespace ZalnoTo.GUI
                     }
                     // Only the month of each semester date is kept. LoadComboBox_Thang builds the
                     // month list from these two months alone.
-                    string ngayBatDau = dtTicketType.Rows[i]["NgayBatDau"].ToString();
-                    DateTime dtNgayBatDau = Convert.ToDateTime(ngayBatDau);
-                    _nThangBatDauHocKy = dtNgayBatDau.Month;
-                    string ngayKetThuc = dtTicketType.Rows[i]["NgayKetThuc"].ToString();
-                    DateTime dtNgayKetThuc = Convert.ToDateTime(ngayKetThuc);
-                    _nThangKetThucHocKy = dtNgayKetThuc.Month;
+                    if (i < dtTicketType.Rows.Count)
+                    {
+                        string ngayBatDau = dtTicketType.Rows[i]["NgayBatDau"].ToString();
+                        DateTime dtNgayBatDau = Convert.ToDateTime(ngayBatDau);
+                        _nThangBatDauHocKy = dtNgayBatDau.Month;
+                        string ngayKetThuc = dtTicketType.Rows[i]["NgayKetThuc"].ToString();
+                        DateTime dtNgayKetThuc = Convert.ToDateTime(ngayKetThuc);
+                        _nThangKetThucHocKy = dtNgayKetThuc.Month;
+                    }
                 }
                 #endregion
             }
