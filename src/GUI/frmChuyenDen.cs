@@ -570,9 +570,8 @@ namespace ZalnoTo.GUI
                         break;
                     }
                 }
-                // Ngayquyetdinh is stored as the picker's text, which uses the dd/MM/yyyy custom
-                // format. Convert.ToDateTime parses it with the current culture, so the day and
-                // month order depends on the machine's regional settings.
+                // Ngayquyetdinh comes back from the DAO as the stored date's text in the current
+                // culture, with a time part, so Convert.ToDateTime reads it in that same culture.
                 dtpNgayQuyetDinh.Value = Convert.ToDateTime(objChuyenTruongEntity.Ngayquyetdinh);
                 txtNguoiQuyetDinh.Text = objChuyenTruongEntity.Nguoiquyetdinh;
                 txtLyDoChuyen.Text = objChuyenTruongEntity.Lydochuyentruong;
@@ -626,17 +625,19 @@ namespace ZalnoTo.GUI
         }
 
         /// <summary>
-        /// Returns false when the key would duplicate another loaded row.
+        /// Returns false when the key would duplicate another loaded row or, for a new record, an
+        /// existing student.
         /// </summary>
         private bool Check_ID(string Id1, string Id2, string Id3)
         {
-            // Duplicate check against the rows currently loaded (this term, year and unlocked),
-            // not against the database. In "N" mode any match means the data already exists. In
+            // Duplicate check against the rows currently loaded (this term, year and unlocked).
+            // In "N" mode any match, or an existing student record, means the data already exists. In
             // "E" mode a match is allowed only when it is the row being edited.
             DataRow[] dr = dtMain.Select("FK_HocSinhID='" + EscapeSql(Id1) + "' AND FK_HocKyID = '" + Id2 + "' AND FK_NamHocID = '" + Id3 + "'");
             if (strNewEdit == "N")
             {
                 if (dr.Length > 0) return false;
+                if (objHosohocsinhBLL.Load_Items_Into_List("HocSinhID = '" + EscapeSql(Id1) + "'").Rows.Count > 0) return false;
             }
             if (strNewEdit == "E")
             {
