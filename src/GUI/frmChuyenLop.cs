@@ -385,7 +385,12 @@ namespace ZalnoTo.GUI
                 LoadHocSinhLopMoi();
             }
 
-            catch { } 
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString(), "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                LoadHocSinhLopCu();
+                LoadHocSinhLopMoi();
+            }
         }
 
         /// <summary>
