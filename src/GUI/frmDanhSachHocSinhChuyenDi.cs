@@ -314,7 +314,8 @@ namespace ZalnoTo.GUI
                         blnBool = true;
                         // Restoring a student is two separate statements. First the student record
                         // is marked as not deleted. Then that student's outgoing transfer row for
-                        // the current term and year is removed.
+                        // the current term and year, or for any term of the year when the whole
+                        // year is ticked, is removed.
                         string mySql = "UPDATE HS_HoSoHocSinh SET ";
                         mySql += "isDelete = 'False' ";
                         mySql += "WHERE HocSinhID = '" + EscapeSql(gdvDT.Rows[i].Cells["FK_HocSinhID"].Value.ToString()) + "'";
@@ -324,7 +325,7 @@ namespace ZalnoTo.GUI
                         mySql = "DELETE FROM HS_ChuyenTruong WHERE ";
                         mySql += "FK_HocSinhID = '" + EscapeSql(gdvDT.Rows[i].Cells["FK_HocSinhID"].Value.ToString()) + "' AND ";
                         mySql += "LoaiChuyen = 'False' AND ";
-                        mySql += "FK_HocKyID = '" + EscapeSql(AppVariable.g_strHocKyID) + "' AND ";
+                        if (!ckbNamHoc.Checked) mySql += "FK_HocKyID = '" + EscapeSql(AppVariable.g_strHocKyID) + "' AND ";
                         mySql += "FK_NamHocID = '" + EscapeSql(AppVariable.g_strNamHocID) + "'";
                         objSysMenuBLL.ExecuteQuery(mySql);
                     }
