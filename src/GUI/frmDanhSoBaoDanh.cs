@@ -245,6 +245,16 @@ namespace ZalnoTo.GUI
                     MessageBox.Show("Bạn chưa chọn giá trị cho Số chữ số", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
+                if (Convert.ToInt32(txtDanhSo.Text.Trim()) > 6)
+                {
+                    MessageBox.Show("Số này không được lớn hơn 6", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (countDanhso < countRowGdv)
+                {
+                    MessageBox.Show("Số bạn chọn ít hơn số học sinh trong nhóm, hãy nhập lại", "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 int countDayStr = 0;
                 // The exam and year parts are each counted as 2 characters here. In line 243 the
                 // exam part is strKyThi as loaded, and the year part is always 2 characters.
