@@ -1012,19 +1012,20 @@ namespace ZalnoTo.GUI
         /// <summary>
         /// Saves the stream registration of every ticked student for the current school year. All
         /// deletes run before any insert, so a student's previous row for this year is gone before
-        /// the new one is written. Each statement is sent on its own, and an exception stops the
-        /// loop part way with the rest of the rows untouched.
+        /// the new one is written. All statements are sent as one batch inside a transaction, so
+        /// an exception leaves every row as it was.
         /// </summary>
         private void btnLuu_Click(object sender, EventArgs e)
         {
             try
             {
                 string strSql = "";
+                string strBatch = "SET XACT_ABORT ON; BEGIN TRANSACTION; ";
                 for (int i = 0; i < gdvHocSinh.Rows.Count; i++)
                 {
                     if (gdvHocSinh.Rows[i].Cells["Check"].Value.ToString() == "True")
-                        objPhongThiBLL.ExecuteQuery("DELETE FROM HS_HocSinhBanHoc WHERE FK_HocSinhID = '" + SqlValue(gdvHocSinh.Rows[i].Cells["FK_HocSinhID"].Value.ToString()) + "' AND FK_NamHocID = '" 
-                                                    + SqlValue(AppVariable.g_strNamHocID) + "'");
+                        strBatch += "DELETE FROM HS_HocSinhBanHoc WHERE FK_HocSinhID = '" + SqlValue(gdvHocSinh.Rows[i].Cells["FK_HocSinhID"].Value.ToString()) + "' AND FK_NamHocID = '" 
+                                                    + SqlValue(AppVariable.g_strNamHocID) + "'; ";
                 }
                 
                 for (int i = 0; i < gdvHocSinh.Rows.Count; i++)
@@ -1044,10 +1045,12 @@ namespace ZalnoTo.GUI
 
                         strSql += SqlValue(AppVariable.g_strNamHocID) + "','";
                         strSql += "False')";
-                        objPhongThiBLL.ExecuteQuery(strSql);
+                        strBatch += strSql + "; ";
                     }
                 }
                
+                strBatch += "COMMIT TRANSACTION;";
+                objPhongThiBLL.ExecuteQuery(strBatch);
                 MessageBox.Show("Cập nhật thành công");
                 // Reloading rebuilds the Check column as all false and repaints the rows of
                 // students still without a registration.

@@ -25,6 +25,7 @@ namespace SqlServer
         static readonly Regex DeleteNoFrom = new Regex(@"\bDELETE\s+(?!FROM\b)([\w`.]+)(?=\s+WHERE\b|\s*;|\s*$)", I);
         static readonly Regex Collate = new Regex(@"\bCOLLATE\s+Vietnamese_(CI|CS)_(AI|AS)\b", I);
         static readonly Regex SetOption = new Regex(@"\bSET\s+(?:ANSI_NULLS|ANSI_WARNINGS|ANSI_PADDING|ANSI_NULL_DFLT_ON|QUOTED_IDENTIFIER|NOCOUNT|ARITHABORT|CONCAT_NULL_YIELDS_NULL|NUMERIC_ROUNDABORT|CURSOR_CLOSE_ON_COMMIT|IMPLICIT_TRANSACTIONS|XACT_ABORT|NO_BROWSETABLE|FMTONLY|TEXTSIZE|LOCK_TIMEOUT|DATEFORMAT|DATEFIRST|LANGUAGE|DEADLOCK_PRIORITY)\s+[\w-]+\s*;?", I);
+        static readonly Regex Tran = new Regex(@"\b(BEGIN|COMMIT)\s+TRAN(?:SACTION)?\b", I);
         static readonly Regex Call = new Regex(@"\b(CONVERT|DATEDIFF)\s*\(", I);
         static readonly Regex ConvertType = new Regex(@"^(int|integer|bigint|smallint|tinyint|decimal|numeric|float|real|char|nchar|varchar|nvarchar|date|datetime|smalldatetime|datetime2)\s*(\(\s*[\d\s,]*\))?$", I);
 
@@ -41,6 +42,7 @@ namespace SqlServer
             });
 
             s = SetOption.Replace(s, "");
+            s = Tran.Replace(s, m => m.Groups[1].Value.ToUpperInvariant() == "BEGIN" ? "START TRANSACTION" : "COMMIT");
             s = Bracket.Replace(s, "`$1`");
             s = DbDbo.Replace(s, "$1.");
             s = Dbo.Replace(s, "");

@@ -164,7 +164,12 @@ namespace SqlServer
                 long affected = string.IsNullOrWhiteSpace(text) ? -1 : Run(text, null, o, DoneToken);
                 o.Done(DoneToken, affected >= 0 ? TdsBuffer.DoneCount : 0, TdsBuffer.CmdOther, Math.Max(0, affected));
             }
-            catch (Exception e) { Fail(o, e, text, DoneToken); }
+            catch (Exception e)
+            {
+                // As with SET XACT_ABORT ON: a batch that fails rolls back the transaction it began.
+                try { new MySqlCommand("ROLLBACK", db).ExecuteNonQuery(); } catch (MySqlException) { }
+                Fail(o, e, text, DoneToken);
+            }
         }
 
         /// <summary>Runs MariaDB text and writes every result set; returns the rows the statements changed (-1: none).</summary>
