@@ -274,12 +274,22 @@ namespace ZalnoTo.GUI
             {
                 try
                 {
-                    // Every row for this grade and school year is deleted before the inserts, so
-                    // saving replaces the whole set. This includes rows with isLocked = 'True',
-                    // which LoadDataFromDBToGrid never shows. The early return below fires after
-                    // this delete, so rows that are ticked but have no semester leave the earlier
-                    // subjects for the grade already removed.
-                    objLophocBLL.ExecuteQuery("DELETE FROM HS_KhoiLopMonKhuyenKhich WHERE FK_KhoiLopID = '" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "' AND FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "'");
+                    for (int i = 0; i < gdvDT.Rows.Count; i++)
+                    {
+                        if (gdvDT.Rows[i].Cells["Check"].Value.ToString() == "True"
+                            && gdvDT.Rows[i].Cells["Ky1"].Value.ToString() == "False"
+                            && gdvDT.Rows[i].Cells["Ky2"].Value.ToString() == "False"
+                            && gdvDT.Rows[i].Cells["CaNam"].Value.ToString() == "False")
+                        {
+                            MessageBox.Show("Bạn chưa chọn học kỳ học môn khuyến khích");
+                            return;
+                        }
+                    }
+                    // Every unlocked row for this grade and school year is deleted before the
+                    // inserts, so saving replaces the whole set. Rows with isLocked = 'True',
+                    // which LoadDataFromDBToGrid never shows, are kept. Rows that are ticked but
+                    // have no semester are rejected above, before this delete.
+                    objLophocBLL.ExecuteQuery("DELETE FROM HS_KhoiLopMonKhuyenKhich WHERE FK_KhoiLopID = '" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "' AND FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "' AND isLocked = 'False'");
                     for (int i = 0; i < gdvDT.Rows.Count; i++)
                     {
                         // Reading Value.ToString() depends on every Check and semester cell
