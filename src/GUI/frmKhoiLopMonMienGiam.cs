@@ -270,11 +270,21 @@ namespace ZalnoTo.GUI
 
                 try
                 {
-                    // Saving replaces every record for this grade and year: all of them are
-                    // deleted first, then one row is inserted for each checked subject. A subject
+                    for (int i = 0; i < gdvDT.Rows.Count; i++)
+                    {
+                        if (gdvDT.Rows[i].Cells["Check"].Value.ToString() == "True"
+                            && gdvDT.Rows[i].Cells["Ky1"].Value.ToString() == "False" && gdvDT.Rows[i].Cells["Ky2"].Value.ToString() == "False"
+                            && gdvDT.Rows[i].Cells["CaNam"].Value.ToString() == "False")
+                        {
+                            MessageBox.Show("Bạn chưa chọn học kỳ miễn giảm");
+                            return;
+                        }
+                    }
+                    // Saving replaces every unlocked record for this grade and year: all of them
+                    // are deleted first, then one row is inserted for each checked subject. A subject
                     // that is unchecked in the grid therefore ends up with no record.
                     objLophocBLL.ExecuteQuery("DELETE FROM HS_KhoiLopMonMienGiam WHERE FK_KhoiLopID = '" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString())
-                                        + "' AND FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "'");
+                                        + "' AND FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "' AND isLocked = 'False'");
 
                     for (int i = 0; i < gdvDT.Rows.Count; i++)
                     {
