@@ -446,7 +446,7 @@ namespace ZalnoTo.GUI
 
         /// <summary>
         /// Upper grades (10-12) save the class and its stream registration as two separate steps.
-        /// If the second validation fails, the class row is already saved.
+        /// Both are validated before either is saved.
         /// </summary>
         private void btnLuu_Click(object sender, EventArgs e)
         {
@@ -455,12 +455,16 @@ namespace ZalnoTo.GUI
                 objLopHocEntity = Create_Entity_From_ControlInput();
                 if (!objLopHocBLL.CheckValidData(objLopHocEntity))
                 return;
-                objLopHocBLL.Create_Update(objLopHocEntity, strNewEdit);
-                if (dtKhoi.Rows[cbKhoiHoc.SelectedIndex]["ma"].ToString() == "10" || dtKhoi.Rows[cbKhoiHoc.SelectedIndex]["ma"].ToString() == "11" || dtKhoi.Rows[cbKhoiHoc.SelectedIndex]["ma"].ToString() == "12")
+                bool isKhoiBan = dtKhoi.Rows[cbKhoiHoc.SelectedIndex]["ma"].ToString() == "10" || dtKhoi.Rows[cbKhoiHoc.SelectedIndex]["ma"].ToString() == "11" || dtKhoi.Rows[cbKhoiHoc.SelectedIndex]["ma"].ToString() == "12";
+                if (isKhoiBan)
                 {
                     objDangKiLopChuyenBanEntity = Create_Entity_From_ControlInput_DKLCB();
                     if (!objDangKiLopChuyenBanBLL.CheckValidData(objDangKiLopChuyenBanEntity))
                         return;
+                }
+                objLopHocBLL.Create_Update(objLopHocEntity, strNewEdit);
+                if (isKhoiBan)
+                {
                     objDangKiLopChuyenBanBLL.Create_Update(objDangKiLopChuyenBanEntity, strNewEdit);
                 }
                 strCurrentID = objLopHocEntity.Lophocid;
