@@ -380,14 +380,14 @@ namespace ZalnoTo.GUI
             if (dtDM_NhomThi.Rows.Count > 0)
             {
                 bool isFlag = true;
-                // The numeric part is read from index 4 for two characters, so existing codes must
-                // keep the number at exactly that position. A non-numeric or shorter code throws
+                // The numeric part is read from just after the exam and year prefix to the end, so
+                // existing codes must start with that prefix. A non-numeric or shorter code throws
                 // here, and the caller's catch shows the error.
-                int iMax = Convert.ToInt32(dtDM_NhomThi.Rows[0]["NhomThiID"].ToString().Substring(4, 2).Trim());
+                int iMax = Convert.ToInt32(dtDM_NhomThi.Rows[0]["NhomThiID"].ToString().Trim().Substring(strAB.Length).Trim());
                 for (int i = 1; i < dtDM_NhomThi.Rows.Count; i++)
                 {
-                    if (Convert.ToInt32(dtDM_NhomThi.Rows[i]["NhomThiID"].ToString().Substring(4, 2).Trim()) > iMax)
-                        iMax = Convert.ToInt32(dtDM_NhomThi.Rows[i]["NhomThiID"].ToString().Substring(4, 2).Trim());
+                    if (Convert.ToInt32(dtDM_NhomThi.Rows[i]["NhomThiID"].ToString().Trim().Substring(strAB.Length).Trim()) > iMax)
+                        iMax = Convert.ToInt32(dtDM_NhomThi.Rows[i]["NhomThiID"].ToString().Trim().Substring(strAB.Length).Trim());
                 }
                 // Looping to iMax + 1 guarantees a free number is always found, because at most
                 // every value from 1 to iMax is taken.
@@ -396,7 +396,7 @@ namespace ZalnoTo.GUI
                     isFlag = true;
                     for (int j = 0; j < dtDM_NhomThi.Rows.Count; j++)
                     {
-                        if (Convert.ToInt32(dtDM_NhomThi.Rows[j]["NhomThiID"].ToString().Substring(4, 2).Trim()) == i)
+                        if (Convert.ToInt32(dtDM_NhomThi.Rows[j]["NhomThiID"].ToString().Trim().Substring(strAB.Length).Trim()) == i)
                         {
                             isFlag = false;
                             break;
