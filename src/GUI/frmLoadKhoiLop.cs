@@ -95,8 +95,12 @@ namespace ZalnoTo.GUI
                 "FK_NamHocID = '" + (AppVariable.g_strNamHocID ?? "").Replace("'", "''") + "'");
             if (data.Rows.Count > 0)
                 foreach (DataRow dataItem in data.Rows)
-                    twtree.Nodes[dataItem["LopHocID"].ToString().Substring(0, 2)].Nodes.Add(
-                        dataItem["LopHocID"].ToString(), dataItem["TenLopHoc"].ToString());
+                {
+                    var khoiNode = twtree.Nodes[dataItem["LopHocID"].ToString().Substring(0, 2)];
+                    if (khoiNode != null)
+                        khoiNode.Nodes.Add(
+                            dataItem["LopHocID"].ToString(), dataItem["TenLopHoc"].ToString());
+                }
         }
 
         /// <summary>
