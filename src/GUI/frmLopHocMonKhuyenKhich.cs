@@ -235,11 +235,11 @@ namespace ZalnoTo.GUI
             {
                 try
                 {
-                    // Saving replaces the whole selection: every row for this grade, subject, term
-                    // and year is deleted, then one row is inserted per ticked class. The
+                    // Saving replaces the whole selection: every row for an unlocked class of this
+                    // grade, subject, term and year is deleted, then one row is inserted per ticked class. The
                     // statements run one by one, so a failure part way leaves only the rows
                     // already written.
-                    objLophocBLL.ExecuteQuery("DELETE FROM HS_LopHocMonKhuyenKhich WHERE SUBSTRING(FK_LopHocID,1,2) = '" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "' AND FK_MonHocID = '" + SqlText(dtMon.Rows[cbMon.SelectedIndex]["FK_MonHocID"].ToString()) + "' AND FK_HocKyID = '" + SqlText(AppVariable.g_strHocKyID) + "' AND FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "'");
+                    objLophocBLL.ExecuteQuery("DELETE FROM HS_LopHocMonKhuyenKhich WHERE SUBSTRING(FK_LopHocID,1,2) = '" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "' AND FK_MonHocID = '" + SqlText(dtMon.Rows[cbMon.SelectedIndex]["FK_MonHocID"].ToString()) + "' AND FK_HocKyID = '" + SqlText(AppVariable.g_strHocKyID) + "' AND FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "' AND FK_LopHocID IN (SELECT LopHocID FROM HS_LopHoc WHERE FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "' AND isLocked = 'False')");
 
                     for (int i = 0; i < gdvDT.Rows.Count; i++)
                     {
