@@ -40,8 +40,8 @@ namespace ZalnoTo.GUI
             // A local data source becomes an empty host name, which Dns.GetHostAddresses resolves
             // to this machine's own addresses.
             if (_strHostName.Equals(".") || _strHostName.Equals("(local)")) _strHostName = "";
-            // This must run after _strHostName is set. Setting SelectedIndex raises
-            // SelectedIndexChanged, which calls XemAnh and connects to the host.
+            // This must run after _strHostName is set. The first SelectedIndex is set without
+            // raising SelectedIndexChanged; Load fetches the first picture.
             CreateCombobox();
         }
         private void CreateCombobox()
@@ -49,7 +49,9 @@ namespace ZalnoTo.GUI
             cbdinhdanganh.Items.Add("jpg");
             cbdinhdanganh.Items.Add("png");
             cbdinhdanganh.Items.Add("gif");
+            cbdinhdanganh.SelectedIndexChanged -= cbdinhdanganh_SelectedIndexChanged;
             cbdinhdanganh.SelectedIndex = 0;
+            cbdinhdanganh.SelectedIndexChanged += cbdinhdanganh_SelectedIndexChanged;
         }
         private void frmNapAnh_Load(object sender, EventArgs e)
         {
