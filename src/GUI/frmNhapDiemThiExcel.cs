@@ -909,11 +909,11 @@ namespace ZalnoTo.GUI
                         if (oFileDlg.FileNames[i].IndexOf(".xls") > 0)
                             arrfileExcel = oFileDlg.FileNames;
                     }
+                    // Runs only after a file has been loaded and accepted; a cancelled dialog
+                    // leaves the button as it was.
+                    btnCapNhat.Enabled = true;
                 }
                 oFileDlg.Dispose();
-                // Also runs when the dialog is cancelled, so the button is enabled again with
-                // whatever file was loaded before.
-                btnCapNhat.Enabled = true;
             }
             catch (Exception ex)
             {
@@ -1069,9 +1069,11 @@ namespace ZalnoTo.GUI
             {
                 // The exam ID decides the semester: exams 01 and 03 go to semester 01, exams 02
                 // and 04 go to semester 02, and any other exam uses the current semester.
-                if (strKyThiID == "01" || strKyThiID == "03")
+                // On the grade-book tab the exam selected at load time is used.
+                string strKyThiHocKy = tabItem4.IsSelected ? strKyThiID_Select : strKyThiID;
+                if (strKyThiHocKy == "01" || strKyThiHocKy == "03")
                     strHocKyID = "01";
-                else if (strKyThiID == "02" || strKyThiID == "04")
+                else if (strKyThiHocKy == "02" || strKyThiHocKy == "04")
                     strHocKyID = "02";
                 else
                     strHocKyID = AppVariable.g_strHocKyID;
@@ -1138,7 +1140,7 @@ namespace ZalnoTo.GUI
                                 // are the same rows that were highlighted in the grid.
                                 if (objDTthi.CheckUpDT(strNamHocID_Select, strKyThiID_Select, strMonHoc, cbLopHoc.SelectedValue.ToString(), gdvLuuDiem.Rows[i].Cells["FK_HocSinhID"].Value.ToString()) == true)
                                 {
-                                    objHS_NhapDiemThiBLL.Insert_UpdateDT(gdvLuuDiem.Rows[i].Cells["FK_HocSinhID"].Value.ToString(), strKyThiID, cbMonHoc.SelectedValue.ToString(), (float)Convert.ToDecimal(gdvLuuDiem.Rows[i].Cells["Diem"].Value.ToString()), strHocKyID, AppVariable.g_strNamHocID);
+                                    objHS_NhapDiemThiBLL.Insert_UpdateDT(gdvLuuDiem.Rows[i].Cells["FK_HocSinhID"].Value.ToString(), strKyThiID_Select, cbMonHoc.SelectedValue.ToString(), (float)Convert.ToDecimal(gdvLuuDiem.Rows[i].Cells["Diem"].Value.ToString()), strHocKyID, AppVariable.g_strNamHocID);
                                     // Marks the record with isUp = 'True' after it is copied. The
                                     // filter is only on the student ID.
                                     objDT.SqlQuery("UPDATE HS_DuLieuDiemThi SET isUp = 'True' WHERE FK_HocSinhID = '" + EscapeSqlLiteral(gdvLuuDiem.Rows[i].Cells["FK_HocSinhID"].Value.ToString()) + "'");
