@@ -384,9 +384,7 @@ namespace ZalnoTo.GUI
                                 str += "N'" + EscapeSql(strTenDem) + "',";
                                 str += "N'" + EscapeSql(strTen) + "',";
                                 str += "'" + EscapeSql(dtSelectSheet.Rows[i]["Kiểu hiển thị"].ToString().Trim()) + "',";
-                                str += "'" + EscapeSql(dtSelectSheet.Rows[i]["Ngày sinh"].ToString().Trim().Substring(3, 2)) + "/"
-                                    + EscapeSql(dtSelectSheet.Rows[i]["Ngày sinh"].ToString().Trim().Substring(0, 2)) + "/"
-                                    + EscapeSql(dtSelectSheet.Rows[i]["Ngày sinh"].ToString().Trim().Substring(6, 4)) + "',";
+                                str += "'" + NgaySinhSql(dtSelectSheet.Rows[i]["Ngày sinh"]) + "',";
                                 str += "'" + EscapeSql(dtSelectSheet.Rows[i]["Giới tính"].ToString().Trim()) + "',";
                                 str += "'" + EscapeSql(dtSelectSheet.Rows[i]["Dân tộc"].ToString().Trim()) + "',";
                                 str += "'" + EscapeSql(dtSelectSheet.Rows[i]["Quận huyện"].ToString().Trim()) + "',";
@@ -478,9 +476,7 @@ namespace ZalnoTo.GUI
                                 str += "N'" + EscapeSql(strTenDem) + "',";
                                 str += "N'" + EscapeSql(strTen) + "',";
                                 str += "'" + EscapeSql(dtSelectSheet.Rows[i]["Kiểu hiển thị"].ToString().Trim()) + "',";
-                                str += "'" + EscapeSql(dtSelectSheet.Rows[i]["Ngày sinh"].ToString().Trim().Substring(3, 2)) + "/"
-                                    + EscapeSql(dtSelectSheet.Rows[i]["Ngày sinh"].ToString().Trim().Substring(0, 2)) + "/"
-                                    + EscapeSql(dtSelectSheet.Rows[i]["Ngày sinh"].ToString().Trim().Substring(6, 4)) + "',";
+                                str += "'" + NgaySinhSql(dtSelectSheet.Rows[i]["Ngày sinh"]) + "',";
                                 str += "'" + EscapeSql(dtSelectSheet.Rows[i]["Giới tính"].ToString().Trim()) + "',";
                                 str += "'" + EscapeSql(dtSelectSheet.Rows[i]["Dân tộc"].ToString().Trim()) + "',";
                                 str += "'" + EscapeSql(dtSelectSheet.Rows[i]["Quận huyện"].ToString().Trim()) + "',";
@@ -545,9 +541,7 @@ namespace ZalnoTo.GUI
                                 str += "TenDem = N'" + EscapeSql(strTenDem) + "',";
                                 str += "Ten = N'" + EscapeSql(strTen) + "',";
                                 str += "FK_KieuHienThiID = '" + EscapeSql(dtSelectSheet.Rows[i]["Kiểu hiển thị"].ToString().Trim()) + "',";
-                                str += "NgaySinh = '" + EscapeSql(dtSelectSheet.Rows[i]["Ngày sinh"].ToString().Trim().Substring(3, 2)) + "/"
-                                    + EscapeSql(dtSelectSheet.Rows[i]["Ngày sinh"].ToString().Trim().Substring(0, 2)) + "/"
-                                    + EscapeSql(dtSelectSheet.Rows[i]["Ngày sinh"].ToString().Trim().Substring(6, 4)) + "',";
+                                str += "NgaySinh = '" + NgaySinhSql(dtSelectSheet.Rows[i]["Ngày sinh"]) + "',";
                                 str += "GioiTinh= '" + EscapeSql(dtSelectSheet.Rows[i]["Giới tính"].ToString().Trim()) + "',";
                                 str += "FK_DanTocID = '" + EscapeSql(dtSelectSheet.Rows[i]["Dân tộc"].ToString().Trim()) + "',";
                                 str += "FK_MaHuyenID = '" + EscapeSql(dtSelectSheet.Rows[i]["Quận huyện"].ToString().Trim()) + "',";
@@ -594,6 +588,19 @@ namespace ZalnoTo.GUI
         string EscapeSql(string value)
         {
             return value == null ? "" : value.Replace("'", "''");
+        }
+
+        private string NgaySinhSql(object value)
+        {
+            DateTime d;
+            if (value is DateTime)
+                d = (DateTime)value;
+            else if (!DateTime.TryParseExact(value.ToString().Trim(), "d/M/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+            {
+                string s = value.ToString().Trim();
+                return EscapeSql(s.Substring(3, 2)) + "/" + EscapeSql(s.Substring(0, 2)) + "/" + EscapeSql(s.Substring(6, 4));
+            }
+            return d.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
         }
 
         #region "Tach ho ten goi theo kieu hien thi"
