@@ -214,7 +214,7 @@ namespace ZalnoTo.GUI
                 // clears all four fields.
                 this.NamHocID = this.cbNamHoc.SelectedValue.ToString();
                 this.TenNamHoc = this.cbNamHoc.Text.ToString();
-                this.HocKyID = this.cbHocKy.SelectedValue.ToString();
+                this.HocKyID = this.cbHocKy.Visible ? this.cbHocKy.SelectedValue.ToString() : Convert.ToString(this.cbHocKy.SelectedValue);
                 this.TenHocKy = this.cbHocKy.Text.ToString();
                 this.Close();
             }
