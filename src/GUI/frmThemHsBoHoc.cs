@@ -227,11 +227,16 @@ namespace ZalnoTo.GUI
         }
         private bool Check_Info()
         {
-            // Only emptiness is checked here; whether the code exists in the reason list is
-            // handled on leaving the text box.
+            // The code must be filled in and must exist in the reason list.
             if (txtMaLyDo.Text == "")
             {
                 MessageBox.Show("Chưa nhập nguyên nhân bỏ học");
+                return false;
+            }
+            DataTable dtE = objDT.LoadTable("HS_vwXemLyDoThoiHoc", "(1=1)");
+            if (dtE.Select("ma = '" + txtMaLyDo.Text.Trim().Replace("'", "''") + "'").Length < 1)
+            {
+                MessageBox.Show("Nguyên nhân bỏ học không hợp lệ");
                 return false;
             }
             return true;
