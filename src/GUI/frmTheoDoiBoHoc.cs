@@ -218,6 +218,11 @@ namespace ZalnoTo.GUI
                         filter += "LopHocID = '" + dtLop.Rows[cbLop.SelectedIndex]["LopHocID"].ToString() + "' AND FK_NamHocID = '"+AppVariable.g_strNamHocID+"'AND IsDelete='True' AND isLocked='False'";
                     else filter += "LopHocID = '" + dtLop.Rows[cbLop.SelectedIndex]["LopHocID"].ToString() + "' AND FK_HocKyID = '" + AppVariable.g_strHocKyID + "' AND FK_NamHocID = '"+AppVariable.g_strNamHocID+"'AND IsDelete='True' AND isLocked='False'";
                 }
+                else if (!ckbLop.Checked)
+                {
+                    // The selected grade has no classes, so no rows are listed.
+                    filter = filter + "(1 = 0) ";
+                }
                 else
                 {
                     // When none of the branches above applies, no year, term, class or IsDelete
