@@ -155,7 +155,7 @@ namespace ZalnoTo.GUI
         private void btnIn_Click(object sender, EventArgs e)
         {
             // Grade mode reports every student of the selected grade. Class mode needs a class
-            // selected in cboLophoc, because SelectedValue is dereferenced with no null check.
+            // selected in cboLophoc, and prints nothing when none is selected.
             if (chkKhoi.Checked)
             {
                 cboLophoc.Enabled = false;
@@ -180,6 +180,7 @@ namespace ZalnoTo.GUI
             }
             else
             {
+                if (cboLophoc.SelectedValue == null) return;
                 Load_Danhsachlop(cboLophoc.SelectedValue.ToString());
                 ZalnoTo.Reports.rptTheoDoiNghiHoc_lop rptlop = new ZalnoTo.Reports.rptTheoDoiNghiHoc_lop();
                 rptlop.SetDataSource(dtloc);
