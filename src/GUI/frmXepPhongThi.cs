@@ -461,7 +461,9 @@ namespace ZalnoTo.GUI
                 objSysMenuBLL.ExecuteQuery("DELETE FROM HS_HocSinhPhongThi WHERE " +
                     " FK_MonHocID = '" + EscapeSql(dtMonHoc.Rows[cbMonthi.SelectedIndex]["FK_MonHocID"].ToString()) + "'" +
                     " AND FK_HocSinhID IN (SELECT FK_HocSinhID FROM HS_HocSinhNhomThi WHERE FK_NhomThiID = '" + EscapeSql(dtNhomThi.Rows[cbNhomThi.SelectedIndex]["NhomThiID"].ToString()) + "')" +
-                    " AND FK_KyThiID = '" + EscapeSql(strKyThiID) + "'" + " AND FK_NamHocID = '" + EscapeSql(strNamHocID) + "'"
+                    " AND FK_PhongThiID IN (SELECT PhongThiID FROM HS_PhongThi WHERE FK_NhomThiID = '" + EscapeSql(dtNhomThi.Rows[cbNhomThi.SelectedIndex]["NhomThiID"].ToString()) + "'" +
+                    " AND FK_KyThiID = '" + EscapeSql(strKyThiID) + "'" + " AND FK_NamHocID = '" + EscapeSql(strNamHocID) + "')" +
+                    " AND (FK_KyThiID IS NULL OR FK_KyThiID = '" + EscapeSql(strKyThiID) + "') AND (FK_NamHocID IS NULL OR FK_NamHocID = '" + EscapeSql(strNamHocID) + "')"
                     );
 
                 LoadDataFromDBToGrid();
