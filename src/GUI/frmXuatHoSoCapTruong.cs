@@ -222,9 +222,11 @@ namespace ZalnoTo.GUI
             pgXuat.PerformStep();
             xlWorkSheet = (Microsoft.Office.Interop.Excel.Worksheet)xlWorkBook.Worksheets[2];
             strg = xlWorkSheet.Name;
+            for (int i = cap2; i <= sonam2; i++)
+                HsEmis.SoLopTHeoKhoi(6, 5 + i - cap2, "0" + i, xlWorkSheet);
             for (int i = cap3; i <= sonam3; i++)
             {
-                HsEmis.SoLopTHeoKhoi(6, 5 + i - cap3, "" + i, xlWorkSheet);
+                HsEmis.SoLopTHeoKhoi(18, 5 + i - cap3, "" + i, xlWorkSheet);
                 HsEmis.SoLopPhanBan(30, 5 + i - cap3, i, xlWorkSheet);
             }
             pgXuat.PerformStep();
