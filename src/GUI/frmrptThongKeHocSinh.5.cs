@@ -72,7 +72,7 @@ namespace ZalnoTo.GUI
                         drNew["HoNgheoDanToc"] = objTKBC.LoadSoHocSinhKhoiHoc("HoNgheo_DT", dtKhoiCapHoc.Rows[i]["ma"].ToString(), strNamHocID);
                         drNew["ChatDocDaCamTS"] = objTKBC.LoadSoHocSinhKhoiHoc("ChatDocDaCam", dtKhoiCapHoc.Rows[i]["ma"].ToString(), strNamHocID);
                         drNew["ChatDocDaCamDanToc"] = objTKBC.LoadSoHocSinhKhoiHoc("ChatDocDaCam_DT", dtKhoiCapHoc.Rows[i]["ma"].ToString(), strNamHocID);
-                        drNew["KhuyetTatTongSo"] = objTKBC.LoadSoHocSinhKhoiHoc("KhuyetTat", dtKhoi.Rows[i]["ma"].ToString(), strNamHocID);
+                        drNew["KhuyetTatTongSo"] = objTKBC.LoadSoHocSinhKhoiHoc("KhuyetTat", dtKhoiCapHoc.Rows[i]["ma"].ToString(), strNamHocID);
                         drNew["KhiemThinh"] = objTKBC.LoadSoHocSinhKhoiHoc("KhiemThinh", dtKhoiCapHoc.Rows[i]["ma"].ToString(), strNamHocID);
                         drNew["KhiemThi"] = objTKBC.LoadSoHocSinhKhoiHoc("KhiemThi", dtKhoiCapHoc.Rows[i]["ma"].ToString(), strNamHocID);                      
                         drNew["KKVeHoatDong"] = objTKBC.LoadSoHocSinhKhoiHoc("KKveVanDong", dtKhoiCapHoc.Rows[i]["ma"].ToString(), strNamHocID);
