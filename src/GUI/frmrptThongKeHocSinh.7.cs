@@ -270,7 +270,7 @@ namespace ZalnoTo.GUI
                         r["chialoptieuhoc"] = arrTSHSTieuHoc[i];
                         TongHSTieuHoc += arrTSHSTieuHoc[i];
                     }
-                    if (CapTruong == 2 || CapTruong == 23 || CapTruong == 123)
+                    if (CapTruong == 2 || CapTruong == 12 || CapTruong == 23 || CapTruong == 123)
                     {
                         HocSinhLop6[i] = objTKBC.LoadSoHocSinhTheoXaCalralix_Khoi(this.dtLoadXaCalralix.Rows[i]["ma"].ToString(), "06", strNamHocID);
                         r["chialop6"] = HocSinhLop6[i];
