@@ -234,10 +234,11 @@ namespace ZalnoTo.GUI
             if (gdvDT.Rows.Count > 0) {
                 try
                 {
-                    // Clears every unlocked exemption row for this grade, subject, term and year
-                    // before re-inserting the ticked ones, so unticking a class removes it.
+                    // Clears every unlocked exemption row of an unlocked class for this grade,
+                    // subject, term and year before re-inserting the ticked ones, so unticking a
+                    // class removes it.
                     // Without this delete, saved ticks could only ever be added.
-                    objLophocBLL.ExecuteQuery("DELETE FROM HS_LopHocMonMienGiam WHERE SUBSTRING(FK_LopHocID,1,2) = '" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "' AND FK_MonHocID = '" + SqlText(dtMon.Rows[cbMon.SelectedIndex]["FK_MonHocID"].ToString()) + "' AND FK_HocKyID = '" + SqlText(AppVariable.g_strHocKyID) + "' AND FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "'" + " AND isLocked = 'False'");
+                    objLophocBLL.ExecuteQuery("DELETE FROM HS_LopHocMonMienGiam WHERE SUBSTRING(FK_LopHocID,1,2) = '" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "' AND FK_MonHocID = '" + SqlText(dtMon.Rows[cbMon.SelectedIndex]["FK_MonHocID"].ToString()) + "' AND FK_HocKyID = '" + SqlText(AppVariable.g_strHocKyID) + "' AND FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "'" + " AND isLocked = 'False' AND FK_LopHocID IN (SELECT LopHocID FROM HS_LopHoc WHERE FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "' AND isLocked = 'False')");
 
                     for (int i = 0; i < gdvDT.Rows.Count; i++)
                     {
