@@ -490,15 +490,15 @@ namespace ZalnoTo.GUI
             if (dt.Rows.Count > 0)
             {
                 bool flag = true;
-                // Reads the number from characters 6 and 7 of each existing room ID, so every ID
-                // must be at least 8 characters long with digits there. Shorter or non-numeric IDs
+                // Reads the number from just after the group code to the end of each existing room
+                // ID, so every ID must start with the group code. Shorter or non-numeric IDs
                 // throw, and btnMoi_Click reports the exception.
-                int max = Convert.ToInt32(dt.Rows[0]["PhongThiID"].ToString().Substring(6, 2).Trim());
+                int max = Convert.ToInt32(dt.Rows[0]["PhongThiID"].ToString().Trim().Substring(x.Length).Trim());
                 //Tìm số lớn nhất
                 for (int i = 1; i < dt.Rows.Count; i++)
                 {
-                    if (Convert.ToInt32(dt.Rows[i]["PhongThiID"].ToString().Substring(6, 2).Trim()) > max)
-                        max = Convert.ToInt32(dt.Rows[i]["PhongThiID"].ToString().Substring(6, 2).Trim());
+                    if (Convert.ToInt32(dt.Rows[i]["PhongThiID"].ToString().Trim().Substring(x.Length).Trim()) > max)
+                        max = Convert.ToInt32(dt.Rows[i]["PhongThiID"].ToString().Trim().Substring(x.Length).Trim());
                 }
                 //Tìm chỗ bị lấp
                 for (int j = 1; j <= (max + 1); j++)
@@ -506,7 +506,7 @@ namespace ZalnoTo.GUI
                     flag = true;
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        if (Convert.ToInt32(dt.Rows[i]["PhongThiID"].ToString().Substring(6, 2).Trim()) == j)
+                        if (Convert.ToInt32(dt.Rows[i]["PhongThiID"].ToString().Trim().Substring(x.Length).Trim()) == j)
                         {
                             flag = false;
                             break;
