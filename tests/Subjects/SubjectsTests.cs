@@ -210,6 +210,42 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
+        public void J58_A_tick_without_a_term_is_refused_before_the_saved_subjects_are_touched()
+        {
+            Db.ExecuteQuery("INSERT INTO HS_KhoiLopMonKhuyenKhich (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('11','97','03','2093',0)");
+            var f = Open<frmKhoiLopMonKhuyenKhich>();
+            try
+            {
+                var g = C<DataGridView>(f, "gdvDT");
+                C<ComboBox>(f, "cbKhoi").SelectedValue = "11";
+                g.Rows[Row(g, "FK_MonHocID", "13")].Cells["Check"].Value = true;
+                Assert.Contains("Bạn chưa chọn học kỳ học môn khuyến khích", Answer(() => Call(f, "btnLuu_Click")));
+                var rows = Q("SELECT FK_MonHocID, FK_HocKyID FROM HS_KhoiLopMonKhuyenKhich WHERE FK_KhoiLopID = '11' AND FK_NamHocID = '2093'");
+                Assert.Equal("97/03", string.Join(";", rows.Rows.Cast<DataRow>().Select(r => r[0] + "/" + r[1])));
+            }
+            finally { f.Close(); Clean(); }
+        }
+
+        [Fact]
+        public void J59_A_locked_class_not_listed_keeps_its_encouraged_subject()
+        {
+            Db.ExecuteQuery("INSERT INTO HS_LopHoc (LopHocID, TenLopHoc, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('109303','10C','01','2093',1)");
+            Db.ExecuteQuery("INSERT INTO HS_LopHocMonKhuyenKhich (FK_LopHocID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('109303','13','01','2093',0)");
+            var f = Open<frmLopHocMonKhuyenKhich>();
+            try
+            {
+                var g = C<DataGridView>(f, "gdvDT");
+                C<ComboBox>(f, "cbKhoi").SelectedValue = "10";
+                C<ComboBox>(f, "cbMon").SelectedValue = "13";
+                Tick(g, "Check", "LopHocID", "109301");
+                Assert.Contains("Cập nhật thành công", Answer(() => Call(f, "btnLuu_Click")));
+                var rows = Q("SELECT FK_LopHocID FROM HS_LopHocMonKhuyenKhich WHERE FK_MonHocID = '13' AND FK_NamHocID = '2093' ORDER BY FK_LopHocID");
+                Assert.Equal("109301;109303", string.Join(";", rows.Rows.Cast<DataRow>().Select(r => r[0])));
+            }
+            finally { f.Close(); Clean(); }
+        }
+
+        [Fact]
         public void J59_Classes_taking_an_encouraged_subject_are_saved_and_shown_ticked()
         {
             var f = Open<frmLopHocMonKhuyenKhich>();
