@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Common.BLL;
 using DTutility.DAL;
 using DTutility.VEMIS;
@@ -9,6 +10,8 @@ using NPOI.HSSF.UserModel;
 using Xunit;
 using ZalnoTo.BLL;
 using ZalnoTo.Entity;
+using ZalnoTo.GUI;
+using static ZalnoTo.Tests.FormAccess;
 
 namespace ZalnoTo.Tests
 {
@@ -32,8 +35,9 @@ namespace ZalnoTo.Tests
 
         static void Clean()
         {
-            foreach (var t in new[] { "HS_NhomThi", "HS_PhongThi", "HS_HocSinhSBD", "HS_HocSinhPhongThi", "HS_HocSinhNhomThi", "HS_DuLieuDiemThi", "HS_PhanLop" })
+            foreach (var t in new[] { "HS_NhomThi", "HS_PhongThi", "HS_HocSinhSBD", "HS_HocSinhPhongThi", "HS_HocSinhNhomThi", "HS_DuLieuDiemThi", "HS_PhanLop", "HS_DiemThi", "HS_MonHocNhomThi", "HS_NgayToChucKyThi" })
                 Db.ExecuteQuery("DELETE FROM " + t + " WHERE FK_NamHocID = '" + Nam + "'");
+            Db.ExecuteQuery("DELETE FROM HS_HocSinhPhongThi WHERE FK_HocSinhID = '" + HocSinh + "'");
             Db.ExecuteQuery("DELETE FROM HS_HoSoHocSinh WHERE HocSinhID = '" + HocSinh + "'");
         }
 
@@ -83,6 +87,53 @@ namespace ZalnoTo.Tests
                 bll.Delete("T9NT0101", Nhom, Ky, Nam);
                 Assert.Equal(0, bll.CheckIDExitsInDB("T9NT0101", Nhom, Ky, Nam));
                 Assert.Equal(1, bll.Load_Items_Into_List("FK_NhomThiID = '" + Nhom + "' AND FK_NamHocID = '" + Nam + "'").Rows.Count);
+            }
+            finally { Clean(); }
+        }
+
+        /// <summary>J66/J69: students put in a room with the seating screen's add button (a row without exam or year) are
+        /// taken out again by its "clear the seating" button.</summary>
+        [Fact]
+        public void XepPhongThi_ClearTakesOutTheStudentsPutInRooms()
+        {
+            Clean();
+            string namHoc = AppVariable.g_strNamHocID;
+            Form f = null;
+            try
+            {
+                AddStudentInRoom();
+                Db.ExecuteQuery("DELETE FROM HS_HocSinhPhongThi WHERE FK_HocSinhID = '" + HocSinh + "'");
+                Db.ExecuteQuery("INSERT INTO HS_NgayToChucKyThi (FK_KyThiID, FK_NamHocID, isActived) VALUES ('" + Ky + "','" + Nam + "',1)");
+                new Hs_NhomthiBLL(Conn).Create_Update(new Hs_Nhomthi(Nhom, "Nhóm thử", Ky, Nam), "N");
+                new Hs_PhongthiBLL(Conn).Create_Update(new Hs_Phongthi(Nhom, "T9NT0101", "Phòng 1", Ky, Nam), "N");
+                Db.ExecuteQuery("INSERT INTO HS_MonHocNhomThi (FK_NhomThiID, FK_MonHocID, FK_KyThiID, FK_NamHocID) VALUES ('" + Nhom + "','01','" + Ky + "','" + Nam + "')");
+                AppVariable.g_strNamHocID = Nam;
+                f = new frmXepPhongThi(Conn);
+                f.Show(); Application.DoEvents();
+                Field<DataGridView>(f, "gdvDT").Rows[0].Cells["Check"].Value = true;
+                Call(f, "btnAdd_Click", null, EventArgs.Empty);
+                string seated = "SELECT FK_HocSinhID FROM HS_HocSinhPhongThi WHERE FK_HocSinhID = '" + HocSinh + "'";
+                Assert.Single(Db.SelectTable(seated).Rows);
+                // The question "Xóa tất cả dữ liệu phân phòng thi …?" closes as not "No".
+                using (CloseModals()) Call(f, "btnXoaThongTinPhanPhong_Click", null, EventArgs.Empty);
+                Assert.Empty(Db.SelectTable(seated).Rows);
+            }
+            finally { if (f != null) f.Dispose(); AppVariable.g_strNamHocID = namHoc; Clean(); }
+        }
+
+        /// <summary>J75: a term exam mark saved again in one term leaves the same mark of the other term as it was.</summary>
+        [Fact]
+        public void DiemThi_TermMarkIsRewrittenInItsOwnTermOnly()
+        {
+            var bll = new HS_NhapDiemThiBLL(Conn);
+            Clean();
+            try
+            {
+                bll.Insert_UpdateDT(HocSinh, Ky, "01", 7f, "01", Nam);
+                bll.Insert_UpdateDT(HocSinh, Ky, "01", 6f, "02", Nam);
+                bll.Insert_UpdateDT(HocSinh, Ky, "01", 9f, "02", Nam);
+                Assert.Equal("01:7;02:9", string.Join(";", Db.SelectTable("SELECT FK_HocKyID, DiemThi FROM HS_DiemThi WHERE FK_HocSinhID = '" + HocSinh + "' ORDER BY FK_HocKyID")
+                    .Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1])));
             }
             finally { Clean(); }
         }
