@@ -256,6 +256,13 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
+        public void MovesByGradeOfAYearAfterOneWithoutTermDatesCountNoSummerMoves()
+        {
+            // S04 for 2090: 2089 has no term dates, so there is no summer between the two years.
+            Assert.Equal(0, N(Row(Report("TkSoLuongHocSinh_TheoKhoi", "2090"), "Khoi", "06"), "HsChuyenDiTrongHe"));
+        }
+
+        [Fact]
         public void ReportOfAYearWithoutClassesIsEmpty()
         {
             typeof(frmrptThongKeHocSinh).GetMethod("TkTinhHinhKyLuat_TheoLop", Priv).Invoke(form, new object[] { "2089", "01" });
