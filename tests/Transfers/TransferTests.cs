@@ -127,6 +127,11 @@ namespace ZalnoTo.Tests
             Call(f, "btnLuu_Click");
             Assert.Equal(1, Table("SELECT FK_HocSinhID FROM HS_ChuyenTruong WHERE FK_HocSinhID = '" + id + "'").Rows.Count);
             f.Dispose();
+            // A student already on the roll, who came by no transfer: no transfer row is written for them.
+            f = IncomingForm(Id(1), "Mai");
+            Call(f, "btnLuu_Click");
+            Assert.Equal(0, Table("SELECT FK_HocSinhID FROM HS_ChuyenTruong WHERE FK_HocSinhID = '" + Id(1) + "'").Rows.Count);
+            f.Dispose();
         }
 
         [Fact]
