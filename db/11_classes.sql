@@ -30,7 +30,7 @@ BEGIN
 END //
 DELIMITER ;
 
--- Grades and classes (Khối học/Lớp học, jobs J09-J19): the rest of the procedures behind
+-- Grades and classes (Khối học/Lớp học): the rest of the procedures behind
 -- Hs_LophocDAO, Hs_DangkylopchuyenbanDAO, Hs_PhanlopDAO and Hs_DanhsachtuyensinhDAO, the grade pool
 -- of admitted students, the class lists for sorting and printing, and the end-of-year roll-over.
 -- _Select/_Load take WHERE text (@filter) and expose the key also as `ma`.

@@ -42,7 +42,7 @@ BEGIN
 END //
 DELIMITER ;
 
--- Daily absences, absence totals and conduct (J32-J34, J38): the procedures behind
+-- Daily absences, absence totals and conduct: the procedures behind
 -- Hs_ChitietnghihocDAO, Hs_HanhkiemDAO and ThongtinhocsinhDAO.TongSoBuoiNghiHoc.
 -- FK_ChuyenCanID '01' = absent with leave (P), '02' = without (K); FK_HocKyID '03' = the whole year.
 USE ZalnoTo;

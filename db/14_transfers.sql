@@ -1,4 +1,4 @@
--- Transfers between schools and classes, long-term leave (J42–J53): the procedures behind
+-- Transfers between schools and classes, long-term leave: the procedures behind
 -- Hs_ChuyentruongDAO, Hs_ChuyenlopDAO and Hs_NghihocdaihanDAO that these screens call (class
 -- placements, student records and the class/student lists are in 11_classes.sql and 12_records.sql).
 -- p_flag: 'N' inserts, anything else updates. A WHERE text handed in as p_filter is the caller's.

@@ -86,7 +86,7 @@ BEGIN
 END//
 DELIMITER ;
 
--- Exam groups, their rooms, students in groups and candidate numbers (issue 22, J64–J70): the procedures
+-- Exam groups, their rooms, students in groups and candidate numbers: the procedures
 -- Hs_NhomthiDAO, Hs_PhongthiDAO, Hs_HocSinhNhomThiDAO and Hs_HocsinhsbdDAO call. @flag 'N' inserts, else updates.
 DELIMITER //
 CREATE OR REPLACE PROCEDURE sp_Hs_Nhomthi_Ins(IN p_Nhomthiid VARCHAR(20), IN p_Tennhomthi VARCHAR(255), IN p_Fk_Kythiid VARCHAR(2),
@@ -233,5 +233,5 @@ BEGIN
 END//
 DELIMITER ;
 
--- A room's capacity (frmPhongThiNhomThi, J76, sums it over the rooms of a group); nothing sets it, so 0.
+-- A room's capacity (frmPhongThiNhomThi sums it over the rooms of a group); nothing sets it, so 0.
 ALTER TABLE HS_PhongThi ADD COLUMN IF NOT EXISTS SucChua INT NOT NULL DEFAULT 0;

@@ -13,7 +13,7 @@ using ZalnoTo.GUI;
 namespace ZalnoTo.Tests
 {
     /// <summary>
-    /// Absences, dropouts, conduct, rewards and discipline (J32-J41), through the screens' own code against
+    /// Absences, dropouts, conduct, rewards and discipline, through the screens' own code against
     /// the database. Each test makes a class of its own in the current year with three students
     /// (A, B, C) and removes everything it made.
     /// </summary>
@@ -71,7 +71,7 @@ namespace ZalnoTo.Tests
         string Day(int d) => d.ToString("D2") + "/10/" + nam;
 
         [Fact]
-        public void J32_ClassTotals_CountExcusedAndUnexcusedDaysOfTheCurrentTerm()
+        public void ClassTotals_CountExcusedAndUnexcusedDaysOfTheCurrentTerm()
         {
             Absent(a, "01", Day(5)); Absent(a, "01", Day(6)); Absent(a, "02", Day(7)); Absent(b, "02", Day(7));
             Absent(a, "01", "05/03/" + (int.Parse(nam) + 1), hk == "01" ? "02" : "01");   // another term: not counted
@@ -84,7 +84,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J32_DayAndClassDetails_ListTheAbsencesOfThatDayOrClass()
+        public void DayAndClassDetails_ListTheAbsencesOfThatDayOrClass()
         {
             Absent(a, "01", Day(5)); Absent(b, "02", Day(5)); Absent(c, "02", Day(6));
             var bll = new Hs_ChitietnghihocBLL(AppVariable.g_strConnection_ZalnoTo);
@@ -95,7 +95,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J33_EntryDialog_KeepsOneMarkPerDayAndReadsItBack()
+        public void EntryDialog_KeepsOneMarkPerDayAndReadsItBack()
         {
             var f = new frmChiTietNghiHoc { HocKyID = hk, NamHocID = nam, LopHocID = lop };
             Call(f, "InUpbuoinghihoc", a, "01", false, Day(9));
@@ -107,7 +107,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J34_ClassStatistics_PrintOnlyStudentsWithAbsencesNumberedFromOne()
+        public void ClassStatistics_PrintOnlyStudentsWithAbsencesNumberedFromOne()
         {
             Absent(b, "01", Day(5)); Absent(c, "02", Day(6)); Absent(c, "02", Day(7));
             var f = new frmThongKeTheoDoiNghiHoc(AppVariable.g_strConnection_ZalnoTo);
@@ -118,7 +118,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J35_AddDropouts_RecordsTheTickedStudentsAndTakesThemOffTheRoll()
+        public void AddDropouts_RecordsTheTickedStudentsAndTakesThemOffTheRoll()
         {
             var f = new frmThemHsBoHoc(AppVariable.g_strConnection_ZalnoTo);
             f.Show();
@@ -139,7 +139,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J36_J37_DropoutList_ShowsTheEditedRecordAndPrintsTheClass()
+        public void DropoutList_ShowsTheEditedRecordAndPrintsTheClass()
         {
             var bll = new Hs_BohocthoihocBLL(AppVariable.g_strConnection_ZalnoTo);
             bll.Create_Update(new Hs_Bohocthoihoc { Fk_Hocsinhid = a, Ngaybohoc = Day(12), Nguoiquyetdinh = "", Fk_Loaibohoc = "01", Fk_Hockyid = hk, Fk_Namhocid = nam, Islocked = false }, "N");
@@ -161,7 +161,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J38_WholeYearConduct_FollowsTermTwoElseTermOne_AndIsRemovedWhenNotConfirmed()
+        public void WholeYearConduct_FollowsTermTwoElseTermOne_AndIsRemovedWhenNotConfirmed()
         {
             var bll = new Hs_HanhkiemBLL(AppVariable.g_strConnection_ZalnoTo);
             void Grade(string id, string term, string g) => bll.Create_Update(new Hs_Hanhkiem { Fk_Hocsinhid = id, Fk_Hanhkiemid = g, Fk_Hockyid = term, Fk_Namhocid = nam }, "N");
@@ -180,7 +180,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J38_ConductScreen_ListsTheClassWithAbsencesAndStoredGrades()
+        public void ConductScreen_ListsTheClassWithAbsencesAndStoredGrades()
         {
             Absent(b, "02", Day(5));
             new Hs_HanhkiemBLL(AppVariable.g_strConnection_ZalnoTo).Create_Update(new Hs_Hanhkiem { Fk_Hocsinhid = a, Fk_Hanhkiemid = "02", Fk_Hockyid = hk, Fk_Namhocid = nam }, "N");
@@ -193,7 +193,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J39_J40_Titles_ListAndCertificatesOfTheClass()
+        public void Titles_ListAndCertificatesOfTheClass()
         {
             Sql("INSERT INTO HS_DanhHieu (FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_DanhHieuID) VALUES (@p0,@p2,@p3,'1'),(@p1,@p2,@p3,'2')", a, b, hk, nam);
             var f = new frmHocSinhKhenThuong(AppVariable.g_strConnection_ZalnoTo);
@@ -209,7 +209,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J41_DisciplineList_PrintsTheClass()
+        public void DisciplineList_PrintsTheClass()
         {
             Sql("INSERT INTO HS_KyLuatHocSinh (FK_HocSinhID, FK_HinhThucKyLuatID, NgayKyLuat, NgayKetThuc, NguoiQuyetDinh, GhiChu, FK_HocKyID, FK_NamHocID, isLocked) " +
                 "VALUES (@p0,'02','2026-10-01','2026-10-20','Hiệu trưởng','',@p1,@p2,0)", c, hk, nam);

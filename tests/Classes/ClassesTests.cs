@@ -11,7 +11,7 @@ using ZalnoTo.GUI;
 namespace ZalnoTo.Tests
 {
     /// <summary>
-    /// Khối học/Lớp học (J09-J19) through the screens' own handlers against the database: the school year
+    /// Khối học/Lớp học through the screens' own handlers against the database: the school year
     /// is set to 2097 (previous year 2096), so every row the tests make is their own; they remove them.
     /// Message boxes are answered as they open (Yes, else OK); other dialogs by the test's handler.
     /// </summary>
@@ -92,7 +92,7 @@ namespace ZalnoTo.Tests
         static Control Find(Form f, string name) { return f.Controls.Find(name, true).FirstOrDefault() ?? Field<Control>(f, name); }
 
         [Fact]
-        public void J11_Classes_of_a_grade_are_added_with_their_stream_and_a_used_class_is_not_deleted()
+        public void Classes_of_a_grade_are_added_with_their_stream_and_a_used_class_is_not_deleted()
         {
             var form = new frmLapDanhSachLop(AppVariable.g_strConnection_ZalnoTo);
             Answer(form.Show);
@@ -129,7 +129,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J11_After_a_grade_with_no_classes_Delete_leaves_the_class_of_the_grade_before()
+        public void After_a_grade_with_no_classes_Delete_leaves_the_class_of_the_grade_before()
         {
             Lop("109701", "10A1", Nam);
             var form = new frmLapDanhSachLop(AppVariable.g_strConnection_ZalnoTo);
@@ -150,7 +150,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J12_Classes_are_created_automatically_after_the_lowest_free_number()
+        public void Classes_are_created_automatically_after_the_lowest_free_number()
         {
             Lop("109702", "10A2", Nam);
             var form = new frmLapDanhSachLop(AppVariable.g_strConnection_ZalnoTo);
@@ -172,7 +172,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J13_The_ticked_specialised_subject_is_saved_for_the_class()
+        public void The_ticked_specialised_subject_is_saved_for_the_class()
         {
             Lop("109701", "10A1", Nam);
             var form = new frmLopHocMonChuyen(AppVariable.g_strConnection_ZalnoTo, "10", "109701");
@@ -189,7 +189,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J14_Admitted_students_of_the_stream_move_into_the_class_and_back()
+        public void Admitted_students_of_the_stream_move_into_the_class_and_back()
         {
             Lop("109701", "10A1", Nam);
             Db.ExecuteQuery("INSERT INTO HS_DangKyLopChuyenBan (FK_LopHocID, FK_BanHocID, FK_NamHocID, isLocked) VALUES ('109701','2','2097',0)");
@@ -227,7 +227,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J09_J13_J14_A_class_registered_for_Ngu_van_is_offered_the_students_admitted_in_Van()
+        public void A_class_registered_for_Ngu_van_is_offered_the_students_admitted_in_Van()
         {
             Lop("109701", "10A1", Nam);
             try
@@ -270,7 +270,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J15_A_class_sorted_A_to_Z_is_saved_once_as_the_register_order()
+        public void A_class_sorted_A_to_Z_is_saved_once_as_the_register_order()
         {
             var form = SortedClass();
             try
@@ -291,7 +291,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J15_A_class_placed_by_Phan_lop_is_saved_unsorted_in_the_order_of_placing()
+        public void A_class_placed_by_Phan_lop_is_saved_unsorted_in_the_order_of_placing()
         {
             Lop("109701", "10A1", Nam);
             var phanLop = new ZalnoTo.BLL.Hs_PhanlopBLL(AppVariable.g_strConnection_ZalnoTo);
@@ -313,7 +313,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J16_The_class_list_prints_in_the_grid_order()
+        public void The_class_list_prints_in_the_grid_order()
         {
             var form = SortedClass();
             try
@@ -332,7 +332,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J17_Student_cards_are_printed_two_to_a_row()
+        public void Student_cards_are_printed_two_to_a_row()
         {
             var form = SortedClass();
             try
@@ -348,7 +348,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J18_J19_Last_years_class_is_promoted_and_its_repeaters_held_back_and_both_undone()
+        public void Last_years_class_is_promoted_and_its_repeaters_held_back_and_both_undone()
         {
             Lop("109601", "10A1", NamCu); Lop("119701", "11A1", Nam); Lop("109701", "10A1", Nam);
             Student("T17000000001", "Phạm", "Dũng", "0", "109601", NamCu);
@@ -384,7 +384,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J18_Promoted_students_get_register_numbers_in_the_new_class()
+        public void Promoted_students_get_register_numbers_in_the_new_class()
         {
             Lop("109601", "10A1", NamCu); Lop("119701", "11A1", Nam);
             Student("T17000000001", "Phạm", "Dũng", "0", "109601", NamCu);
@@ -404,7 +404,7 @@ namespace ZalnoTo.Tests
             finally { form.Dispose(); Clean(); }
         }
 
-        /// <summary>10A1 holds students 1 and 2 (numbers 1, 2), 10A2 student 3 (number 1); J48 moves student 1 to 10A2,
+        /// <summary>10A1 holds students 1 and 2 (numbers 1, 2), 10A2 student 3 (number 1); the class change moves student 1 to 10A2,
         /// recording the move or only correcting the class.</summary>
         static void MovedToA2(bool thongKe)
         {
@@ -432,7 +432,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J48_A_student_moved_as_a_correction_comes_last_in_the_new_class()
+        public void A_student_moved_as_a_correction_comes_last_in_the_new_class()
         {
             try
             {
@@ -443,7 +443,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J50_J15_A_student_moved_back_by_Khoi_phuc_comes_last_and_the_class_list_is_saved()
+        public void A_student_moved_back_by_Khoi_phuc_comes_last_and_the_class_list_is_saved()
         {
             MovedToA2(true);
             var chiTiet = new frmChiTietChuyenLop(AppVariable.g_strConnection_ZalnoTo);
@@ -489,7 +489,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J10_The_admissions_template_opens_with_the_23_headers()
+        public void The_admissions_template_opens_with_the_23_headers()
         {
             var start = DateTime.Now.AddSeconds(-1);
             var form = new frmNhapHocSinhTrungTuyen(AppVariable.g_strConnection_ZalnoTo);
@@ -516,7 +516,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J09_Admitted_students_are_recorded_with_their_scores_and_an_existing_number_is_merged()
+        public void Admitted_students_are_recorded_with_their_scores_and_an_existing_number_is_merged()
         {
             try
             {

@@ -103,7 +103,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J33_Saved_absences_close_the_entry_dialog_and_give_the_screen_back()
+        public void Saved_absences_close_the_entry_dialog_and_give_the_screen_back()
         {
             var screen = new frmTheoDoiNghiHoc();
             try
@@ -121,7 +121,7 @@ namespace ZalnoTo.Tests
 
         /// <summary>The class picker closes itself in its Load when the year has no class.</summary>
         [Fact]
-        public void J23_The_class_picker_of_a_year_without_classes_gives_the_screen_back()
+        public void The_class_picker_of_a_year_without_classes_gives_the_screen_back()
         {
             var screen = new frmHoSoHocSinh(Conn);
             try
@@ -135,7 +135,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J30_The_photo_dialog_closed_with_Thoat_gives_the_screen_back()
+        public void The_photo_dialog_closed_with_Thoat_gives_the_screen_back()
         {
             var screen = new frmNapAnhHocSinh();
             string shown = null;
@@ -152,7 +152,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J78_The_results_closed_with_Thoat_give_the_search_back()
+        public void The_results_closed_with_Thoat_give_the_search_back()
         {
             var screen = new frmTimKiemThongTin();
             int listed = 0;
@@ -180,7 +180,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J16_The_print_choice_cancelled_gives_the_screen_back()
+        public void The_print_choice_cancelled_gives_the_screen_back()
         {
             var screen = new frmSapXepDanhSachHocSinh();
             try { Assert.True(ScreenAnswers(screen, "btnInDanhSach_Click", d => Click(d, "btnPrilevia_Click"))); }
@@ -190,7 +190,7 @@ namespace ZalnoTo.Tests
         /// <summary>The worker closes the wait box through its flag and then shows its message from its own
         /// thread: the box closes while the message is still up.</summary>
         [Fact]
-        public void J31_The_wait_box_closes_when_the_photos_are_up_with_the_message_still_shown()
+        public void The_wait_box_closes_when_the_photos_are_up_with_the_message_still_shown()
         {
             string dir = Path.Combine(Path.GetTempPath(), "t27anh" + DateTime.Now.Ticks);
             Directory.CreateDirectory(dir);
@@ -236,7 +236,7 @@ namespace ZalnoTo.Tests
         /// undisposed and owned by the dialog). Finalizing them must not lay out the dialog: at exit its fonts are
         /// already freed and GDI+ ends the program.</summary>
         [Fact]
-        public void J12_The_class_builder_dialog_is_finalized_without_laying_it_out()
+        public void The_class_builder_dialog_is_finalized_without_laying_it_out()
         {
             var screen = new frmLapDanhSachLop(Conn);
             WeakReference dialog = null;

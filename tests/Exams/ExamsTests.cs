@@ -16,7 +16,7 @@ using static ZalnoTo.Tests.FormAccess;
 namespace ZalnoTo.Tests
 {
     /// <summary>
-    /// Exam jobs (J64–J76) through the BLLs, views and helpers the exam screens call. Rows use
+    /// Exam jobs through the BLLs, views and helpers the exam screens call. Rows use
     /// school year 2095, exam "05" and codes starting with "T9", so they are the tests' own; each
     /// test removes them.
     /// </summary>
@@ -50,7 +50,7 @@ namespace ZalnoTo.Tests
             new Hs_HocsinhsbdBLL(Conn).Create_Update(new Hs_Hocsinhsbd(HocSinh, "T9SBD001", Ky, Nam), "N");
         }
 
-        /// <summary>J64: an exam group is added, renamed, listed for its exam and deleted.</summary>
+        /// <summary>An exam group is added, renamed, listed for its exam and deleted.</summary>
         [Fact]
         public void NhomThi_AddEditDelete()
         {
@@ -69,7 +69,7 @@ namespace ZalnoTo.Tests
             finally { Clean(); }
         }
 
-        /// <summary>J67/J68/J76: rooms of a group are added, renamed and deleted; the room list carries a capacity.</summary>
+        /// <summary>Rooms of a group are added, renamed and deleted; the room list carries a capacity.</summary>
         [Fact]
         public void PhongThi_AddEditDelete()
         {
@@ -91,7 +91,7 @@ namespace ZalnoTo.Tests
             finally { Clean(); }
         }
 
-        /// <summary>J66/J69: students put in a room with the seating screen's add button (a row without exam or year) are
+        /// <summary>Students put in a room with the seating screen's add button (a row without exam or year) are
         /// taken out again by its "clear the seating" button.</summary>
         [Fact]
         public void XepPhongThi_ClearTakesOutTheStudentsPutInRooms()
@@ -121,7 +121,7 @@ namespace ZalnoTo.Tests
             finally { if (f != null) f.Dispose(); AppVariable.g_strNamHocID = namHoc; Clean(); }
         }
 
-        /// <summary>J75: a term exam mark saved again in one term leaves the same mark of the other term as it was.</summary>
+        /// <summary>A term exam mark saved again in one term leaves the same mark of the other term as it was.</summary>
         [Fact]
         public void DiemThi_TermMarkIsRewrittenInItsOwnTermOnly()
         {
@@ -138,7 +138,7 @@ namespace ZalnoTo.Tests
             finally { Clean(); }
         }
 
-        /// <summary>J70: a candidate number is inserted once ("N" when none exists) and then replaced ("E").</summary>
+        /// <summary>A candidate number is inserted once ("N" when none exists) and then replaced ("E").</summary>
         [Fact]
         public void SoBaoDanh_InsertThenUpdate()
         {
@@ -156,7 +156,7 @@ namespace ZalnoTo.Tests
             finally { Clean(); }
         }
 
-        /// <summary>J69: the seating screen lists a group's candidates by number, family and middle name ("Họ tên đệm"), and name.</summary>
+        /// <summary>The seating screen lists a group's candidates by number, family and middle name ("Họ tên đệm"), and name.</summary>
         [Fact]
         public void XepPhongThi_GroupListShowsFamilyAndMiddleName()
         {
@@ -170,7 +170,7 @@ namespace ZalnoTo.Tests
             finally { Clean(); }
         }
 
-        /// <summary>J73: the score-sheet rows start with number, name, birth date and sex once the export drops its five helper columns.</summary>
+        /// <summary>The score-sheet rows start with number, name, birth date and sex once the export drops its five helper columns.</summary>
         [Fact]
         public void XuatDiem_SheetColumns()
         {
@@ -186,7 +186,7 @@ namespace ZalnoTo.Tests
             finally { Clean(); }
         }
 
-        /// <summary>J74: the import reads the sheet with its first (title) row as the header: row 2 is Rows[0], scores from Rows[4].</summary>
+        /// <summary>The import reads the sheet with its first (title) row as the header: row 2 is Rows[0], scores from Rows[4].</summary>
         [Fact]
         public void NhapDiem_ReadsSheetBelowHeaderRow()
         {
@@ -208,7 +208,7 @@ namespace ZalnoTo.Tests
             finally { File.Delete(path); }
         }
 
-        /// <summary>J74/J75: an imported score waits to be posted (isUp false) until it is flagged, and a second import updates it.</summary>
+        /// <summary>An imported score waits to be posted (isUp false) until it is flagged, and a second import updates it.</summary>
         [Fact]
         public void DiemThi_ImportThenPost()
         {

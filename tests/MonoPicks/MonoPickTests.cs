@@ -11,7 +11,7 @@ using ZalnoTo.GUI;
 namespace ZalnoTo.Tests
 {
     /// <summary>
-    /// What a click or a pick does under Mono's WinForms (issues 28, 33), one test a cause (or a screen
+    /// What a click or a pick does under Mono's WinForms, one test a cause (or a screen
     /// where the paths differ), through the screens as a user drives them. The school year is set to
     /// 2087 (previous year 2086), the students are T87…; the tests remove their rows. Message boxes
     /// are closed as they open.
@@ -78,7 +78,7 @@ namespace ZalnoTo.Tests
             return g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[key].Value.ToString()).ToArray();
         }
 
-        /// <summary>J55: a click on Kỳ I ticks the term, and Lưu saves it (Mono's cell used to undo it).</summary>
+        /// <summary>A click on Kỳ I ticks the term, and Lưu saves it (Mono's cell used to undo it).</summary>
         [Fact]
         public void A_click_on_a_grid_tick_box_that_the_screen_sets_is_saved()
         {
@@ -95,7 +95,7 @@ namespace ZalnoTo.Tests
             finally { f.Dispose(); }
         }
 
-        /// <summary>J65: the grid is bound before its columns are added; "Chọn hết" then Lưu registers every subject shown.</summary>
+        /// <summary>The grid is bound before its columns are added; "Chọn hết" then Lưu registers every subject shown.</summary>
         [Fact]
         public void Columns_added_after_binding_come_first_so_check_all_ticks_the_Check_column()
         {
@@ -114,7 +114,7 @@ namespace ZalnoTo.Tests
             finally { f.Dispose(); }
         }
 
-        /// <summary>J18: the new class picked in the grid's combo cell is the class the students are placed in.</summary>
+        /// <summary>The new class picked in the grid's combo cell is the class the students are placed in.</summary>
         [Fact]
         public void A_class_picked_in_a_grid_combo_cell_is_saved_as_its_ID()
         {
@@ -138,7 +138,7 @@ namespace ZalnoTo.Tests
             finally { f.Dispose(); }
         }
 
-        /// <summary>J15: the first grade's classes, and the first class's students, are there at opening.</summary>
+        /// <summary>The first grade's classes, and the first class's students, are there at opening.</summary>
         [Fact]
         public void A_combo_bound_at_opening_hands_on_its_value_not_a_row()
         {
@@ -154,7 +154,7 @@ namespace ZalnoTo.Tests
             finally { f.Dispose(); }
         }
 
-        /// <summary>J33 (issue 33): the grid built again on a bound grid (at opening and for September) shows the days in order.</summary>
+        /// <summary>The grid built again on a bound grid (at opening and for September) shows the days in order.</summary>
         [Fact]
         public void Day_columns_added_to_a_bound_grid_show_in_day_order()
         {
@@ -171,7 +171,7 @@ namespace ZalnoTo.Tests
             finally { f.Dispose(); }
         }
 
-        /// <summary>J11 (issue 33): Xóa on a class that is not the last, then on the class then shown as picked,
+        /// <summary>Xóa on a class that is not the last, then on the class then shown as picked,
         /// deletes those classes, and the grid shows the rest.</summary>
         [Fact]
         public void Xoa_twice_from_the_first_class_takes_off_the_classes_shown_as_picked()
@@ -186,7 +186,7 @@ namespace ZalnoTo.Tests
             finally { f.Dispose(); }
         }
 
-        /// <summary>J67, J64 (issue 33): as for J11, on the exam rooms of a group, then on the exam groups.</summary>
+        /// <summary>As for the classes, on the exam rooms of a group, then on the exam groups.</summary>
         [Fact]
         public void Xoa_twice_from_the_first_exam_room_or_group_takes_off_those_shown_as_picked()
         {
@@ -209,7 +209,7 @@ namespace ZalnoTo.Tests
             finally { groups.Dispose(); }
         }
 
-        /// <summary>J42 (issue 33): as for J11, on the students transferred in.</summary>
+        /// <summary>As for the classes, on the students transferred in.</summary>
         [Fact]
         public void Xoa_twice_from_the_first_transfer_takes_off_those_shown_as_picked()
         {
@@ -223,7 +223,7 @@ namespace ZalnoTo.Tests
             finally { f.Dispose(); }
         }
 
-        /// <summary>J77 (issue 33): "Xóa dòng" takes off the picked query line, a middle one and the first one.</summary>
+        /// <summary>"Xóa dòng" takes off the picked query line, a middle one and the first one.</summary>
         [Fact]
         public void Xoa_dong_takes_off_the_picked_query_line()
         {

@@ -12,7 +12,7 @@ using ZalnoTo.GUI;
 namespace ZalnoTo.Tests
 {
     /// <summary>
-    /// "Nạp ảnh học sinh" (J30): a photo over 100 KB is reduced into the Anh folder beside the program before it goes
+    /// "Nạp ảnh học sinh": a photo over 100 KB is reduced into the Anh folder beside the program before it goes
     /// up, and the list's link column reads "Chi tiết ảnh học sinh" on every row.
     /// </summary>
     public class PhotoReduceAndLinkTests

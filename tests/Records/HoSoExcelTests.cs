@@ -208,7 +208,7 @@ namespace ZalnoTo.Tests
             return file;
         }
 
-        /// <summary>J22, then J06's count of grade 8's policy pupils: of two new students, the one whose priority
+        /// <summary>The import, then the school workbook's count of grade 8's policy pupils: of two new students, the one whose priority
         /// is left blank is none; the one of "Con liệt sĩ" (01) is one.</summary>
         [Fact]
         public void NewStudents_OnlyTheOneWithAPriorityIsAPolicyPupilInTheSchoolWorkbook()

@@ -81,7 +81,7 @@ namespace ZalnoTo.Tests
         [Fact]
         public void Record_SavedWithPriorityAndEthnicityLeftBlank_IsNeitherPolicyNorMinorityPupilInTheSchoolWorkbook()
         {
-            // J06 writes grade 9's policy pupils into A1, its minority pupils into B3 and, by age, into H56:H62.
+            // The school workbook export writes grade 9's policy pupils into A1, its minority pupils into B3 and, by age, into H56:H62.
             object emis = FormAccess.Field<object>(new frmXuatHoSoCapTruong(conn), "HsEmis");
             var ws = (Excel.Worksheet)new Excel.Application().Workbooks.Add().Worksheets[1];
             Func<int, int, int> at = (r, c) => Convert.ToInt32(Convert.ToString(((Excel.Range)ws.Cells[r, c]).Value2));
@@ -165,7 +165,7 @@ namespace ZalnoTo.Tests
             }
         }
 
-        /// <summary>J23: after another student was shown, a new record's birth date typed into the empty input in
+        /// <summary>After another student was shown, a new record's birth date typed into the empty input in
         /// one go without separators (a day that student's month would not hold), saved with Lưu hồ sơ.</summary>
         [Fact]
         public void NewRecord_BirthDateTypedInOneGoAfterAnotherStudent_IsSavedAndShownOnReopening()
@@ -187,7 +187,7 @@ namespace ZalnoTo.Tests
             });
         }
 
-        /// <summary>J27: a new reward's date typed with its separators, a part of one digit among them, and one that
+        /// <summary>A new reward's date typed with its separators, a part of one digit among them, and one that
         /// does not exist, which leaves the input empty to type again.</summary>
         [Fact]
         public void NewReward_DateTypedAsWritten_IsSaved_AndADayTheMonthLacksLeavesItEmpty()

@@ -14,7 +14,7 @@ using ZalnoTo.GUI;
 namespace ZalnoTo.Tests
 {
     /// <summary>
-    /// Tìm kiếm (J77, J78 and printing the results) through the screens' own handlers against the database.
+    /// Tìm kiếm (queries, the export and printing of their results) through the screens' own handlers against the database.
     /// The tests make students T23* in classes of the year 2027 (062793, 082793) and remove them; the saved
     /// query file beside the program is put back as it was. Modal windows are answered as they open.
     /// </summary>
@@ -148,7 +148,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J77_Condition_with_scope_runs_and_named_queries_are_saved_renamed_loaded_and_deleted()
+        public void Condition_with_scope_runs_and_named_queries_are_saved_renamed_loaded_and_deleted()
         {
             var form = new frmTimKiemThongTin();
             Answer(form.Show);
@@ -235,7 +235,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J78_Results_export_the_chosen_columns_with_parents_and_no_birth_date_empty_and_print_the_list()
+        public void Results_export_the_chosen_columns_with_parents_and_no_birth_date_empty_and_print_the_list()
         {
             string file = Path.Combine(Path.GetTempPath(), "t23_ketqua_" + Guid.NewGuid().ToString("N") + ".xls");
             string culture = Thread.CurrentThread.CurrentCulture.Name;
@@ -288,7 +288,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J77_The_first_query_saved_in_a_new_file_opens_with_its_date_and_runs()
+        public void The_first_query_saved_in_a_new_file_opens_with_its_date_and_runs()
         {
             var form = new frmTimKiemThongTin();
             Answer(form.Show);
@@ -315,7 +315,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J77_Results_list_a_student_without_a_birth_date()
+        public void Results_list_a_student_without_a_birth_date()
         {
             Db.ExecuteQuery("UPDATE HS_HoSoHocSinh SET NgaySinh = NULL WHERE HocSinhID = 'T23000000003'");
             var form = new frmTimKiemThongTin();

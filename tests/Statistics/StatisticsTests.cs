@@ -126,8 +126,8 @@ namespace ZalnoTo.Tests
     }
 
     /// <summary>
-    /// The statistics reports (S01–S15) through the report screen's own computations, and the
-    /// school statistics workbook (J06) through its BLL.
+    /// The statistics reports through the report screen's own computations, and the
+    /// school statistics workbook through its BLL.
     /// </summary>
     public class StatisticsTests : IClassFixture<StatisticsData>, IDisposable
     {
@@ -183,26 +183,26 @@ namespace ZalnoTo.Tests
         [Fact]
         public void PopulationReportsCountThePupilsEntered()
         {
-            // S01: priority, policy and disability by class (the deleted pupil of 6A is left out).
+            // Priority, policy and disability by class (the deleted pupil of 6A is left out).
             DataRow lop6A = Row(Report("TkDoiTuongUuTienChinhSachKhuyetTat_TheoLop", StatisticsData.Nam), "Lop", "6A");
             Assert.Equal(new[] { 2, 1, 1, 1, 1 }, new[] { N(lop6A, "SoLuong"), N(lop6A, "Nu"), N(lop6A, "ConLS"), N(lop6A, "HoNgheo_TSo"), N(lop6A, "KhuyetTat_KhiemThi") });
-            // S02: grade-12 pupils by preferential group (the grade-12 girl is of group 02, 'Hộ nghèo').
+            // Grade-12 pupils by preferential group (the grade-12 girl is of group 02, 'Hộ nghèo').
             DataRow hoNgheo = Row(Report("TkDienChinhSachUuDaiChinhXachXaHoi", StatisticsData.Nam), "doituongcon", "Hộ nghèo");
             Assert.Equal(new[] { 1, 1, 1 }, new[] { N(hoNgheo, "tongsohskhoi"), N(hoNgheo, "gioitinh_nu"), N(hoNgheo, "dantoc_thieuso") });
-            // S03/S04: moves by class and by grade, with the summer transfer of last year's 6A.
+            // Moves by class and by grade, with the summer transfer of last year's 6A.
             DataRow lop7A = Row(Report("TkSoLuongHocSinh_TheoLop", StatisticsData.Nam), "Lop", "7A");
             Assert.Equal(1, N(lop7A, "SoBoHocKi1"));
             DataRow khoi6 = Row(Report("TkSoLuongHocSinh_TheoKhoi", StatisticsData.Nam), "Khoi", "06");
             Assert.Equal(new[] { 1, 1, 1 }, new[] { N(khoi6, "SoHsCuoiNamHocTruoc"), N(khoi6, "HsChuyenDiTrongHe"), N(khoi6, "SoChuyenDenKi1") });
-            // S05: ages by sex and ethnic group.
+            // Ages by sex and ethnic group.
             DataRow tuoi = Row(Report("TkDoTuoiTheoGioiTinh_DanToc", StatisticsData.Nam), "Lop", "6A");
             Assert.Equal(new[] { 2, 1, 1, 1 }, new[] { N(tuoi, "SiSi"), N(tuoi, "11Nu"), N(tuoi, "12Tong"), N(tuoi, "12DTocTong") });
-            // S06: by commune, and by commune and age; the rest of the school ("Xã khác") is empty.
+            // Pupils by commune, and by commune and age; the rest of the school ("Xã khác") is empty.
             DataTable xaTuoi = Report("TkSoLuongHStheoXaCalralix_DoTuoi", StatisticsData.Nam);
             Assert.Equal(3, N(Row(xaTuoi, "XaCalralix", "Phường Phúc Xá"), "Phanchia_11-14"));
             Assert.Equal(0, N(Row(xaTuoi, "XaCalralix", "Xã khác"), "Phanchia_11"));
             Assert.Equal(6, N(Row(Report("TkSoLuongHStheoXaCalralix", StatisticsData.Nam), "XaCalralix", "Phường Phúc Xá"), "TongSo"));
-            // S07: Pioneers, Youth-Union and Party members.
+            // Pioneers, Youth-Union and Party members.
             DataTable doanDoi = Report("TkDoanDoi_TheoKhoi", StatisticsData.Nam);
             DataRow khoi10 = Row(doanDoi, doanDoi.Columns[0].ColumnName, "10");
             Assert.Equal(new[] { 2, 1, 1 }, new[] { N(khoi10, "TongSoDoanVien"), N(khoi10, "DoanVienNu"), N(khoi10, "TongSoDangVien") });
@@ -212,12 +212,12 @@ namespace ZalnoTo.Tests
         [Fact]
         public void ProgrammeReportsCountStreamsLanguagesAndComputingClasses()
         {
-            // S08: streams and specialised classes.
+            // Streams and specialised classes.
             DataRow ban10 = Row(Report("TkHocSinhPhanBanTHPT", StatisticsData.Nam), "Khoi", "10");
             Assert.Equal(new[] { 1, 2, 2 }, new[] { N(ban10, "SoLop"), N(ban10, "SoHS"), N(ban10, "SoHSCoBan") });
             DataRow toan = Row(Report("TkHocSinhChuyenVaNangKhieu", StatisticsData.Nam), "MonChuyen", "Toán");
             Assert.Equal(new[] { 1, 2 }, new[] { N(toan, "SoLop10"), N(toan, "SoHS10") });
-            // S09: languages by level, computing classes (6B is exempt from computing).
+            // Languages by level, computing classes (6B is exempt from computing).
             DataRow anh = Row(Report("TkTinhHinhHocNN_THCS", StatisticsData.Nam), "Tieng", "Tiếng Anh");
             Assert.Equal(new[] { 2, 2, 1 }, new[] { N(anh, "SoLop"), N(anh, "SoLop6_cohocNN"), N(anh, "SoLop7_khonghocNN") });
             Assert.Equal(1, N(Row(Report("TkTinhHinhHocNN_TieuHoc", StatisticsData.Nam), "Tieng", "Tiếng Anh"), "SoLop1_cohocNN"));
@@ -229,27 +229,27 @@ namespace ZalnoTo.Tests
         [Fact]
         public void QualityReportsCountResultsConductAndDiscipline()
         {
-            // S10: term quality by class, by grade, for ethnic-minority pupils and by stream.
+            // Term quality by class, by grade, for ethnic-minority pupils and by stream.
             DataRow lop6A = Row(Report("TkChatLuongHocKyTheoLop_THCS", StatisticsData.Nam, "01"), "Lop", "6A");
             Assert.Equal(new[] { 1, 1, 1 }, new[] { N(lop6A, "HocLuc_Gioi"), N(lop6A, "HanhKiem_Kha"), N(lop6A, "DanhHieu_HSTT") });
             DataRow khoi6DT = Row(Report("TkChatLuongHocKyTheoKhoi_THCS", StatisticsData.Nam, "01", true), "Khoi", "06");
             Assert.Equal(new[] { 1, 1 }, new[] { N(khoi6DT, "HocLuc_Kha"), N(khoi6DT, "HocLuc_TB") });
             Assert.Equal(1, N(Row(Report("TkChatLuongHocKyTheoKhoiBan_THPT", "1", StatisticsData.Nam, "01", false), "Khoi", "10"), "DanhHieu_HSG"));
             Assert.Equal(1, N(Row(Report("TkChatLuongHocKyTheoLop_TieuHoc", StatisticsData.Nam, "01"), "Lop", "1A"), "Toan_Gioi"));
-            // S11: test marks of coefficient 2 (7A's only mark has coefficient 1: not sat).
+            // Test marks of coefficient 2 (7A's only mark has coefficient 1: not sat).
             DataTable kt = Report("TkDiemKTraDinhKyHocKyTheoMon", "THCS", "01", "07", StatisticsData.Nam, "01", "2");
             Assert.Equal(new[] { 1, 1 }, new[] { N(Row(kt, "Lop", "6A"), "SLGioi"), N(Row(kt, "Lop", "6A"), "SLTrungBinh") });
             Assert.Equal(1, N(Row(kt, "Lop", "7A"), "SLKhongDuThi"));
-            // S12: subject averages in bands.
+            // Subject averages in bands.
             DataRow khoi11 = Row(Report("TkDiemTBmonHocKyTheoKhoi", "THPT", "01", StatisticsData.Nam, "01"), "khoi", "11");
             Assert.Equal(1, N(khoi11, "SoLuongKem"));
             Assert.Equal(1, N(Row(Report("TkDiemTBmonHocKyTheoLop", "THCS", "01", StatisticsData.Nam, "01"), "lop", "7A"), "SoLuongYeu"));
-            // S13: discipline by class and by grade in term 1 (11A1's is in term 2).
+            // Discipline by class and by grade in term 1 (11A1's is in term 2).
             Assert.Equal(1, N(Row(Report("TkTinhHinhKyLuat_TheoLop", StatisticsData.Nam, "01"), "Lop", "7A"), "CanhCaoGhiHB"));
             DataTable kyLuat = Report("TkTinhHinhKyLuat_TheoKhoi", StatisticsData.Nam, "01");
             Assert.Equal(1, N(Row(kyLuat, "Khoi", "10"), "KhienTrachTBGD"));
             Assert.Equal(0, N(Row(kyLuat, "Khoi", "11"), "SoHSBiKyLuat"));
-            // S14/S15: academic rank and conduct by commune.
+            // Academic rank and conduct by commune.
             Assert.Equal(1, N(Row(Report("TkXepLoaiHocLucTheoXaCalralix_THCS", StatisticsData.Nam, "01"), "CalralixXa", " Phúc Xá"), "Kh7"));
             Assert.Equal(1, N(Row(Report("TkXepLoaiHocLucTheoXaCalralix_TieuHoc", StatisticsData.Nam), "CalralixXa", " Phúc Xá"), "G1"));
             Assert.Equal(1, N(Row(Report("TkHanhKiemTheoXaCalralix_THPT", StatisticsData.Nam, "01"), "CalralixXa", " Trúc Bạch"), "G10"));
@@ -258,7 +258,7 @@ namespace ZalnoTo.Tests
         [Fact]
         public void MovesByGradeOfAYearAfterOneWithoutTermDatesCountNoSummerMoves()
         {
-            // S04 for 2090: 2089 has no term dates, so there is no summer between the two years.
+            // Moves by grade for 2090: 2089 has no term dates, so there is no summer between the two years.
             Assert.Equal(0, N(Row(Report("TkSoLuongHocSinh_TheoKhoi", "2090"), "Khoi", "06"), "HsChuyenDiTrongHe"));
         }
 
@@ -272,7 +272,7 @@ namespace ZalnoTo.Tests
         [Fact]
         public void SchoolWorkbookCountsTheCurrentYearsClassesAndDropouts()
         {
-            // J06 writes the current year's (system parameters) counts into the workbook cells.
+            // The school workbook export writes the current year's (system parameters) counts into the workbook cells.
             string nam = AppVariable.g_strNamHocID, lop = "12" + nam.Substring(2, 2) + "Z9";
             // The screen's BLL (an internal class) as the screen holds it.
             object emis = typeof(frmXuatHoSoCapTruong).GetField("HsEmis", Priv).GetValue(new frmXuatHoSoCapTruong(AppVariable.g_strConnection_ZalnoTo));

@@ -11,7 +11,7 @@ using ZalnoTo.GUI;
 namespace ZalnoTo.Tests
 {
     /// <summary>
-    /// Ban học/Môn học (J54-J56, J58, J59, J61, J62) through the screens' own handlers against the database.
+    /// Ban học/Môn học through the screens' own handlers against the database.
     /// The school year is set to 2093, the classes are 109301 (10A, stream 2), 109302 (10B, stream 1) and
     /// 119301 (11A, stream 2), the students T21…; the tests remove their rows. Message boxes are answered OK.
     /// </summary>
@@ -98,7 +98,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J54_Ticked_students_get_the_chosen_stream_and_the_basic_stream_stands_for_stream_1()
+        public void Ticked_students_get_the_chosen_stream_and_the_basic_stream_stands_for_stream_1()
         {
             var f = Open<frmHocSinhMonHoc>();
             try
@@ -129,7 +129,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J54_A_school_without_grades_10_to_12_gets_no_grades_and_a_warning()
+        public void A_school_without_grades_10_to_12_gets_no_grades_and_a_warning()
         {
             AppVariable.g_intCapTruong = 2;
             frmHocSinhMonHoc f = null;
@@ -143,7 +143,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J55_Exempted_subjects_of_a_grade_keep_one_term_each_and_a_tick_without_a_term_is_refused()
+        public void Exempted_subjects_of_a_grade_keep_one_term_each_and_a_tick_without_a_term_is_refused()
         {
             var f = Open<frmKhoiLopMonMienGiam>();
             try
@@ -169,7 +169,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J56_Classes_exempted_from_a_subject_are_replaced_for_that_subject_only()
+        public void Classes_exempted_from_a_subject_are_replaced_for_that_subject_only()
         {
             Db.ExecuteQuery("INSERT INTO HS_LopHocMonMienGiam (FK_LopHocID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('109302','01','01','2093',0)");
             var f = Open<frmLopHocMonMienGiam>();
@@ -190,7 +190,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J58_Encouraged_subjects_of_a_grade_are_saved_with_their_term()
+        public void Encouraged_subjects_of_a_grade_are_saved_with_their_term()
         {
             var f = Open<frmKhoiLopMonKhuyenKhich>();
             try
@@ -210,7 +210,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J58_A_tick_without_a_term_is_refused_before_the_saved_subjects_are_touched()
+        public void A_tick_without_a_term_is_refused_before_the_saved_subjects_are_touched()
         {
             Db.ExecuteQuery("INSERT INTO HS_KhoiLopMonKhuyenKhich (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('11','97','03','2093',0)");
             var f = Open<frmKhoiLopMonKhuyenKhich>();
@@ -227,7 +227,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J59_A_locked_class_not_listed_keeps_its_encouraged_subject()
+        public void A_locked_class_not_listed_keeps_its_encouraged_subject()
         {
             Db.ExecuteQuery("INSERT INTO HS_LopHoc (LopHocID, TenLopHoc, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('109303','10C','01','2093',1)");
             Db.ExecuteQuery("INSERT INTO HS_LopHocMonKhuyenKhich (FK_LopHocID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('109303','13','01','2093',0)");
@@ -246,7 +246,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J59_Classes_taking_an_encouraged_subject_are_saved_and_shown_ticked()
+        public void Classes_taking_an_encouraged_subject_are_saved_and_shown_ticked()
         {
             var f = Open<frmLopHocMonKhuyenKhich>();
             try
@@ -263,7 +263,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J61_A_class_keeps_one_foreign_language_a_year_with_its_seven_year_flag()
+        public void A_class_keeps_one_foreign_language_a_year_with_its_seven_year_flag()
         {
             var f = Open<frmLopHocMonNgoaiNgu>();
             try
@@ -285,7 +285,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J62_Every_class_of_the_grade_gets_its_IT_flag()
+        public void Every_class_of_the_grade_gets_its_IT_flag()
         {
             var f = Open<frmLopHocTinHoc>();
             try

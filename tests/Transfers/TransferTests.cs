@@ -15,7 +15,7 @@ using ZalnoTo.GUI;
 namespace ZalnoTo.Tests
 {
     /// <summary>
-    /// Transfers between schools and classes, long-term leave (J42–J53), through the screens' own handlers
+    /// Transfers between schools and classes, long-term leave, through the screens' own handlers
     /// against the database. Each test makes its own two classes of grade 6 and its own students, and removes
     /// them. The screens read dates as a Vietnamese Windows writes them (dd/MM/yyyy), so the tests run under
     /// vi-VN, as the program does.
@@ -95,7 +95,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J42_IncomingStudent_IsRegisteredPlacedAndDeleted()
+        public void IncomingStudent_IsRegisteredPlacedAndDeleted()
         {
             string id = tag + "101";
             var f = IncomingForm(id, "Bảo");
@@ -113,7 +113,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J42_EmptyNameOrKnownStudent_SavesNothingMore()
+        public void EmptyNameOrKnownStudent_SavesNothingMore()
         {
             string id = tag + "102";
             var f = IncomingForm(id, "");
@@ -135,7 +135,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J44_PrintList_HoldsThisTermsIncomingStudents()
+        public void PrintList_HoldsThisTermsIncomingStudents()
         {
             string id = tag + "103";
             var f = IncomingForm(id, "In");
@@ -158,7 +158,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J45_OutgoingStudents_AreRecordedAndLeaveTheClassList()
+        public void OutgoingStudents_AreRecordedAndLeaveTheClassList()
         {
             var f = OutgoingForm();
             var g = C<DataGridView>(f, "gdvDT");
@@ -179,7 +179,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J46_J47_OutgoingList_PrintsAndRestores()
+        public void OutgoingList_PrintsAndRestores()
         {
             var f = OutgoingForm();
             C<Control>(f, "txtNguoiQuyetDinh").Text = "Hiệu trưởng";
@@ -212,7 +212,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J48_ClassChange_IsRecordedOrOnlyCorrected()
+        public void ClassChange_IsRecordedOrOnlyCorrected()
         {
             var f = ClassForm();
             Tick(C<DataGridView>(f, "gdvDT"), "FK_HocSinhID", Id(1));
@@ -237,7 +237,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J49_J50_ClassChangeList_PrintsAndUndoes()
+        public void ClassChangeList_PrintsAndUndoes()
         {
             var f = ClassForm();
             C<Control>(f, "txtNguoiQuyetDinh").Text = "Hiệu trưởng";
@@ -279,7 +279,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J51_LongTermLeave_IsRegisteredOncePerTerm()
+        public void LongTermLeave_IsRegisteredOncePerTerm()
         {
             var f = LeaveForm();
             Assert.Equal(3, C<DataGridView>(f, "gdvData").Rows.Count);
@@ -299,7 +299,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J51_EmptyStartDate_IsNotAssigned()
+        public void EmptyStartDate_IsNotAssigned()
         {
             var f = LeaveForm();
             C<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtiNgayBatDau").Value = DateTime.MinValue;
@@ -310,7 +310,7 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
-        public void J53_ReturnToSchool_ClosesTheLeaveAfterItsStart()
+        public void ReturnToSchool_ClosesTheLeaveAfterItsStart()
         {
             var start = DateTime.Today.AddDays(-10);
             new Hs_NghihocdaihanBLL().Create(new Hs_Nghihocdaihan(Id(2), start, start, "Hiệu trưởng", "Ốm", hk, nam, false));
