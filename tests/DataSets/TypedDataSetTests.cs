@@ -8,7 +8,7 @@ namespace ZalnoTo.Tests
 {
     // The typed DataSets in src/Reports are the report tables' schemas: each one, created, holds all its tables,
     // with the columns that the statistics screens fill into the table they hand to the report
-    // (frmrptThongKeHocSinh.8, .11, .4). No screen fills a SolreLix table: its columns are its row class's.
+    // (frmrptThongKeHocSinh.ChatLuongHocKyTieuHoc, .SoLuongHocSinhTheoLopKhoi, .HanhKiemTheoXaTHPT). No screen fills a SolreLix table: its columns are its row class's.
     public class TypedDataSetTests
     {
         [Theory]
