@@ -23,7 +23,7 @@ namespace ZalnoTo.GUI
             this.Close();
         }
 
-        private void btnPrilevia_Click(object sender, EventArgs e)
+        private void btnHuy_Click(object sender, EventArgs e)
         {
             this.Close();
             this.Dispose();

@@ -34,7 +34,7 @@ namespace ZalnoTo.GUI
             this.rbDanhSachLop = new System.Windows.Forms.RadioButton();
             this.rbDanhSachQuocPhong = new System.Windows.Forms.RadioButton();
             this.btnDongY = new System.Windows.Forms.Button();
-            this.btnPrilevia = new System.Windows.Forms.Button();
+            this.btnHuy = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lbHienThi
@@ -81,24 +81,24 @@ namespace ZalnoTo.GUI
             this.btnDongY.UseVisualStyleBackColor = true;
             this.btnDongY.Click += new System.EventHandler(this.btnDongY_Click);
             // 
-            // btnPrilevia
+            // btnHuy
             // 
-            this.btnPrilevia.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            this.btnHuy.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnPrilevia.Location = new System.Drawing.Point(184, 115);
-            this.btnPrilevia.Name = "btnPrilevia";
-            this.btnPrilevia.Size = new System.Drawing.Size(75, 25);
-            this.btnPrilevia.TabIndex = 4;
-            this.btnPrilevia.Text = "Hủy bỏ";
-            this.btnPrilevia.UseVisualStyleBackColor = true;
-            this.btnPrilevia.Click += new System.EventHandler(this.btnPrilevia_Click);
+            this.btnHuy.Location = new System.Drawing.Point(184, 115);
+            this.btnHuy.Name = "btnHuy";
+            this.btnHuy.Size = new System.Drawing.Size(75, 25);
+            this.btnHuy.TabIndex = 4;
+            this.btnHuy.Text = "Hủy bỏ";
+            this.btnHuy.UseVisualStyleBackColor = true;
+            this.btnHuy.Click += new System.EventHandler(this.btnHuy_Click);
             // 
             // frmChonKieuInDSLop
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(364, 152);
-            this.Controls.Add(this.btnPrilevia);
+            this.Controls.Add(this.btnHuy);
             this.Controls.Add(this.btnDongY);
             this.Controls.Add(this.rbDanhSachQuocPhong);
             this.Controls.Add(this.rbDanhSachLop);
@@ -120,6 +120,6 @@ namespace ZalnoTo.GUI
         private System.Windows.Forms.RadioButton rbDanhSachLop;
         private System.Windows.Forms.RadioButton rbDanhSachQuocPhong;
         private System.Windows.Forms.Button btnDongY;
-        private System.Windows.Forms.Button btnPrilevia;
+        private System.Windows.Forms.Button btnHuy;
     }
 }

@@ -816,7 +816,7 @@ namespace ZalnoTo.GUI
             }
         }
 
-        private void btnPrileviaGdv_Click(object sender, EventArgs e)
+        private void btnHuyGdv_Click(object sender, EventArgs e)
         {
             if (m_sHocSinhID != "") LoadGiaDinh();
         }

@@ -171,9 +171,9 @@ namespace ZalnoTo.GUI
             this.btnLuu_TabGiaDinh = new DevComponents.DotNetBar.ButtonX();
             this.btnLuu_TabKhenThuong = new DevComponents.DotNetBar.ButtonX();
             this.btnLuu_TabKyLuat = new DevComponents.DotNetBar.ButtonX();
-            this.btnPrilevia_TabGiaDinh = new DevComponents.DotNetBar.ButtonX();
-            this.btnPrilevia_TabKhenThuong = new DevComponents.DotNetBar.ButtonX();
-            this.btnPrilevia_TabKyLuat = new DevComponents.DotNetBar.ButtonX();
+            this.btnHuy_TabGiaDinh = new DevComponents.DotNetBar.ButtonX();
+            this.btnHuy_TabKhenThuong = new DevComponents.DotNetBar.ButtonX();
+            this.btnHuy_TabKyLuat = new DevComponents.DotNetBar.ButtonX();
             this.btnSua_TabGiaDinh = new DevComponents.DotNetBar.ButtonX();
             this.btnSua_TabKhenThuong = new DevComponents.DotNetBar.ButtonX();
             this.btnSua_TabKyLuat = new DevComponents.DotNetBar.ButtonX();
@@ -589,9 +589,9 @@ namespace ZalnoTo.GUI
         private DevComponents.DotNetBar.ButtonX btnLuu_TabGiaDinh;
         private DevComponents.DotNetBar.ButtonX btnLuu_TabKhenThuong;
         private DevComponents.DotNetBar.ButtonX btnLuu_TabKyLuat;
-        private DevComponents.DotNetBar.ButtonX btnPrilevia_TabGiaDinh;
-        private DevComponents.DotNetBar.ButtonX btnPrilevia_TabKhenThuong;
-        private DevComponents.DotNetBar.ButtonX btnPrilevia_TabKyLuat;
+        private DevComponents.DotNetBar.ButtonX btnHuy_TabGiaDinh;
+        private DevComponents.DotNetBar.ButtonX btnHuy_TabKhenThuong;
+        private DevComponents.DotNetBar.ButtonX btnHuy_TabKyLuat;
         private DevComponents.DotNetBar.ButtonX btnSua_TabGiaDinh;
         private DevComponents.DotNetBar.ButtonX btnSua_TabKhenThuong;
         private DevComponents.DotNetBar.ButtonX btnSua_TabKyLuat;

@@ -334,7 +334,7 @@ namespace ZalnoTo.GUI
             // 
             this.panel3.Controls.Add(this.btnThem_TabGiaDinh);
             this.panel3.Controls.Add(this.btnXoa_TabGiaDinh);
-            this.panel3.Controls.Add(this.btnPrilevia_TabGiaDinh);
+            this.panel3.Controls.Add(this.btnHuy_TabGiaDinh);
             this.panel3.Controls.Add(this.btnSua_TabGiaDinh);
             this.panel3.Controls.Add(this.btnLuu_TabGiaDinh);
             this.panel3.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -371,19 +371,19 @@ namespace ZalnoTo.GUI
             this.btnXoa_TabGiaDinh.Text = "Xóa";
             this.btnXoa_TabGiaDinh.Click += new System.EventHandler(this.btnXoaGdv_Click);
             // 
-            // btnPrilevia_TabGiaDinh
+            // btnHuy_TabGiaDinh
             // 
-            this.btnPrilevia_TabGiaDinh.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.btnPrilevia_TabGiaDinh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnPrilevia_TabGiaDinh.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.btnPrilevia_TabGiaDinh.Image = ((System.Drawing.Image)(resources.GetObject("btnPrilevia_TabGiaDinh.Image")));
-            this.btnPrilevia_TabGiaDinh.Location = new System.Drawing.Point(228, 11);
-            this.btnPrilevia_TabGiaDinh.Name = "btnPrilevia_TabGiaDinh";
-            this.btnPrilevia_TabGiaDinh.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(3);
-            this.btnPrilevia_TabGiaDinh.Size = new System.Drawing.Size(60, 32);
-            this.btnPrilevia_TabGiaDinh.TabIndex = 20;
-            this.btnPrilevia_TabGiaDinh.Text = "Hủy";
-            this.btnPrilevia_TabGiaDinh.Click += new System.EventHandler(this.btnPrileviaGdv_Click);
+            this.btnHuy_TabGiaDinh.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnHuy_TabGiaDinh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnHuy_TabGiaDinh.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.btnHuy_TabGiaDinh.Image = ((System.Drawing.Image)(resources.GetObject("btnHuy_TabGiaDinh.Image")));
+            this.btnHuy_TabGiaDinh.Location = new System.Drawing.Point(228, 11);
+            this.btnHuy_TabGiaDinh.Name = "btnHuy_TabGiaDinh";
+            this.btnHuy_TabGiaDinh.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(3);
+            this.btnHuy_TabGiaDinh.Size = new System.Drawing.Size(60, 32);
+            this.btnHuy_TabGiaDinh.TabIndex = 20;
+            this.btnHuy_TabGiaDinh.Text = "Hủy";
+            this.btnHuy_TabGiaDinh.Click += new System.EventHandler(this.btnHuyGdv_Click);
             // 
             // btnSua_TabGiaDinh
             // 

@@ -92,17 +92,17 @@ namespace ZalnoTo.GUI
             this.btnSua_TabKyLuat.Text = "&Sửa";
             this.btnSua_TabKyLuat.Click += new System.EventHandler(this.btnsuakyluat_Click);
             // 
-            // btnPrilevia_TabKyLuat
+            // btnHuy_TabKyLuat
             // 
-            this.btnPrilevia_TabKyLuat.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.btnPrilevia_TabKyLuat.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.btnPrilevia_TabKyLuat.Image = global::ZalnoTo.Properties.Resources.cancel;
-            this.btnPrilevia_TabKyLuat.Location = new System.Drawing.Point(139, 278);
-            this.btnPrilevia_TabKyLuat.Name = "btnPrilevia_TabKyLuat";
-            this.btnPrilevia_TabKyLuat.Size = new System.Drawing.Size(65, 33);
-            this.btnPrilevia_TabKyLuat.TabIndex = 55;
-            this.btnPrilevia_TabKyLuat.Text = "&Hủy";
-            this.btnPrilevia_TabKyLuat.Click += new System.EventHandler(this.btnhuykl_Click);
+            this.btnHuy_TabKyLuat.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnHuy_TabKyLuat.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btnHuy_TabKyLuat.Image = global::ZalnoTo.Properties.Resources.cancel;
+            this.btnHuy_TabKyLuat.Location = new System.Drawing.Point(139, 278);
+            this.btnHuy_TabKyLuat.Name = "btnHuy_TabKyLuat";
+            this.btnHuy_TabKyLuat.Size = new System.Drawing.Size(65, 33);
+            this.btnHuy_TabKyLuat.TabIndex = 55;
+            this.btnHuy_TabKyLuat.Text = "&Hủy";
+            this.btnHuy_TabKyLuat.Click += new System.EventHandler(this.btnhuykl_Click);
             this.txtGhiChu_TabKyLuat.Border.Class = "TextBoxBorder";
             this.txtGhiChu_TabKyLuat.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGhiChu_TabKyLuat.Location = new System.Drawing.Point(3, 165);

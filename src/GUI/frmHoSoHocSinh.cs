@@ -499,7 +499,7 @@ namespace ZalnoTo.GUI
             // gpChiTietKhenThuong_TabKhenThuong
             // 
             this.gpChiTietKhenThuong_TabKhenThuong.Controls.Add(this.btnXoa_TabKhenThuong);
-            this.gpChiTietKhenThuong_TabKhenThuong.Controls.Add(this.btnPrilevia_TabKhenThuong);
+            this.gpChiTietKhenThuong_TabKhenThuong.Controls.Add(this.btnHuy_TabKhenThuong);
             this.gpChiTietKhenThuong_TabKhenThuong.Controls.Add(this.btnLuu_TabKhenThuong);
             this.gpChiTietKhenThuong_TabKhenThuong.Controls.Add(this.btnThem_TabKhenThuong);
             this.gpChiTietKhenThuong_TabKhenThuong.Controls.Add(this.dateNgay_TabKhenThuong);
@@ -528,18 +528,18 @@ namespace ZalnoTo.GUI
             this.btnXoa_TabKhenThuong.Text = "&Xóa";
             this.btnXoa_TabKhenThuong.Click += new System.EventHandler(this.btnkhenthuongxoa_Click);
             // 
-            // btnPrilevia_TabKhenThuong
+            // btnHuy_TabKhenThuong
             // 
-            this.btnPrilevia_TabKhenThuong.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.btnPrilevia_TabKhenThuong.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnPrilevia_TabKhenThuong.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.btnPrilevia_TabKhenThuong.Image = ((System.Drawing.Image)(resources.GetObject("btnPrilevia_TabKhenThuong.Image")));
-            this.btnPrilevia_TabKhenThuong.Location = new System.Drawing.Point(144, 290);
-            this.btnPrilevia_TabKhenThuong.Name = "btnPrilevia_TabKhenThuong";
-            this.btnPrilevia_TabKhenThuong.Size = new System.Drawing.Size(61, 32);
-            this.btnPrilevia_TabKhenThuong.TabIndex = 49;
-            this.btnPrilevia_TabKhenThuong.Text = "&Hủy";
-            this.btnPrilevia_TabKhenThuong.Click += new System.EventHandler(this.btnhuykt_Click);
+            this.btnHuy_TabKhenThuong.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnHuy_TabKhenThuong.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.btnHuy_TabKhenThuong.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.btnHuy_TabKhenThuong.Image = ((System.Drawing.Image)(resources.GetObject("btnHuy_TabKhenThuong.Image")));
+            this.btnHuy_TabKhenThuong.Location = new System.Drawing.Point(144, 290);
+            this.btnHuy_TabKhenThuong.Name = "btnHuy_TabKhenThuong";
+            this.btnHuy_TabKhenThuong.Size = new System.Drawing.Size(61, 32);
+            this.btnHuy_TabKhenThuong.TabIndex = 49;
+            this.btnHuy_TabKhenThuong.Text = "&Hủy";
+            this.btnHuy_TabKhenThuong.Click += new System.EventHandler(this.btnhuykt_Click);
             // 
             // btnLuu_TabKhenThuong
             // 
@@ -705,7 +705,7 @@ namespace ZalnoTo.GUI
             this.gpChiTietKyLuat_TabKyLuat.Controls.Add(this.txtNguoiQuyetDinh_TabKyLuat);
             this.gpChiTietKyLuat_TabKyLuat.Controls.Add(this.btnXoa_TabKyLuat);
             this.gpChiTietKyLuat_TabKyLuat.Controls.Add(this.btnSua_TabKyLuat);
-            this.gpChiTietKyLuat_TabKyLuat.Controls.Add(this.btnPrilevia_TabKyLuat);
+            this.gpChiTietKyLuat_TabKyLuat.Controls.Add(this.btnHuy_TabKyLuat);
             this.gpChiTietKyLuat_TabKyLuat.Controls.Add(this.txtGhiChu_TabKyLuat);
             this.gpChiTietKyLuat_TabKyLuat.Controls.Add(this.dateNgayKetThuc_TabKyLuat);
             this.gpChiTietKyLuat_TabKyLuat.Controls.Add(this.dateNgayBatDau_TabKyLuat);

@@ -16,7 +16,7 @@ namespace ZalnoTo.GUI
         private System.Windows.Forms.CheckBox ckbTheoSoHS;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel3;
-        private ButtonX btnPrilevia;
+        private ButtonX btnHuy;
         private ButtonX btnXuLy;
         private LabelX lblNhomThi;
         private ComboBox cbNhomThi;
@@ -378,7 +378,7 @@ namespace ZalnoTo.GUI
             }
         }
 
-        private void btnPrilevia_Click(object sender, EventArgs e)
+        private void btnHuy_Click(object sender, EventArgs e)
         {
             this.Close();
             this.Dispose();
@@ -440,7 +440,7 @@ namespace ZalnoTo.GUI
             this.panel3 = new Panel();
             this.btnuncheckall = new ButtonX();
             this.btncheckall = new ButtonX();
-            this.btnPrilevia = new ButtonX();
+            this.btnHuy = new ButtonX();
             this.btnXuLy = new ButtonX();
             ((System.ComponentModel.ISupportInitialize)(this.gdvDT)).BeginInit();
             this.panel1.SuspendLayout();
@@ -568,7 +568,7 @@ namespace ZalnoTo.GUI
             // 
             this.panel3.Controls.Add(this.btnuncheckall);
             this.panel3.Controls.Add(this.btncheckall);
-            this.panel3.Controls.Add(this.btnPrilevia);
+            this.panel3.Controls.Add(this.btnHuy);
             this.panel3.Controls.Add(this.btnXuLy);
             this.panel3.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel3.Location = new System.Drawing.Point(0, 459);
@@ -602,17 +602,17 @@ namespace ZalnoTo.GUI
             this.btncheckall.Tooltip = "Chọn tất cả";
             this.btncheckall.Click += new EventHandler(this.btncheckall_Click);
             // 
-            // btnPrilevia
+            // btnHuy
             // 
-            this.btnPrilevia.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.btnPrilevia.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnPrilevia.Image = Resources.cancel;
-            this.btnPrilevia.Location = new System.Drawing.Point(478, 11);
-            this.btnPrilevia.Name = "btnPrilevia";
-            this.btnPrilevia.Size = new System.Drawing.Size(79, 24);
-            this.btnPrilevia.TabIndex = 7;
-            this.btnPrilevia.Text = "&Thoát";
-            this.btnPrilevia.Click += new EventHandler(this.btnPrilevia_Click);
+            this.btnHuy.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnHuy.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnHuy.Image = Resources.cancel;
+            this.btnHuy.Location = new System.Drawing.Point(478, 11);
+            this.btnHuy.Name = "btnHuy";
+            this.btnHuy.Size = new System.Drawing.Size(79, 24);
+            this.btnHuy.TabIndex = 7;
+            this.btnHuy.Text = "&Thoát";
+            this.btnHuy.Click += new EventHandler(this.btnHuy_Click);
             // 
             // btnXuLy
             // 

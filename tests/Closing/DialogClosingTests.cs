@@ -183,7 +183,7 @@ namespace ZalnoTo.Tests
         public void The_print_choice_cancelled_gives_the_screen_back()
         {
             var screen = new frmSapXepDanhSachHocSinh();
-            try { Assert.True(ScreenAnswers(screen, "btnInDanhSach_Click", d => Click(d, "btnPrilevia_Click"))); }
+            try { Assert.True(ScreenAnswers(screen, "btnInDanhSach_Click", d => Click(d, "btnHuy_Click"))); }
             finally { screen.Dispose(); }
         }
 
