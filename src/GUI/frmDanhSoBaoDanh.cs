@@ -138,7 +138,7 @@ namespace ZalnoTo.GUI
                 // countRowGdv holds the number of digits in the row count, not the count itself.
                 // For example, 245 rows gives 3. txtDanhSo_TextChanged compares the chosen digit
                 // width against this.
-                countRowGdv = Convert.ToInt32(countRowGdv.ToString().Length);
+                countRowGdv = countRowGdv.ToString().Length;
             }
             catch (Exception ex)
             {
