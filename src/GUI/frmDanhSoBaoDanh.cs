@@ -58,7 +58,7 @@ namespace ZalnoTo.GUI
         {
             dtKyThi = new DataTable();
             // Only the first active exam row supplies strKyThi. If there are none, strKyThi is
-            // empty and the filters in lines 98, 122 and 126 match on an empty exam ID.
+            // empty and the group and student filters match on an empty exam ID.
             dtKyThi = objSysMenuBLL.Load_Danh_Muc("DM_NgayToChucKyThi", "isActived = 'True'");
             if (dtKyThi.Rows.Count > 0)
             {
@@ -227,7 +227,7 @@ namespace ZalnoTo.GUI
         {
             try
             {
-                // countTiento counts the trimmed prefix length, but line 245 builds the number
+                // countTiento counts the trimmed prefix length, but btnSinhSBD_Click builds the number
                 // from the untrimmed text.
                 countTiento = Convert.ToInt32(txtTienTo.Text.Trim().Length);
             }
@@ -256,7 +256,7 @@ namespace ZalnoTo.GUI
                     return;
                 }
                 int countDayStr = 0;
-                // The exam and year parts are each counted as 2 characters here. In line 243 the
+                // The exam and year parts are each counted as 2 characters here. Where the number is built below, the
                 // exam part is strKyThi as loaded, and the year part is always 2 characters.
                 if (ckbKyThi.Checked == true) countDayStr += 2;
                 if (ckbNamHoc.Checked == true) countDayStr += 2;
