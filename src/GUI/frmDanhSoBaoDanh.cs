@@ -227,8 +227,8 @@ namespace ZalnoTo.GUI
         {
             try
             {
-                // countTiento counts the trimmed prefix length, but btnSinhSBD_Click builds the number
-                // from the untrimmed text.
+                // countTiento counts the trimmed prefix length, but btnSinhSBD_Click builds the
+                // number from the untrimmed text.
                 countTiento = Convert.ToInt32(txtTienTo.Text.Trim().Length);
             }
             catch (Exception ex)
@@ -256,8 +256,9 @@ namespace ZalnoTo.GUI
                     return;
                 }
                 int countDayStr = 0;
-                // The exam and year parts are each counted as 2 characters here. Where the number is built below, the
-                // exam part is strKyThi as loaded, and the year part is always 2 characters.
+                // The exam and year parts are each counted as 2 characters here. Where the number
+                // is built below, the exam part is strKyThi as loaded, and the year part is always
+                // 2 characters.
                 if (ckbKyThi.Checked == true) countDayStr += 2;
                 if (ckbNamHoc.Checked == true) countDayStr += 2;
                 // The total candidate number is limited to 15 characters: prefix length + 2 for
