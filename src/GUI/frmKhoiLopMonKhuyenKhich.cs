@@ -297,27 +297,17 @@ namespace ZalnoTo.GUI
                         // before binding.
                         if (gdvDT.Rows[i].Cells["Check"].Value.ToString() == "True")
                         {
-                            if (gdvDT.Rows[i].Cells["Ky1"].Value.ToString() == "False"
-                                && gdvDT.Rows[i].Cells["Ky2"].Value.ToString() == "False"
-                                && gdvDT.Rows[i].Cells["CaNam"].Value.ToString() == "False")
-                            {
-                                MessageBox.Show("Bạn chưa chọn học kỳ học môn khuyến khích");
-                                return;
-                            }
+                            // Only one row is inserted per subject, and the priority is Ky1,
+                            // then Ky2, then CaNam. The click handler keeps only one of them
+                            // ticked anyway.
+                            if (gdvDT.Rows[i].Cells["Ky1"].Value.ToString() == "True")
+                                objLophocBLL.ExecuteQuery("INSERT INTO HS_KhoiLopMonKhuyenKhich (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "','" + SqlText(gdvDT.Rows[i].Cells["FK_MonHocID"].Value.ToString()) + "','01','" + SqlText(AppVariable.g_strNamHocID) + "','False')");
                             else
-                            {
-                                // Only one row is inserted per subject, and the priority is Ky1,
-                                // then Ky2, then CaNam. The click handler keeps only one of them
-                                // ticked anyway.
-                                if (gdvDT.Rows[i].Cells["Ky1"].Value.ToString() == "True")
-                                    objLophocBLL.ExecuteQuery("INSERT INTO HS_KhoiLopMonKhuyenKhich (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "','" + SqlText(gdvDT.Rows[i].Cells["FK_MonHocID"].Value.ToString()) + "','01','" + SqlText(AppVariable.g_strNamHocID) + "','False')");
+                                if (gdvDT.Rows[i].Cells["Ky2"].Value.ToString() == "True")
+                                    objLophocBLL.ExecuteQuery("INSERT INTO HS_KhoiLopMonKhuyenKhich (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "','" + SqlText(gdvDT.Rows[i].Cells["FK_MonHocID"].Value.ToString()) + "','02','" + SqlText(AppVariable.g_strNamHocID) + "','False')");
                                 else
-                                    if (gdvDT.Rows[i].Cells["Ky2"].Value.ToString() == "True")
-                                        objLophocBLL.ExecuteQuery("INSERT INTO HS_KhoiLopMonKhuyenKhich (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "','" + SqlText(gdvDT.Rows[i].Cells["FK_MonHocID"].Value.ToString()) + "','02','" + SqlText(AppVariable.g_strNamHocID) + "','False')");
-                                    else
-                                        if (gdvDT.Rows[i].Cells["CaNam"].Value.ToString() == "True")
-                                            objLophocBLL.ExecuteQuery("INSERT INTO HS_KhoiLopMonKhuyenKhich (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "','" + SqlText(gdvDT.Rows[i].Cells["FK_MonHocID"].Value.ToString()) + "','03','" + SqlText(AppVariable.g_strNamHocID) + "','False')");
-                            }
+                                    if (gdvDT.Rows[i].Cells["CaNam"].Value.ToString() == "True")
+                                        objLophocBLL.ExecuteQuery("INSERT INTO HS_KhoiLopMonKhuyenKhich (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('" + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "','" + SqlText(gdvDT.Rows[i].Cells["FK_MonHocID"].Value.ToString()) + "','03','" + SqlText(AppVariable.g_strNamHocID) + "','False')");
 
                         }
                     }

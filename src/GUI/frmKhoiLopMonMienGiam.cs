@@ -292,37 +292,28 @@ namespace ZalnoTo.GUI
                         // or "False".
                         if (gdvDT.Rows[i].Cells["Check"].Value.ToString() == "True")
                         {
-                            if (gdvDT.Rows[i].Cells["Ky1"].Value.ToString() == "False" && gdvDT.Rows[i].Cells["Ky2"].Value.ToString() == "False"
-                                && gdvDT.Rows[i].Cells["CaNam"].Value.ToString() == "False")
+                            // This else-if chain writes at most one term per subject. If more
+                            // than one box were set, Ky1 would win over Ky2, and Ky2 over
+                            // CaNam. The CellClick handler normally keeps only one of them
+                            // set.
+                            if (gdvDT.Rows[i].Cells["Ky1"].Value.ToString() == "True")
                             {
-                                MessageBox.Show("Bạn chưa chọn học kỳ miễn giảm");
-                                return;
+                                objLophocBLL.ExecuteQuery("INSERT INTO HS_KhoiLopMonMienGiam (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('"
+                                   + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "','" + SqlText(gdvDT.Rows[i].Cells["FK_MonHocID"].Value.ToString())
+                                   + "','01','" + SqlText(AppVariable.g_strNamHocID) + "','False')");
+                            }
+                            else if (gdvDT.Rows[i].Cells["Ky2"].Value.ToString() == "True")
+                            {
+                                objLophocBLL.ExecuteQuery("INSERT INTO HS_KhoiLopMonMienGiam (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('"
+                                   + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "','" + SqlText(gdvDT.Rows[i].Cells["FK_MonHocID"].Value.ToString())
+                                   + "','02','" + SqlText(AppVariable.g_strNamHocID) + "','False')");
                             }
                             else
+                                if (gdvDT.Rows[i].Cells["CaNam"].Value.ToString() == "True")
                             {
-                                // This else-if chain writes at most one term per subject. If more
-                                // than one box were set, Ky1 would win over Ky2, and Ky2 over
-                                // CaNam. The CellClick handler normally keeps only one of them
-                                // set.
-                                if (gdvDT.Rows[i].Cells["Ky1"].Value.ToString() == "True")
-                                {
-                                    objLophocBLL.ExecuteQuery("INSERT INTO HS_KhoiLopMonMienGiam (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('"
-                                       + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "','" + SqlText(gdvDT.Rows[i].Cells["FK_MonHocID"].Value.ToString())
-                                       + "','01','" + SqlText(AppVariable.g_strNamHocID) + "','False')");
-                                }
-                                else if (gdvDT.Rows[i].Cells["Ky2"].Value.ToString() == "True")
-                                {
-                                    objLophocBLL.ExecuteQuery("INSERT INTO HS_KhoiLopMonMienGiam (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('"
-                                       + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "','" + SqlText(gdvDT.Rows[i].Cells["FK_MonHocID"].Value.ToString())
-                                       + "','02','" + SqlText(AppVariable.g_strNamHocID) + "','False')");
-                                }
-                                else
-                                    if (gdvDT.Rows[i].Cells["CaNam"].Value.ToString() == "True")
-                                {
-                                    objLophocBLL.ExecuteQuery("INSERT INTO HS_KhoiLopMonMienGiam (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('"
-                                       + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "','" + SqlText(gdvDT.Rows[i].Cells["FK_MonHocID"].Value.ToString())
-                                       + "','03','" + SqlText(AppVariable.g_strNamHocID) + "','False')");
-                                }
+                                objLophocBLL.ExecuteQuery("INSERT INTO HS_KhoiLopMonMienGiam (FK_KhoiLopID, FK_MonHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('"
+                                   + SqlText(dtKhoi.Rows[cbKhoi.SelectedIndex]["ma"].ToString()) + "','" + SqlText(gdvDT.Rows[i].Cells["FK_MonHocID"].Value.ToString())
+                                   + "','03','" + SqlText(AppVariable.g_strNamHocID) + "','False')");
                             }
                         }
                     }
