@@ -233,13 +233,17 @@ namespace ZalnoTo.GUI
                 MessageBox.Show("Chưa nhập nguyên nhân bỏ học");
                 return false;
             }
-            DataTable dtE = objDT.LoadTable("HS_vwXemLyDoThoiHoc", "(1=1)");
-            if (dtE.Select("ma = '" + txtMaLyDo.Text.Trim().Replace("'", "''") + "'").Length < 1)
+            if (LyDoTheoMa().Length < 1)
             {
                 MessageBox.Show("Nguyên nhân bỏ học không hợp lệ");
                 return false;
             }
             return true;
+        }
+        /// <summary>The rows of the reason list whose code is the one typed in txtMaLyDo.</summary>
+        private DataRow[] LyDoTheoMa()
+        {
+            return objDT.LoadTable("HS_vwXemLyDoThoiHoc", "(1=1)").Select("ma = '" + txtMaLyDo.Text.Trim().Replace("'", "''") + "'");
         }
         #endregion
         #region Event Control
@@ -294,11 +298,9 @@ namespace ZalnoTo.GUI
             // The lookup is skipped when focus moves to Save or Exit, so clicking Save does not
             // open the picker first.
             if (btnThoat.Focused || btnLuu.Focused) return;
-            DataTable dtE = new DataTable();
-            dtE = objDT.LoadTable("HS_vwXemLyDoThoiHoc", "(1=1)");
             // If the typed code is not in the reason list, a picker opens; its chosen name comes
             // back through a throwaway TextBox and is copied into txtTenLyDo.
-            DataRow[] dr = dtE.Select("ma = '" + txtMaLyDo.Text.Trim().Replace("'", "''") + "'");
+            DataRow[] dr = LyDoTheoMa();
             if (dr.Length < 1)
             {
                 TextBox txt = new TextBox();
