@@ -54,7 +54,7 @@ namespace ZalnoTo.DAL
                     // VarChar parameters declared without a size take their size from the value
                     // that is passed. A null property leaves the parameter unset rather than
                     // sending DBNull.
-                    objCommand.Parameters.Add("@Tenlophoc", SqlDbType.VarChar).Value = objHs_Lophoc.Tenlophoc;
+                    objCommand.Parameters.Add("@Tenlophoc", SqlDbType.NVarChar).Value = objHs_Lophoc.Tenlophoc;
                     objCommand.Parameters.Add("@Fk_Hockyid", SqlDbType.VarChar).Value = objHs_Lophoc.Fk_Hockyid;
                     objCommand.Parameters.Add("@Fk_Namhocid", SqlDbType.VarChar).Value = objHs_Lophoc.Fk_Namhocid;
                     objCommand.Parameters.Add("@Islocked", SqlDbType.Bit).Value = objHs_Lophoc.Islocked;
@@ -96,7 +96,7 @@ namespace ZalnoTo.DAL
 
                     // gán và thiết lập giá trị các tham số
                     objCommand.Parameters.Add("@Lophocid", SqlDbType.VarChar).Value = objHs_Lophoc.Lophocid;
-                    objCommand.Parameters.Add("@Tenlophoc", SqlDbType.VarChar).Value = objHs_Lophoc.Tenlophoc;
+                    objCommand.Parameters.Add("@Tenlophoc", SqlDbType.NVarChar).Value = objHs_Lophoc.Tenlophoc;
                     objCommand.Parameters.Add("@Fk_Hockyid", SqlDbType.VarChar).Value = objHs_Lophoc.Fk_Hockyid;
                     objCommand.Parameters.Add("@Fk_Namhocid", SqlDbType.VarChar).Value = objHs_Lophoc.Fk_Namhocid;
                     objCommand.Parameters.Add("@Islocked", SqlDbType.Bit).Value = objHs_Lophoc.Islocked;
@@ -137,8 +137,8 @@ namespace ZalnoTo.DAL
                     // gán và thiết lập giá trị các tham số
                     objCommand.Parameters.Add("@flag", SqlDbType.Char, 1).Value = IsAddEdit;
                     objCommand.Parameters.Add("@Lophocid", SqlDbType.VarChar).Value = objHs_Lophoc.Lophocid;
-                    // Here the class name goes as NVarChar, so Unicode text reaches the procedure
-                    // unchanged. Create and Update send the same field as VarChar.
+                    // Here, as in Create and Update, the class name goes as NVarChar, so Unicode
+                    // text reaches the procedure unchanged.
                     objCommand.Parameters.Add("@Tenlophoc", SqlDbType.NVarChar).Value = objHs_Lophoc.Tenlophoc;
                     objCommand.Parameters.Add("@Fk_Hockyid", SqlDbType.VarChar).Value = objHs_Lophoc.Fk_Hockyid;
                     objCommand.Parameters.Add("@Fk_Namhocid", SqlDbType.VarChar).Value = objHs_Lophoc.Fk_Namhocid;

@@ -172,6 +172,20 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
+        public void A_class_name_with_Vietnamese_letters_is_stored_as_written_when_created_and_renamed()
+        {
+            var bll = new ZalnoTo.BLL.Hs_LophocBLL(AppVariable.g_strConnection_ZalnoTo);
+            try
+            {
+                bll.Create(new ZalnoTo.Entity.Hs_Lophoc("109701", "Lớp 10 Chuyên Tiếng Việt", "01", Nam, false));
+                Assert.Equal("Lớp 10 Chuyên Tiếng Việt", Q("SELECT TenLopHoc FROM HS_LopHoc WHERE LopHocID = '109701'").Rows[0][0]);
+                bll.Update(new ZalnoTo.Entity.Hs_Lophoc("109701", "Lớp 10 Chuyên Địa lý", "01", Nam, false));
+                Assert.Equal("Lớp 10 Chuyên Địa lý", Q("SELECT TenLopHoc FROM HS_LopHoc WHERE LopHocID = '109701'").Rows[0][0]);
+            }
+            finally { Clean(); }
+        }
+
+        [Fact]
         public void The_ticked_specialised_subject_is_saved_for_the_class()
         {
             Lop("109701", "10A1", Nam);
