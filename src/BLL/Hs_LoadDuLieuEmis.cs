@@ -16,13 +16,11 @@ namespace ZalnoTo.BLL
         private Hs_LoadDuLieuEmisDAO objLoadDuLieu;
         #endregion
         #region - - - CONSTRUCURORS - - -
-        /// <summary>
-        /// This constructor leaves objLoadDuLieu null, so every counting method would throw
-        /// NullReferenceException. Only the connection-string constructor prepares the DAO.
-        /// </summary>
         public Hs_LoadDuLieuEmis()
             : base()
-        { }
+        {
+            objLoadDuLieu = new Hs_LoadDuLieuEmisDAO();
+        }
         public Hs_LoadDuLieuEmis(string strConnect)
             : base(strConnect)
         {
