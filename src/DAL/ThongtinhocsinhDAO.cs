@@ -517,7 +517,7 @@ namespace ZalnoTo.DAL
         public int TongSoBuoiNghiHoc(string hockyid, string namhocid, string hocsinhid)
         {
             // Returns the first column of the first row as the absence count, or 0 when the
-            // procedure returns no rows. A NULL in that cell makes Convert.ToInt32 return 0.
+            // procedure returns no rows or a NULL in that cell.
             try
             {
                 using (SqlConnection cn = new SqlConnection(this.ConnectionString))
@@ -533,7 +533,7 @@ namespace ZalnoTo.DAL
                     da.SelectCommand = cmd;
                     cn.Open();
                     da.Fill(dt);
-                    if (dt != null && dt.Rows.Count > 0)
+                    if (dt != null && dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value)
                         result = Convert.ToInt32(dt.Rows[0][0]);
                     return result;
                 }
