@@ -107,12 +107,14 @@ namespace ZalnoTo.GUI
                 {
                     // The delete runs before any new room is checked or created. If a later
                     // CheckValidData fails, the old rooms are already gone and only some of the
-                    // new ones exist.
+                    // new ones exist. The room count is read before it, so a count that is no
+                    // number stops here with the old rooms kept.
+                    int soPhong = Convert.ToInt32(txtSoPhong.Text.Trim());
                     objPhongThiBLL.ExecuteQuery("DELETE FROM HS_PhongThi WHERE FK_NhomThiID = '" + EscapeSql(dtNhomThi.Rows[cbNhomThi.SelectedIndex]["NhomThiID"].ToString()) + "' AND FK_KyThiID = '" + EscapeSql(strKyThiID) + "' AND FK_NamHocID = '" + EscapeSql(strNamHocID) + "'");
                     // Numbering restarts at 1 only because the delete above has just cleared the
                     // group's rooms. Rooms 1 to 9 get a leading zero, so codes are always prefix
                     // plus two digits, e.g. "NT0103" + "07".
-                    for (int i = 1; i <= Convert.ToInt32(txtSoPhong.Text.Trim()); i++)
+                    for (int i = 1; i <= soPhong; i++)
                     {
                         objEntity = new Hs_Phongthi();
                         if (i <= 9)

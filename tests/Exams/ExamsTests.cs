@@ -91,6 +91,33 @@ namespace ZalnoTo.Tests
             finally { Clean(); }
         }
 
+        /// <summary>Making a group's rooms afresh with a room count that is no number keeps its rooms; the
+        /// count put right, the rooms are made afresh.</summary>
+        [Fact]
+        public void TaoPhongThiTuDong_ACountThatIsNoNumberKeepsTheRooms()
+        {
+            Clean();
+            Form f = null;
+            try
+            {
+                new Hs_NhomthiBLL(Conn).Create_Update(new Hs_Nhomthi(Nhom, "Nhóm thử", Ky, Nam), "N");
+                new Hs_PhongthiBLL(Conn).Create_Update(new Hs_Phongthi(Nhom, "T9NT0101", "Phòng 1", Ky, Nam), "N");
+                f = new frmTaoPhongThiTuDong(Conn, Nhom, Ky, Nam);
+                f.Show(); Application.DoEvents();
+                Field<Control>(f, "txtTenPhong").Text = "Phòng ";
+                Field<CheckBox>(f, "ckbXoa").Checked = true;
+                Field<Control>(f, "txtSoPhong").Text = "99999999999";
+                using (CloseModals()) Call(f, "btnLuu_Click", null, EventArgs.Empty);
+                Assert.Equal("T9NT0101:Phòng 1", string.Join(";", Db.SelectTable("SELECT PhongThiID, TenPhongThi FROM HS_PhongThi WHERE FK_NamHocID = '" + Nam + "'")
+                    .Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1])));
+                Field<Control>(f, "txtSoPhong").Text = "2";
+                using (CloseModals()) Call(f, "btnLuu_Click", null, EventArgs.Empty);
+                Assert.Equal("T9NT0101:Phòng 1;T9NT0102:Phòng 2", string.Join(";", Db.SelectTable("SELECT PhongThiID, TenPhongThi FROM HS_PhongThi WHERE FK_NamHocID = '" + Nam + "' ORDER BY PhongThiID")
+                    .Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1])));
+            }
+            finally { if (f != null) f.Dispose(); Clean(); }
+        }
+
         /// <summary>Students put in a room with the seating screen's add button (a row without exam or year) are
         /// taken out again by its "clear the seating" button.</summary>
         [Fact]
