@@ -213,13 +213,17 @@ namespace ZalnoTo.GUI
             // Reloading the class list for the new grade triggers cbLopHoc_SelectedIndexChanged,
             // which loads the first class's students.
             loadlop(cbKhoiHoc.SelectedValue.ToString(), AppVariable.g_strNamHocID);
+            // A grade with no classes leaves no class selected, so the list of the class before
+            // goes too and cannot be saved under no class.
+            if (cbLopHoc.SelectedValue == null)
+                gdvDanhSachHS.DataSource = null;
         }
 
         private void cbLopHoc_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // An empty class value means there is nothing to load. This returns before LoadData
-            // builds its filter from the value.
-            if (cbLopHoc.SelectedValue.ToString() == "")
+            // An empty class value, or none when the grade has no classes, means there is nothing
+            // to load. This returns before LoadData builds its filter from the value.
+            if (Convert.ToString(cbLopHoc.SelectedValue) == "")
                 return;
             LoadData();
             // Reads the per-class, per-year ordering flag. If the order has already been saved

@@ -327,6 +327,26 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
+        public void A_grade_with_no_classes_empties_the_list_of_the_class_before()
+        {
+            Lop("109701", "10A1", Nam);
+            Student("T17000000001", "Vũ", "Cường", "0", "109701", Nam);
+            var form = new frmSapXepDanhSachHocSinh();
+            Answer(form.Show);
+            try
+            {
+                var khoi = (ComboBox)Find(form, "cbKhoiHoc");
+                var grid = (DataGridView)Find(form, "gdvDanhSachHS");
+                Answer(() => khoi.SelectedValue = "10");
+                Assert.Equal(1, grid.Rows.Count);
+                Answer(() => khoi.SelectedValue = "11");
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.Equal("", Answer(() => Click(form, "btnLuu_Click")));
+            }
+            finally { form.Dispose(); Clean(); }
+        }
+
+        [Fact]
         public void The_class_list_prints_in_the_grid_order()
         {
             var form = SortedClass();
