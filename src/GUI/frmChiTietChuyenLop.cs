@@ -488,8 +488,9 @@ namespace ZalnoTo.GUI
         /// <summary>
         /// Puts each checked student back into their former class. The student record is cleared of
         /// its delete mark, this year's placement is replaced by one for the former class in the
-        /// current semester, and the transfer record for the year is removed. Each statement runs
-        /// on its own, one after another.
+        /// current semester, and the transfer record for the year is removed. A student's four
+        /// statements go as one batch inside a transaction, so a failure leaves that student as
+        /// before.
         /// </summary>
         private void btnKhoiPhuc_Click(object sender, EventArgs e)
         {
@@ -508,16 +509,15 @@ namespace ZalnoTo.GUI
                     if (gdvDT.Rows[row].Cells["Check"].Value.ToString() == "True")
                     {
                         //update xoa gia tri da xoa trong HS_HoSoHocSinh
-                        string sqlUpdate = "UPDATE HS_HoSoHocSinh SET ";
+                        string sqlUpdate = "SET XACT_ABORT ON; BEGIN TRANSACTION; UPDATE HS_HoSoHocSinh SET ";
                         sqlUpdate += "isDelete = 'False' ";
-                        sqlUpdate += "WHERE HocSinhID = '" + SqlText(gdvDT.Rows[row].Cells["MaHS"].Value.ToString()) + "'";
-                        objDT.SqlQuery(sqlUpdate);
+                        sqlUpdate += "WHERE HocSinhID = '" + SqlText(gdvDT.Rows[row].Cells["MaHS"].Value.ToString()) + "'; ";
 
                         //xóa HS_Phanlop De thêm vào HS_Phanlop
-                        objPhanLopBLL.Delete(gdvDT.Rows[row].Cells["MaHS"].Value.ToString(), AppVariable.g_strNamHocID);
+                        sqlUpdate += "DELETE FROM HS_PhanLop WHERE FK_HocSinhID = '" + SqlText(gdvDT.Rows[row].Cells["MaHS"].Value.ToString()) + "' AND FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "'; ";
 
                         //ghi lại dữ liệu vào HS_Phan lóp
-                        sqlUpdate = "INSERT INTO HS_PhanLop (FK_HocSinhID, FK_LopHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ( ";
+                        sqlUpdate += "INSERT INTO HS_PhanLop (FK_HocSinhID, FK_LopHocID, FK_HocKyID, FK_NamHocID, isLocked) VALUES ( ";
                         sqlUpdate += "'" + SqlText(gdvDT.Rows[row].Cells["MaHS"].Value.ToString()) + "', ";
                         // LopCuID is the hidden former-class column, so the student returns to the
                         // class they moved from.
@@ -525,13 +525,12 @@ namespace ZalnoTo.GUI
                         sqlUpdate += "'" + SqlText(AppVariable.g_strHocKyID) + "', ";
                         sqlUpdate += "'" + SqlText(AppVariable.g_strNamHocID) + "', ";
                         // The restored placement is written as not locked.
-                        sqlUpdate += "'False')";
-                        objDT.SqlQuery(sqlUpdate);
+                        sqlUpdate += "'False'); ";
 
                         //delete tạm thời trên bảng HS_ChuyenLop
-                        sqlUpdate = "DELETE FROM HS_ChuyenLop WHERE ";
+                        sqlUpdate += "DELETE FROM HS_ChuyenLop WHERE ";
                         sqlUpdate += "FK_HocSinhID = '" + SqlText(gdvDT.Rows[row].Cells["MaHS"].Value.ToString()) + "' AND ";
-                        sqlUpdate += "FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "'";
+                        sqlUpdate += "FK_NamHocID = '" + SqlText(AppVariable.g_strNamHocID) + "'; COMMIT TRANSACTION;";
                         // The transfer record is deleted by student and school year, so every
                         // transfer of that student in the year is removed, not only the row shown.
                         objDT.SqlQuery(sqlUpdate);
