@@ -364,11 +364,10 @@ namespace ZalnoTo.DAL
                     SqlCommand cmd = new SqlCommand("ImportExceltoSucKheo", cn);
                     cmd.CommandType = CommandType.StoredProcedure;
                     cmd.Parameters.Add("@FK_HocSinhID", SqlDbType.VarChar, 12).Value = hocsinhid;
-                    // Height and weight go through Convert.ToInt32 before being set on Float
-                    // parameters. "150" is stored as 150, and text that is not a whole number
-                    // throws a FormatException.
-                    cmd.Parameters.Add("@chieucao", SqlDbType.Float).Value = Convert.ToInt32(chieucao);
-                    cmd.Parameters.Add("@CanNang", SqlDbType.Float).Value = Convert.ToInt32(CanNang);
+                    // Height and weight are read as numbers in the current culture, fractions
+                    // kept, for the Float parameters; a blank cell is stored as 0.
+                    cmd.Parameters.Add("@chieucao", SqlDbType.Float).Value = String.IsNullOrWhiteSpace(chieucao) ? 0 : Convert.ToDouble(chieucao);
+                    cmd.Parameters.Add("@CanNang", SqlDbType.Float).Value = String.IsNullOrWhiteSpace(CanNang) ? 0 : Convert.ToDouble(CanNang);
                     cmd.Parameters.Add("@FK_NhomMauID", SqlDbType.VarChar).Value = FK_NhomMauID;
                     cmd.Parameters.Add("@FK_ThiLucID", SqlDbType.VarChar).Value = FK_ThiLucID;
                     cmd.Parameters.Add("@SK_FK_KhuyetTatID", SqlDbType.VarChar).Value = fk_khuyettatid;
