@@ -1781,7 +1781,9 @@ namespace ZalnoTo.GUI
                     strHocSinhID = strMaTruong + strHocSinhID;
                 }
 
-                return true;
+                // Any other length is neither a row number nor a student ID: the row is refused.
+                if (strHocSinhID != "")
+                    return true;
             }
             MessageBox.Show("Phải có dữ liệu STT hoặc mã học sinh tại ô (" + cCot.ToString() + ", " + rowIndex + ").\n");
             return false;

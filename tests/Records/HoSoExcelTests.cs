@@ -270,6 +270,14 @@ namespace ZalnoTo.Tests
             Assert.Empty(Sql("SELECT 1 FROM HS_PhanLop WHERE FK_LopHocID = @p0", lopMoi).Rows);
         }
 
+        /// <summary>An ID cell of 8 characters is neither a row number nor a 12-character student ID: the row is refused.</summary>
+        [Fact]
+        public void IdCellOfEightCharacters_IsRefusedAndNoStudentIsPlaced()
+        {
+            Import(NewStudentFile(lopMoi, "1", ws => ws.Cells[6, 1] = "12345678"));
+            Assert.Empty(Sql("SELECT 1 FROM HS_PhanLop WHERE FK_LopHocID = @p0", lopMoi).Rows);
+        }
+
         [Fact]
         public void RemoveFiles_TakesEveryTickedFileOffTheListAndOutOfTheImport()
         {
