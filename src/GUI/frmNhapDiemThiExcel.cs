@@ -1141,9 +1141,9 @@ namespace ZalnoTo.GUI
                                 if (objDTthi.CheckUpDT(strNamHocID_Select, strKyThiID_Select, strMonHoc, cbLopHoc.SelectedValue.ToString(), gdvLuuDiem.Rows[i].Cells["FK_HocSinhID"].Value.ToString()) == true)
                                 {
                                     objHS_NhapDiemThiBLL.Insert_UpdateDT(gdvLuuDiem.Rows[i].Cells["FK_HocSinhID"].Value.ToString(), strKyThiID_Select, cbMonHoc.SelectedValue.ToString(), (float)Convert.ToDecimal(gdvLuuDiem.Rows[i].Cells["Diem"].Value.ToString()), strHocKyID, AppVariable.g_strNamHocID);
-                                    // Marks the record with isUp = 'True' after it is copied. The
-                                    // filter is only on the student ID.
-                                    objDT.SqlQuery("UPDATE HS_DuLieuDiemThi SET isUp = 'True' WHERE FK_HocSinhID = '" + EscapeSqlLiteral(gdvLuuDiem.Rows[i].Cells["FK_HocSinhID"].Value.ToString()) + "'");
+                                    // Marks the copied record with isUp = 'True': the student's
+                                    // mark of this exam, subject and year, the one CheckUpDT found.
+                                    objDT.SqlQuery("UPDATE HS_DuLieuDiemThi SET isUp = 'True' WHERE FK_HocSinhID = '" + EscapeSqlLiteral(gdvLuuDiem.Rows[i].Cells["FK_HocSinhID"].Value.ToString()) + "' AND FK_NamHocID = '" + EscapeSqlLiteral(strNamHocID_Select) + "' AND FK_KyThiID = '" + EscapeSqlLiteral(strKyThiID_Select) + "' AND FK_MonHocID = '" + EscapeSqlLiteral(strMonHoc) + "'");
                                     dem++;
                                 }
                             }
@@ -1170,7 +1170,7 @@ namespace ZalnoTo.GUI
                                 if (objDTthi.CheckUpDT(strNamHocID_Select, strKyThiID_Select, strMonHoc, cbLopHoc.SelectedValue.ToString(), gdvLuuDiem.Rows[i].Cells["FK_HocSinhID"].Value.ToString()) == true)
                                 {
                                     objHS_NhapDiemThiBLL.InUpDiemChiTiet(gdvLuuDiem.Rows[i].Cells["FK_HocSinhID"].Value.ToString(), frmDiemThi_Chon.strLoaiDiem, strMonHoc, (float)Convert.ToDecimal(gdvLuuDiem.Rows[i].Cells["Diem"].Value.ToString()), strHocKyID, AppVariable.g_strNamHocID, frmDiemThi_Chon.strTTDauDiem, frmDiemThi_Chon.strHeSo, true);
-                                    objDT.SqlQuery("UPDATE HS_DuLieuDiemThi SET isUp = 'True' WHERE FK_HocSinhID = '" + EscapeSqlLiteral(gdvLuuDiem.Rows[i].Cells["FK_HocSinhID"].Value.ToString()) + "'");
+                                    objDT.SqlQuery("UPDATE HS_DuLieuDiemThi SET isUp = 'True' WHERE FK_HocSinhID = '" + EscapeSqlLiteral(gdvLuuDiem.Rows[i].Cells["FK_HocSinhID"].Value.ToString()) + "' AND FK_NamHocID = '" + EscapeSqlLiteral(strNamHocID_Select) + "' AND FK_KyThiID = '" + EscapeSqlLiteral(strKyThiID_Select) + "' AND FK_MonHocID = '" + EscapeSqlLiteral(strMonHoc) + "'");
                                     dem++;
                                 }
                             }

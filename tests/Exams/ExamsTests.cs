@@ -35,7 +35,7 @@ namespace ZalnoTo.Tests
 
         static void Clean()
         {
-            foreach (var t in new[] { "HS_NhomThi", "HS_PhongThi", "HS_HocSinhSBD", "HS_HocSinhPhongThi", "HS_HocSinhNhomThi", "HS_DuLieuDiemThi", "HS_PhanLop", "HS_DiemThi", "HS_MonHocNhomThi", "HS_NgayToChucKyThi" })
+            foreach (var t in new[] { "HS_NhomThi", "HS_PhongThi", "HS_HocSinhSBD", "HS_HocSinhPhongThi", "HS_HocSinhNhomThi", "HS_DuLieuDiemThi", "HS_PhanLop", "HS_DiemThi", "HS_MonHocNhomThi", "HS_NgayToChucKyThi", "HS_LopHoc" })
                 Db.ExecuteQuery("DELETE FROM " + t + " WHERE FK_NamHocID = '" + Nam + "'");
             Db.ExecuteQuery("DELETE FROM HS_HocSinhPhongThi WHERE FK_HocSinhID = '" + HocSinh + "'");
             Db.ExecuteQuery("DELETE FROM HS_HoSoHocSinh WHERE HocSinhID = '" + HocSinh + "'");
@@ -233,6 +233,38 @@ namespace ZalnoTo.Tests
                 Assert.Equal(8.5, double.Parse(dt.Rows[4][5].ToString(), System.Globalization.CultureInfo.CurrentCulture));
             }
             finally { File.Delete(path); }
+        }
+
+        /// <summary>"Cập nhật sổ điểm" on a primary class copies the shown subject's exam mark and flags only that mark as
+        /// posted: the student's mark of another subject still waits.</summary>
+        [Fact]
+        public void CapNhatSoDiem_FlagsOnlyTheCopiedSubject()
+        {
+            string namHoc = AppVariable.g_strNamHocID;
+            int cap = AppVariable.g_intCapTruong;
+            var bll = new HS_NhapDiemThiBLL(Conn);
+            Form f = null;
+            Clean();
+            try
+            {
+                AddStudentInRoom();
+                Db.ExecuteQuery("UPDATE HS_PhanLop SET FK_LopHocID = '019501' WHERE FK_HocSinhID = '" + HocSinh + "'");
+                Db.ExecuteQuery("INSERT INTO HS_LopHoc (LopHocID, TenLopHoc, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('019501', '1A', '01', '" + Nam + "', 0)");
+                Db.ExecuteQuery("INSERT INTO HS_NgayToChucKyThi (FK_KyThiID, FK_NamHocID, isActived) VALUES ('" + Ky + "','" + Nam + "',1)");
+                bll.Create_Update(HocSinh, Ky, "01", 7f, Nam, false);
+                bll.Create_Update(HocSinh, Ky, "06", 8f, Nam, false);
+                AppVariable.g_strNamHocID = Nam;
+                AppVariable.g_intCapTruong = 1;
+                f = new frmNhapDiemThiExcel(Conn);
+                f.Show(); Application.DoEvents();
+                Field<DevComponents.DotNetBar.TabControl>(f, "tabControl1").SelectedTabIndex = 1;
+                Call(f, "tabItem4_Click", null, EventArgs.Empty);
+                using (CloseModals()) Call(f, "btnCapNhat_Click", null, EventArgs.Empty);
+                var thi = new DataExam(Conn);
+                Assert.False(thi.CheckUpDT(Nam, Ky, "01", "019501", HocSinh));
+                Assert.True(thi.CheckUpDT(Nam, Ky, "06", "019501", HocSinh));
+            }
+            finally { if (f != null) f.Dispose(); AppVariable.g_strNamHocID = namHoc; AppVariable.g_intCapTruong = cap; Clean(); }
         }
 
         /// <summary>An imported score waits to be posted (isUp false) until it is flagged, and a second import updates it.</summary>
