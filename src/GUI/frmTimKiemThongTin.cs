@@ -75,6 +75,7 @@ namespace ZalnoTo.GUI
         /// <returns>DataTable</returns>
         private System.Data.DataTable TimKiem(string bang, string sql)
         {
+            sql = "(" + sql + ")"; // an OR in the user's condition must not leave terms outside the scope and IsDelete filters
             if (ckToanTruong.Checked)
             {
                 if (countHLHK>0 || countTTHS>0)
@@ -90,10 +91,10 @@ namespace ZalnoTo.GUI
                 {
                     if (countHLHK > 0 || countTTHS > 0)
                     {
-                        return objSysMenuBLL.Load_Danh_Muc(bang, sql + " AND ma in (SELECT FK_HocSinhID FROM HS_PhanLop WHERE FK_LopHocID like '%" + cbKhoiHoc.SelectedValue + "%') AND FK_HocKyID = '" + cbHocKy.SelectedValue + "' AND FK_NamHocID = '" + cbNamHoc.SelectedValue + "' AND IsDelete = 'False' ORDER BY ma");
+                        return objSysMenuBLL.Load_Danh_Muc(bang, sql + " AND ma in (SELECT FK_HocSinhID FROM HS_PhanLop WHERE FK_LopHocID like '" + cbKhoiHoc.SelectedValue + "%') AND FK_HocKyID = '" + cbHocKy.SelectedValue + "' AND FK_NamHocID = '" + cbNamHoc.SelectedValue + "' AND IsDelete = 'False' ORDER BY ma");
                     }
                     else
-                        return objSysMenuBLL.Load_Danh_Muc(bang, sql + " AND ma in (SELECT FK_HocSinhID FROM HS_PhanLop WHERE FK_LopHocID like '%" + cbKhoiHoc.SelectedValue + "%') AND IsDelete = 'False' ORDER BY ma");
+                        return objSysMenuBLL.Load_Danh_Muc(bang, sql + " AND ma in (SELECT FK_HocSinhID FROM HS_PhanLop WHERE FK_LopHocID like '" + cbKhoiHoc.SelectedValue + "%') AND IsDelete = 'False' ORDER BY ma");
                 }
                 else
                 {
@@ -217,7 +218,7 @@ namespace ZalnoTo.GUI
 
         private void btnLen_Click(object sender, EventArgs e)
         {
-            int Index = gdvCauLenhTruyVan.Rows.IndexOf(gdvCauLenhTruyVan.SelectedRows[0]);
+            int Index = gdvCauLenhTruyVan.SelectedRows.Count > 0 ? gdvCauLenhTruyVan.Rows.IndexOf(gdvCauLenhTruyVan.SelectedRows[0]) : 0;
             if (Index == 0)
             {
                 MessageBox.Show("Không thực hiện được", "Thông báo");
@@ -236,7 +237,7 @@ namespace ZalnoTo.GUI
 
         private void btnXuong_Click(object sender, EventArgs e)
         {
-            int Index = gdvCauLenhTruyVan.Rows.IndexOf(gdvCauLenhTruyVan.SelectedRows[0]);
+            int Index = gdvCauLenhTruyVan.SelectedRows.Count > 0 ? gdvCauLenhTruyVan.Rows.IndexOf(gdvCauLenhTruyVan.SelectedRows[0]) : gdvCauLenhTruyVan.Rows.Count - 1;
             if (Index == (gdvCauLenhTruyVan.Rows.Count - 1))
             {
                 MessageBox.Show("Không thực hiện được", "Thông báo");
@@ -343,7 +344,7 @@ namespace ZalnoTo.GUI
                 dr["CauLenh"] = cbMuc2.SelectedValue.ToString() + cbMuc3.SelectedValue.ToString() + kytu1 + tbMuc4.Text.ToString().Replace("'", "''") + kytu2;
             }
 
-            dtCLTV.Rows.InsertAt(dr, gdvCauLenhTruyVan.Rows.IndexOf(gdvCauLenhTruyVan.SelectedRows[0]));
+            dtCLTV.Rows.InsertAt(dr, gdvCauLenhTruyVan.SelectedRows.Count > 0 ? gdvCauLenhTruyVan.Rows.IndexOf(gdvCauLenhTruyVan.SelectedRows[0]) : 0);
             gdvCauLenhTruyVan.DataSource = dtCLTV;
         }
         private void btnXoaDong_Click(object sender, EventArgs e)
@@ -800,7 +801,7 @@ namespace ZalnoTo.GUI
                                 dt.Rows.Add(newrow);
                             }
                             dt.Rows[0]["ten"] = "Là";
-                            dt.Rows[0]["kihieu"] = " = ";
+                            dt.Rows[0]["kihieu"] = " = N";
                             dt.Rows[1]["ten"] = "Có chứa";
                             dt.Rows[1]["kihieu"] = " like N";
                             dt.Rows[2]["ten"] = "Trước là";
@@ -808,7 +809,7 @@ namespace ZalnoTo.GUI
                             dt.Rows[3]["ten"] = "Sau là";
                             dt.Rows[3]["kihieu"] = " like N";
                             dt.Rows[4]["ten"] = "Khác";
-                            dt.Rows[4]["kihieu"] = " != ";
+                            dt.Rows[4]["kihieu"] = " != N";
                             tbMuc4.Visible = true;
                             cbMuc4.Visible = false;
                         }

@@ -15,7 +15,7 @@ namespace ZalnoTo.Tests
 {
     /// <summary>
     /// Tìm kiếm (queries, the export and printing of their results) through the screens' own handlers against the database.
-    /// The tests make students T23* in classes of the year 2027 (062793, 082793) and remove them; the saved
+    /// The tests make students T23* in classes of the year 2027 (062793, 082793, 082706) and remove them; the saved
     /// query file beside the program is put back as it was. Modal windows are answered as they open.
     /// </summary>
     public class SearchTests : IDisposable
@@ -61,7 +61,7 @@ namespace ZalnoTo.Tests
             foreach (string t in new[] { "HS_PhanLop", "HS_HienTai", "HS_HocSinhHocLuc", "HS_GiaDinhHocSinh" })
                 Db.ExecuteQuery("DELETE FROM " + t + " WHERE FK_HocSinhID LIKE 'T23%'");
             Db.ExecuteQuery("DELETE FROM HS_HoSoHocSinh WHERE HocSinhID LIKE 'T23%'");
-            Db.ExecuteQuery("DELETE FROM HS_LopHoc WHERE LopHocID IN ('062793','082793')");
+            Db.ExecuteQuery("DELETE FROM HS_LopHoc WHERE LopHocID IN ('062793','082793','082706')");
         }
 
         static void Student(string id, string ho, string ten, string gioiTinh, string lop, string hocLuc, string[] chaMe)
@@ -113,14 +113,14 @@ namespace ZalnoTo.Tests
             cb.SelectedValue = value;
         }
 
-        static void Condition(frmTimKiemThongTin form, int nhom, string truong, int phep, string giaTri)
+        static void Condition(frmTimKiemThongTin form, int nhom, string truong, int phep, string giaTri, string handler = "btnThemLenh_Click")
         {
             Pick(Field<ComboBox>(form, "cbMuc1"), nhom);
             Pick(Field<ComboBox>(form, "cbMuc2"), truong);
             Pick(Field<ComboBox>(form, "cbMuc3"), phep);
             if (Field<ComboBox>(form, "cbMuc4").Visible) Pick(Field<ComboBox>(form, "cbMuc4"), giaTri);
             else Field<TextBox>(form, "tbMuc4").Text = giaTri;
-            Click(form, "btnThemLenh_Click");
+            Click(form, handler);
         }
 
         // And/Or/Not and parentheses go in after the current line: the user picks the last line first.
@@ -325,6 +325,59 @@ namespace ZalnoTo.Tests
                 Field<CheckBox>(form, "ckToanTruong").Checked = true;
                 Condition(form, 0, "HoVaTenHocSinh", 1, "Hùng");
                 Assert.Equal(new[] { "T23000000003" }, Search(form));
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void An_or_condition_keeps_the_chosen_class_and_leaves_deleted_records_out()
+        {
+            var form = new frmTimKiemThongTin();
+            Answer(form.Show);
+            try
+            {
+                // Name contains "Tìm" or male, in 8T23: the Tìm of 6T23 is out of the class, Phạm Văn Tìm is deleted.
+                Condition(form, 0, "HoVaTenHocSinh", 1, "Tìm");
+                Join(form, "btnHoac_Click");
+                Condition(form, 0, "GioiTinh", 0, "0");
+                Field<CheckBox>(form, "ckToanTruong").Checked = false;
+                Pick(Field<ComboBox>(form, "cbKhoiHoc"), "08");
+                Pick(Field<ComboBox>(form, "cbLopHoc"), "082793");
+                Assert.Equal(new[] { "T23000000003" }, Search(form));
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void A_grade_search_leaves_out_the_classes_of_other_grades()
+        {
+            // 8T23b is grade 8's sixth class: its code holds "06" after the grade.
+            Db.ExecuteQuery("INSERT INTO HS_LopHoc (LopHocID, TenLopHoc, FK_HocKyID, FK_NamHocID, isLocked) VALUES ('082706', N'8T23b', '01', '2027', 0)");
+            Db.ExecuteQuery("UPDATE HS_PhanLop SET FK_LopHocID = '082706' WHERE FK_HocSinhID = 'T23000000003'");
+            var form = new frmTimKiemThongTin();
+            Answer(form.Show);
+            try
+            {
+                Condition(form, 0, "GioiTinh", 0, "0");
+                Field<CheckBox>(form, "ckToanTruong").Checked = false;
+                Field<CheckBox>(form, "ckKhoi").Checked = true;
+                Pick(Field<ComboBox>(form, "cbKhoiHoc"), "06");
+                Assert.Equal(new[] { "T23000000001" }, Search(form));
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void An_empty_query_refuses_moving_a_line_and_takes_an_inserted_condition_as_its_first()
+        {
+            var form = new frmTimKiemThongTin();
+            Answer(form.Show);
+            try
+            {
+                string said = Answer(() => { Click(form, "btnLen_Click"); Click(form, "btnXuong_Click"); });
+                Assert.Equal(2, said.Split('|').Count(x => x.Contains("Không thực hiện được")));
+                Condition(form, 0, "GioiTinh", 0, "1", "btnChen_Click");
+                Assert.Equal(new[] { "GioiTinh = '1'" }, Field<DataGridView>(form, "gdvCauLenhTruyVan").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CauLenh"].Value.ToString()));
             }
             finally { form.Dispose(); }
         }
