@@ -227,6 +227,7 @@ namespace ZalnoTo.GUI
                         CheckArray.Add(tempcheck);
                         ArrayCheck[i].Enabled = false;
                     }
+                    var currentCulture = Thread.CurrentThread.CurrentCulture;
                     try
                     {
                         SaveFileDialog saveFileDialog1 = new SaveFileDialog();
@@ -235,7 +236,6 @@ namespace ZalnoTo.GUI
                         if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                         {
                             tienTrinhbar.Visible = true;
-                            var currentCulture = Thread.CurrentThread.CurrentCulture;
                             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
                             xlApp = new Excel.ApplicationClass();
                             xlWorkBook = xlApp.Workbooks.Add(missingValue);
@@ -258,6 +258,11 @@ namespace ZalnoTo.GUI
                                     {
                                         ArrayCheck[i].Enabled = true;
                                     }
+                                    xlWorkBook.Close(false, false, false);
+                                    xlApp.Quit();
+                                    this.releaseObject(xlWorkSheet);
+                                    this.releaseObject(xlWorkBook);
+                                    this.releaseObject(xlApp);
                                     Thread.CurrentThread.CurrentCulture = currentCulture;
                                     return;
                                 }
@@ -309,11 +314,11 @@ namespace ZalnoTo.GUI
                                                 }
                                             }
                                             if ((dtExcel.Columns[k].ColumnName.ToString() == "NgayKetNapVaoDang"
-                                                || dtExcel.Columns[k].ColumnName.ToString() == "NgayChinhThucKetNapDang") && dtExcel.Rows[i]["DangVien"].ToString() == "False")
+                                                || dtExcel.Columns[k].ColumnName.ToString() == "NgayChinhThucKetNapDang") && dtDetailedExcel.Rows[i]["DangVien"].ToString() == "False")
                                             {
                                                 xlWorkSheet.Cells[i + 2, k + 1] = "";
                                             }
-                                            else if (dtExcel.Columns[k].ColumnName.ToString() == "NgayKetNapVaoDang" && dtExcel.Rows[i]["DangVien"].ToString() == "True")
+                                            else if (dtExcel.Columns[k].ColumnName.ToString() == "NgayKetNapVaoDang" && dtDetailedExcel.Rows[i]["DangVien"].ToString() == "True")
                                             {
                                                 string datetime1 = dtExcel.Rows[i]["NgayKetNapVaoDang"].ToString();
                                                 int _index = datetime1.IndexOf(' ');
@@ -321,7 +326,7 @@ namespace ZalnoTo.GUI
                                                 string subdatetime1 = datetime1.Substring(0, _index);
                                                 xlWorkSheet.Cells[i + 2, k + 1] = subdatetime1;
                                             }
-                                            else if (dtExcel.Columns[k].ColumnName.ToString() == "NgayChinhThucKetNapDang" && dtExcel.Rows[i]["DangVien"].ToString() == "True")
+                                            else if (dtExcel.Columns[k].ColumnName.ToString() == "NgayChinhThucKetNapDang" && dtDetailedExcel.Rows[i]["DangVien"].ToString() == "True")
                                             {
                                                 string datetime2 = dtExcel.Rows[i]["NgayChinhThucKetNapDang"].ToString();
                                                 int _index = datetime2.IndexOf(' ');
@@ -329,11 +334,11 @@ namespace ZalnoTo.GUI
                                                 string subdatetime2 = datetime2.Substring(0, _index);
                                                 xlWorkSheet.Cells[i + 2, k + 1] = subdatetime2;
                                             }
-                                            else if (dtExcel.Columns[k].ColumnName.ToString() == "NgayKetNap" && dtExcel.Rows[i]["FK_DangDoanDoiID"].ToString() == "0")
+                                            else if (dtExcel.Columns[k].ColumnName.ToString() == "NgayKetNap" && dtDetailedExcel.Rows[i]["FK_DangDoanDoiID"].ToString() == "0")
                                             {
                                                 xlWorkSheet.Cells[i + 2, k + 1] = "";
                                             }
-                                            else if (dtExcel.Columns[k].ColumnName.ToString() == "NgayKetNap" && dtExcel.Rows[i]["FK_DangDoanDoiID"].ToString() != "0")
+                                            else if (dtExcel.Columns[k].ColumnName.ToString() == "NgayKetNap" && dtDetailedExcel.Rows[i]["FK_DangDoanDoiID"].ToString() != "0")
                                             {
                                                 string datetime3 = dtExcel.Rows[i]["NgayKetNap"].ToString();
                                                 int _index = datetime3.IndexOf(' ');
@@ -528,6 +533,15 @@ namespace ZalnoTo.GUI
                     }
                     catch (Exception ex)
                     {
+                        if (xlApp != null)
+                        {
+                            xlWorkBook.Close(false, false, false);
+                            xlApp.Quit();
+                            this.releaseObject(xlWorkSheet);
+                            this.releaseObject(xlWorkBook);
+                            this.releaseObject(xlApp);
+                        }
+                        Thread.CurrentThread.CurrentCulture = currentCulture;
                         ConfigApplication.LibMessage.ShowDialog(ex.ToString());
                     }
                 }

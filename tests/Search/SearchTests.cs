@@ -79,9 +79,9 @@ namespace ZalnoTo.Tests
 
         static Control[] All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))).ToArray(); }
 
-        /// <summary>Runs act while modal windows are answered: message boxes with OK, others by dialog (closed
-        /// when it returns false). Returns the message texts seen.</summary>
-        static string Answer(Action act, Func<Form, bool> dialog = null)
+        /// <summary>Runs act while modal windows are answered: message boxes with button (else their first), others
+        /// by dialog (closed when it returns false). Returns the message texts seen.</summary>
+        static string Answer(Action act, Func<Form, bool> dialog = null, string button = "OK")
         {
             string seen = "";
             var t = new System.Windows.Forms.Timer { Interval = 150 };
@@ -94,7 +94,7 @@ namespace ZalnoTo.Tests
                 {
                     seen += string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))) + "|";
                     var b = All(f).OfType<Button>().ToList();
-                    (b.FirstOrDefault(x => x.Text.Replace("&", "") == "OK") ?? b.First()).PerformClick();
+                    (b.FirstOrDefault(x => x.Text.Replace("&", "") == button) ?? b.First()).PerformClick();
                     if (f.Visible) f.Close();
                 }
                 else if (dialog == null || !dialog(f)) f.Close();
@@ -129,6 +129,18 @@ namespace ZalnoTo.Tests
             var grid = Field<DataGridView>(form, "gdvCauLenhTruyVan");
             if (grid.Rows.Count > 0) grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[0];
             Click(form, handler);
+        }
+
+        // Exports the results form's chosen columns to file; returns the message texts seen.
+        static string Export(frmKetQuaTimKiem kq, string file, string button = "OK")
+        {
+            return Answer(() => Click(kq, "btnXuatExcel_Click"), f =>
+            {
+                Control name = All(f).OfType<ComboBox>().FirstOrDefault(x => x.DropDownStyle == ComboBoxStyle.DropDown) ?? (Control)All(f).OfType<TextBox>().First();
+                name.Text = file;
+                All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                return true;
+            }, button);
         }
 
         /// <summary>Runs the search; returns the ids the results form lists (null when none opened) and
@@ -259,13 +271,7 @@ namespace ZalnoTo.Tests
                     // Export: name, birth date (none: an empty cell), sex and the father's name only.
                     foreach (var c in new[] { "HoVaTenHocSinh", "GioiTinh", "NgaySinh", "HoVaTenBo" })
                         Field<CheckBox>(kq, c).Checked = true;
-                    Answer(() => Click(kq, "btnXuatExcel_Click"), f =>
-                    {
-                        Control name = All(f).OfType<ComboBox>().FirstOrDefault(x => x.DropDownStyle == ComboBoxStyle.DropDown) ?? (Control)All(f).OfType<TextBox>().First();
-                        name.Text = file;
-                        All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-                        return true;
-                    });
+                    Export(kq, file);
                 });
                 Assert.IsType<Reports.rptKetQuaTimKiemDanhSachHocSinh>(printed);
                 var table = (DataTable)printed.GetType().GetProperty("Table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(printed);
@@ -378,6 +384,82 @@ namespace ZalnoTo.Tests
                 Assert.Equal(2, said.Split('|').Count(x => x.Contains("Không thực hiện được")));
                 Condition(form, 0, "GioiTinh", 0, "1", "btnChen_Click");
                 Assert.Equal(new[] { "GioiTinh = '1'" }, Field<DataGridView>(form, "gdvCauLenhTruyVan").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CauLenh"].Value.ToString()));
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void Results_export_party_and_union_dates_without_their_yes_no_columns()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "t23_ketqua_" + Guid.NewGuid().ToString("N") + ".xls");
+            Db.ExecuteQuery("UPDATE HS_HoSoHocSinh SET FK_DangDoanDoiID = '1', NgayKetNap = '2022-03-26', DangVien = 1, NgayKetNapVaoDang = '2023-05-04' WHERE HocSinhID = 'T23000000001'");
+            var form = new frmTimKiemThongTin();
+            Answer(form.Show);
+            try
+            {
+                Field<CheckBox>(form, "ckToanTruong").Checked = true;
+                Condition(form, 0, "HoVaTenHocSinh", 1, "Tìm");
+                Search(form, kq =>
+                {
+                    foreach (var c in new[] { "HoVaTenHocSinh", "NgayKetNap", "NgayKetNapVaoDang" })
+                        Field<CheckBox>(kq, c).Checked = true;
+                    Export(kq, file);
+                });
+                using (var s = File.OpenRead(file))
+                {
+                    var sheet = new HSSFWorkbook(s).GetSheetAt(0);
+                    var row = Enumerable.Range(1, sheet.LastRowNum).Select(sheet.GetRow).First(r => r.GetCell(0).StringCellValue == "Nguyễn Văn Tìm");
+                    Assert.Equal(new DateTime(2022, 3, 26).ToString().Split(' ')[0], row.GetCell(1).StringCellValue);
+                    Assert.Equal(new DateTime(2023, 5, 4).ToString().Split(' ')[0], row.GetCell(2).StringCellValue);
+                }
+            }
+            finally { form.Dispose(); File.Delete(file); }
+        }
+
+        [Fact]
+        public void Declining_a_large_export_closes_its_workbook()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "t23_ketqua_" + Guid.NewGuid().ToString("N") + ".xls");
+            Db.ExecuteQuery("INSERT INTO HS_HoSoHocSinh (HocSinhID, HoDem, TenDem, Ten, FK_KieuHienThiID, GioiTinh, IsDelete) VALUES "
+                + string.Join(",", Enumerable.Range(1, 101).Select(i => "('T231" + i.ToString("D8") + "', N'Đỗ', N'Văn', N'Nhiều', '01', '0', 0)")));
+            var form = new frmTimKiemThongTin();
+            Answer(form.Show);
+            int open = -1;
+            try
+            {
+                Field<CheckBox>(form, "ckToanTruong").Checked = true;
+                Condition(form, 0, "HoVaTenHocSinh", 1, "Nhiều");
+                Search(form, kq =>
+                {
+                    Field<CheckBox>(kq, "HoVaTenHocSinh").Checked = true;
+                    Export(kq, file, "No");
+                    open = kq.xlApp.Workbooks.Count;
+                });
+                Assert.Equal(0, open);
+                Assert.False(File.Exists(file));
+            }
+            finally { form.Dispose(); File.Delete(file); }
+        }
+
+        [Fact]
+        public void An_export_to_a_file_that_cannot_be_written_closes_its_workbook_and_puts_the_culture_back()
+        {
+            string culture = Thread.CurrentThread.CurrentCulture.Name;
+            var form = new frmTimKiemThongTin();
+            Answer(form.Show);
+            int open = -1;
+            try
+            {
+                Field<CheckBox>(form, "ckToanTruong").Checked = true;
+                Condition(form, 0, "HoVaTenHocSinh", 1, "Tìm");
+                Search(form, kq =>
+                {
+                    Field<CheckBox>(kq, "HoVaTenHocSinh").Checked = true;
+                    Export(kq, "/proc/t23_ketqua.xls");
+                    open = kq.xlApp.Workbooks.Count;
+                });
+                Assert.Equal(0, open);
+                Assert.Equal(culture, Thread.CurrentThread.CurrentCulture.Name);
             }
             finally { form.Dispose(); }
         }
