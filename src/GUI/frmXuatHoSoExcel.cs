@@ -444,8 +444,10 @@ namespace ZalnoTo.GUI
         public void CloseExcel(string strFileName)
         {
 
-            // Saved in the legacy .xls format, matching the .xls filter in the save dialogs.
-            xlWorkBook.SaveAs(strFileName, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal, null, null, false, false, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlExclusive, Microsoft.Office.Interop.Excel.XlSaveConflictResolution.xlUserResolution, false, false, false, false);
+            // Saved in the legacy .xls format, matching the .xls filter in the save dialogs. No name
+            // (an export that failed part way) closes the workbook unsaved.
+            if (strFileName != null)
+                xlWorkBook.SaveAs(strFileName, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal, null, null, false, false, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlExclusive, Microsoft.Office.Interop.Excel.XlSaveConflictResolution.xlUserResolution, false, false, false, false);
             xlWorkBook.Close(false, strFileName, false);
             xlApp.Quit();
 
@@ -454,7 +456,8 @@ namespace ZalnoTo.GUI
             releaseObject(xlWorkSheet);
             releaseObject(xlWorkBook);
             releaseObject(xlApp);
-
+            // No Excel is open now until LoadExcel runs again.
+            xlApp = null;
         }
         private void releaseObject(object obj)
         {
@@ -569,6 +572,8 @@ namespace ZalnoTo.GUI
             // The label's starting text is kept as a prefix so the class name can be appended and
             // later reset.
             string sMsg = lbLopHocDangXuLy.Text;
+            // Taken before the export switches to en-US, so that a failed export puts it back too.
+            CultureInfo oldCI = Thread.CurrentThread.CurrentCulture;
 
             progressBarX1.Value = 0;
             try
@@ -589,10 +594,9 @@ namespace ZalnoTo.GUI
                         // is divided across all classes.
                         nSoLopXuatRa = cLopHoc;
                         //chuyen sang locale US
-                        CultureInfo oldCI = Thread.CurrentThread.CurrentCulture;
                         // Dates are parsed and formatted under en-US with "/" as separator so the
                         // output reads dd/MM/yyyy whatever the user's locale. The culture is
-                        // restored only after the loop finishes without an exception.
+                        // restored after the loop, or by the catch below if the export fails.
                         Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
                         var sSeparate = CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator.ToString();
                         CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator = "/";
@@ -654,7 +658,6 @@ namespace ZalnoTo.GUI
                             var sLopName = cbLopHoc.Text.ToString();
                             lbLopHocDangXuLy.Text = sMsg + sLopName;
                             //chuyen sang locale US
-                            CultureInfo oldCI = Thread.CurrentThread.CurrentCulture;
                             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
                             var sSeparate = CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator.ToString();
                             CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator = "/";
@@ -686,6 +689,12 @@ namespace ZalnoTo.GUI
             }
             catch (Exception ex)
             {
+                // A failed export quits its Excel without saving and gives back the culture and
+                // the cursor.
+                if (xlApp != null)
+                    CloseExcel(null);
+                Thread.CurrentThread.CurrentCulture = oldCI;
+                this.UseWaitCursor = false;
                 MessageBox.Show(ex.ToString(), "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -693,6 +702,8 @@ namespace ZalnoTo.GUI
         private void btnXuatMauNhap_Click(object sender, EventArgs e)
         {
             string sMsg = lbLopHocDangXuLy.Text;
+            // Taken before the export switches to en-US, so that a failed export puts it back too.
+            CultureInfo oldCI = Thread.CurrentThread.CurrentCulture;
             try
             {
                 Common.BLL.Sys_MenuBLL sys = new Common.BLL.Sys_MenuBLL(AppVariable.g_strConnection_ZalnoTo);
@@ -736,7 +747,6 @@ namespace ZalnoTo.GUI
                         int Lop = cbLopHoc.SelectedIndex;
                         nSoLopXuatRa = cLopHoc;
                         //chuyen sang locale US
-                        CultureInfo oldCI = Thread.CurrentThread.CurrentCulture;
                         Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
                         var sSeparate = CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator.ToString();
                         CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator = "/";
@@ -777,7 +787,6 @@ namespace ZalnoTo.GUI
                     {
                         this.UseWaitCursor = true;
                         //chuyen sang locale US
-                        CultureInfo oldCI = Thread.CurrentThread.CurrentCulture;
                         Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
                         var sSeparate = CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator.ToString();
                         CultureInfo.CurrentCulture.DateTimeFormat.DateSeparator = "/";
@@ -803,6 +812,12 @@ namespace ZalnoTo.GUI
             }
             catch (Exception ex)
             {
+                // A failed export quits its Excel without saving and gives back the culture and
+                // the cursor.
+                if (xlApp != null)
+                    CloseExcel(null);
+                Thread.CurrentThread.CurrentCulture = oldCI;
+                this.UseWaitCursor = false;
                 MessageBox.Show(ex.ToString(), "Cảnh báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -349,5 +349,34 @@ namespace ZalnoTo.Tests
             }
             finally { form.Close(); }
         }
+
+        [Fact]
+        public void ExportThatCannotBeSaved_QuitsExcelAndGivesBackTheCultureAndCursor()
+        {
+            CultureInfo ci = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("vi-VN");
+            var form = new frmXuatHoSoExcel(AppVariable.g_strConnection_ZalnoTo);
+            form.Show();
+            // Names a file in a folder that does not exist in the save dialog, then closes the error box.
+            var answer = new System.Windows.Forms.Timer { Interval = 200 };
+            answer.Tick += (s, e) => { foreach (Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal)
+            {
+                var name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null) f.Close(); else { name.Text = Path.Combine(dir, "thieu", "lop.xls"); f.AcceptButton.PerformClick(); }
+                break;
+            } };
+            try
+            {
+                Field<ComboBox>(form, "cbKhoiHoc").SelectedValue = "07";
+                Field<ComboBox>(form, "cbLopHoc").SelectedValue = lop;
+                answer.Start();
+                Call(form, "btnXuatHoSoRaExcel_Click", null, EventArgs.Empty);
+                Assert.Equal("vi-VN", Thread.CurrentThread.CurrentCulture.Name);
+                Assert.False(form.UseWaitCursor);
+                Assert.Equal(0, form.xlApp?.Workbooks.Count ?? 0);
+            }
+            finally { answer.Dispose(); form.Close(); Thread.CurrentThread.CurrentCulture = ci; }
+        }
+
     }
 }
