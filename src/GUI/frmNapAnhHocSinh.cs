@@ -543,8 +543,8 @@ namespace ZalnoTo.GUI
                     // folder. The separator itself stays, so "C:\Anh\HS001.jpg" is sent as
                     // "\HS001.jpg".
                     GuiAnh(_strHostName, _saDanhSachAnh[i].Remove(0, _saDanhSachAnh[0].LastIndexOf(Path.DirectorySeparatorChar)));
-                    // GuiAnh catches its own errors and returns quietly when the server refuses a
-                    // step, so only a failure in ReadFile keeps a file out of this count.
+                    // A file whose read or upload fails, or whose upload the server refuses, is
+                    // left out of this count.
                     iDemThanhCong++;
                 }
                 catch (Exception)
@@ -611,11 +611,11 @@ namespace ZalnoTo.GUI
                 var numBytes = clientStream.Read(recvBytes, 0, recvBytes.Length);
                 var ack = Encoding.ASCII.GetString(recvBytes, 0, numBytes);
                 clientStream.Flush();
-                // The comparison is case-insensitive, so "ok" is accepted. Any other reply ends
+                // The comparison is case-insensitive, so "ok" is accepted. Any other reply fails
                 // the upload without sending the image.
                 if (!ack.ToUpper().Equals(IR_OK_ACK))
                 {
-                    return;
+                    throw new IOException(ack);
                 }
                 var baFilename = Encoding.ASCII.GetBytes(strFilename);
 
@@ -629,7 +629,7 @@ namespace ZalnoTo.GUI
                 clientStream.Flush();
                 if (!ack.ToUpper().Equals(IR_OK_ACK))
                 {
-                    return;
+                    throw new IOException(ack);
                 }
 
                 /*
@@ -649,7 +649,7 @@ namespace ZalnoTo.GUI
                 clientStream.Flush();
                 if (!ack.ToUpper().Equals(IR_OK_ACK))
                 {
-                    return;
+                    throw new IOException(ack);
                 }
 
                 // finally write the entire file
@@ -664,9 +664,11 @@ namespace ZalnoTo.GUI
             catch (Exception ex)
             {
                 // Only a socket error shows a message, which points to the photo service not
-                // running on the server. All other errors are dropped.
+                // running on the server. Every failure goes on to the caller, which leaves the
+                // file out of its count.
                 if (ex.GetType().Name == "SocketException")
                     MessageBox.Show("Bạn cần chạy chương trình xem ảnh trên máy chủ.\n");
+                throw;
             }
         }
 

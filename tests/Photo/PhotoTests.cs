@@ -113,5 +113,35 @@ namespace ZalnoTo.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        [Fact]
+        public void PhotosThatDoNotGoUp_AreNotReportedAsUpdated()
+        {
+            Assert.True(AppVariable.Load_StringConnection());
+            string file = Path.Combine(Path.GetTempPath(), "N" + DateTime.Now.Ticks + ".jpg");
+            using (var photo = new Bitmap(40, 50)) photo.Save(file, ImageFormat.Jpeg);
+            string said = "";
+            var closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { said += Field<string>(f, "msgbox_text") + "|"; f.Close(); break; } };
+            closer.Start();
+            try
+            {
+                // The batch as "Nạp ảnh nhiều học sinh" hands it to its worker, to a server with no photo service.
+                var list = new frmNapAnhHocSinh();
+                const BindingFlags F = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(frmNapAnhHocSinh).GetField("_strHostName", F).SetValue(list, "127.0.0.2");
+                typeof(frmNapAnhHocSinh).GetField("_saDanhSachAnh", F).SetValue(list, new[] { file });
+                typeof(frmNapAnhHocSinh).GetField("_pwdlgNapNhieuAnh", F).SetValue(list, new PleaseWaitDlg());
+                list.NapNhieuAnh();
+                list.Dispose();
+                Assert.DoesNotContain("Cập nhật thành công", said);
+                Assert.Contains("Có lỗi xảy ra.", said);
+            }
+            finally
+            {
+                closer.Dispose();
+                File.Delete(file);
+            }
+        }
     }
 }
