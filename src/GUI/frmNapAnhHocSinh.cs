@@ -283,10 +283,9 @@ namespace ZalnoTo.GUI
                 System.Data.SqlClient.SqlConnection objDBConn =
                     new System.Data.SqlClient.SqlConnection(AppVariable.g_strConnection_ZalnoTo);
                 // Keeps only the server part of the data source, so "SRV01\SQLEXPRESS" gives
-                // "SRV01". A data source with no backslash makes Remove throw, and the empty catch
-                // then leaves the host name null. Any exception in the three calls above also
-                // skips this line.
-                _strHostName = objDBConn.DataSource.Remove(objDBConn.DataSource.IndexOf('\\')).Trim();
+                // "SRV01", and a data source with no backslash is kept whole. Any exception in the
+                // three calls above skips this line.
+                _strHostName = objDBConn.DataSource.Split('\\')[0].Trim();
                 // Local aliases become "", and Dns.GetHostAddresses("") resolves to this machine's
                 // own addresses.
                 if (_strHostName.Equals(".") || _strHostName.Equals("(local)")) _strHostName = "";
