@@ -709,7 +709,9 @@ namespace ZalnoTo.GUI
                 Common.BLL.Sys_MenuBLL sys = new Common.BLL.Sys_MenuBLL(AppVariable.g_strConnection_ZalnoTo);
                 // Template export reloads the class itself without the family fill. It only needs
                 // the column layout, which must match DanhSachHocSinhCanXuatRa: the same ten
-                // parent columns added and the same four removed.
+                // parent columns added and the same four removed. The loaded students are put
+                // back once the template is written, so a later export keeps the family data.
+                DataTable dtDaNap = dtHocSinh;
                 dtHocSinh = sys.Load_Danh_Muc("DM_vwDanhSachHocSinh2", " ma in (select FK_HocSinhID from HS_PhanLop Where FK_LopHocID = '" + ThoatDauNhay(cbLopHoc.SelectedValue.ToString()) + "')" + " AND vwDanhSachHocSinhXuatExcel.IsDelete = 'False'");
 
                 //thêm cac trường thông tin Bố
@@ -768,6 +770,7 @@ namespace ZalnoTo.GUI
                             progressBarX1.Value = ((i + 1) * (progressBarX1.Maximum)) / cLopHoc;
                         }
                         cbLopHoc.SelectedIndex = Lop;
+                        dtHocSinh = dtDaNap;
                         this.UseWaitCursor = false;
                         MessageBox.Show("Xuất mẫu hồ sơ Excel thành công.");
                         lbLopHocDangXuLy.Text = sMsg;
@@ -800,6 +803,7 @@ namespace ZalnoTo.GUI
                         MauNhapHoSoExcelCanXuatRa(sLopID, lsThuocTinh);
 
                         CloseExcel(g_oSaveDialog.FileName);
+                        dtHocSinh = dtDaNap;
 
                         this.UseWaitCursor = false;
                         //trả về locale cua ngon ngu

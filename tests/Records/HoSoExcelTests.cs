@@ -378,5 +378,34 @@ namespace ZalnoTo.Tests
             finally { answer.Dispose(); form.Close(); Thread.CurrentThread.CurrentCulture = ci; }
         }
 
+        [Fact]
+        public void ClassExportedAfterItsTemplate_StillCarriesTheFather()
+        {
+            var form = new frmXuatHoSoExcel(AppVariable.g_strConnection_ZalnoTo);
+            form.Show();
+            // Names the template, then the class file, in the two save dialogs, and closes the messages.
+            var files = new System.Collections.Generic.Queue<string>(new[] { Path.Combine(dir, "mau2.xls"), Path.Combine(dir, "lop2.xls") });
+            foreach (string file in files) File.Delete(file);
+            var answer = new System.Windows.Forms.Timer { Interval = 200 };
+            answer.Tick += (s, e) => { foreach (Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal)
+            {
+                var name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null) f.Close(); else { name.Text = files.Dequeue(); f.AcceptButton.PerformClick(); }
+                break;
+            } };
+            try
+            {
+                Field<ComboBox>(form, "cbKhoiHoc").SelectedValue = "07";
+                Field<ComboBox>(form, "cbLopHoc").SelectedValue = lop;
+                answer.Start();
+                Call(form, "btnXuatMauNhap_Click", null, EventArgs.Empty);
+                Call(form, "btnXuatHoSoRaExcel_Click", null, EventArgs.Empty);
+            }
+            finally { answer.Dispose(); form.Close(); }
+            var app = new Microsoft.Office.Interop.Excel.Application();
+            Workbook wb = app.Workbooks.Open(Path.Combine(dir, "lop2.xls"));
+            Assert.Equal("Trần Văn Hùng", Cell((Worksheet)wb.Worksheets.get_Item(1), 6, "Họ và tên bố"));
+            app.Quit();
+        }
     }
 }
