@@ -258,11 +258,7 @@ namespace ZalnoTo.GUI
                                     {
                                         ArrayCheck[i].Enabled = true;
                                     }
-                                    xlWorkBook.Close(false, false, false);
-                                    xlApp.Quit();
-                                    this.releaseObject(xlWorkSheet);
-                                    this.releaseObject(xlWorkBook);
-                                    this.releaseObject(xlApp);
+                                    CloseExcel();
                                     Thread.CurrentThread.CurrentCulture = currentCulture;
                                     return;
                                 }
@@ -522,11 +518,7 @@ namespace ZalnoTo.GUI
                             #endregion
                             xlWorkBook.SaveAs(saveFileDialog1.FileName, Excel.XlFileFormat.xlWorkbookNormal, null, null, false, false,
                             Excel.XlSaveAsAccessMode.xlExclusive, Excel.XlSaveConflictResolution.xlUserResolution, false, false, false, false);
-                            xlWorkBook.Close(false, false, false);
-                            xlApp.Quit();
-                            this.releaseObject(xlWorkSheet);
-                            this.releaseObject(xlWorkBook);
-                            this.releaseObject(xlApp);
+                            CloseExcel();
                             Thread.CurrentThread.CurrentCulture = currentCulture;
                             MessageBox.Show("Xuất ra Excel thành công.");
                         }
@@ -534,13 +526,7 @@ namespace ZalnoTo.GUI
                     catch (Exception ex)
                     {
                         if (xlApp != null)
-                        {
-                            xlWorkBook.Close(false, false, false);
-                            xlApp.Quit();
-                            this.releaseObject(xlWorkSheet);
-                            this.releaseObject(xlWorkBook);
-                            this.releaseObject(xlApp);
-                        }
+                            CloseExcel();
                         Thread.CurrentThread.CurrentCulture = currentCulture;
                         ConfigApplication.LibMessage.ShowDialog(ex.ToString());
                     }
@@ -555,6 +541,15 @@ namespace ZalnoTo.GUI
             {
                 ConfigApplication.LibMessage.ShowDialog(ex.ToString());
             }
+        }
+        // Closes the export's workbook unsaved, quits Excel and releases them.
+        private void CloseExcel()
+        {
+            xlWorkBook.Close(false, false, false);
+            xlApp.Quit();
+            this.releaseObject(xlWorkSheet);
+            this.releaseObject(xlWorkBook);
+            this.releaseObject(xlApp);
         }
         private void releaseObject(object obj)
         {
