@@ -101,6 +101,19 @@ namespace ZalnoTo.Tests
             app.Quit();
         }
 
+        /// <summary>Answers each save dialog with file() and closes every other modal window.</summary>
+        private static System.Windows.Forms.Timer SaveDialogAnswer(Func<string> file)
+        {
+            var answer = new System.Windows.Forms.Timer { Interval = 200 };
+            answer.Tick += (s, e) => { foreach (Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal)
+            {
+                var name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null) f.Close(); else { name.Text = file(); f.AcceptButton.PerformClick(); }
+                break;
+            } };
+            return answer;
+        }
+
         /// <summary>Runs the import of one file as "Nạp Hồ Sơ" does (en-US, "/" dates), closing its messages
         /// (or letting <paramref name="closer"/> answer them); transfer mode is "Chuyển đến › Nạp từ Excel".</summary>
         private static frmNapHoSoHocSinhExcel Import(string file, int chuyenTruong = 0, System.Windows.Forms.Timer closer = null)
@@ -358,13 +371,7 @@ namespace ZalnoTo.Tests
             var form = new frmXuatHoSoExcel(AppVariable.g_strConnection_ZalnoTo);
             form.Show();
             // Names a file in a folder that does not exist in the save dialog, then closes the error box.
-            var answer = new System.Windows.Forms.Timer { Interval = 200 };
-            answer.Tick += (s, e) => { foreach (Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal)
-            {
-                var name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                if (name == null) f.Close(); else { name.Text = Path.Combine(dir, "thieu", "lop.xls"); f.AcceptButton.PerformClick(); }
-                break;
-            } };
+            var answer = SaveDialogAnswer(() => Path.Combine(dir, "thieu", "lop.xls"));
             try
             {
                 Field<ComboBox>(form, "cbKhoiHoc").SelectedValue = "07";
@@ -386,13 +393,7 @@ namespace ZalnoTo.Tests
             // Names the template, then the class file, in the two save dialogs, and closes the messages.
             var files = new System.Collections.Generic.Queue<string>(new[] { Path.Combine(dir, "mau2.xls"), Path.Combine(dir, "lop2.xls") });
             foreach (string file in files) File.Delete(file);
-            var answer = new System.Windows.Forms.Timer { Interval = 200 };
-            answer.Tick += (s, e) => { foreach (Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal)
-            {
-                var name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                if (name == null) f.Close(); else { name.Text = files.Dequeue(); f.AcceptButton.PerformClick(); }
-                break;
-            } };
+            var answer = SaveDialogAnswer(files.Dequeue);
             try
             {
                 Field<ComboBox>(form, "cbKhoiHoc").SelectedValue = "07";
