@@ -831,13 +831,13 @@ namespace ZalnoTo.GUI
             lbHocSinh.Visible = ckHocSinh.Checked;
             cbHocSinh.Visible = ckHocSinh.Checked;
             // Falls back to the whole class when per-student mode is off or no student is selected
-            // yet.
+            // yet; a grade with no classes gives an empty list.
             if (ckHocSinh.Checked && cbHocSinh.SelectedValue!=null)
             {
                 DanhSachHocSinhCanXuatRa(cbHocSinh.SelectedValue.ToString(), true);
             }
             else
-                DanhSachHocSinhCanXuatRa(cbLopHoc.SelectedValue.ToString(), false);
+                DanhSachHocSinhCanXuatRa(Convert.ToString(cbLopHoc.SelectedValue), false);
         }
 
         private void ckToanKhoi_CheckedChanged(object sender, EventArgs e)
@@ -851,7 +851,7 @@ namespace ZalnoTo.GUI
             // by the full class.
             if (ckToanKhoi.Checked && ckHocSinh.Checked)
             {
-                DanhSachHocSinhCanXuatRa(cbLopHoc.SelectedValue.ToString(), false);
+                DanhSachHocSinhCanXuatRa(Convert.ToString(cbLopHoc.SelectedValue), false);
             }
         }
         /// <summary>

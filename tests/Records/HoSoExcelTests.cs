@@ -364,6 +364,26 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
+        public void GradeWithNoClasses_EmptiesTheListWhenOneStudentOrWholeGradeIsToggled()
+        {
+            var form = new frmXuatHoSoExcel(AppVariable.g_strConnection_ZalnoTo);
+            form.Show();
+            try
+            {
+                Field<ComboBox>(form, "cbKhoiHoc").SelectedValue = "07";
+                Field<ComboBox>(form, "cbLopHoc").SelectedValue = lop;
+                Field<CheckBox>(form, "ckHocSinh").Checked = true;
+                Field<ComboBox>(form, "cbKhoiHoc").SelectedValue = "06";
+                Field<CheckBox>(form, "ckHocSinh").Checked = false;
+                Assert.Empty(Field<System.Data.DataTable>(form, "dtHocSinh").Rows);
+                Field<CheckBox>(form, "ckHocSinh").Checked = true;
+                Field<CheckBox>(form, "ckToanKhoi").Checked = true;
+                Assert.Empty(Field<System.Data.DataTable>(form, "dtHocSinh").Rows);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
         public void ExportThatCannotBeSaved_QuitsExcelAndGivesBackTheCultureAndCursor()
         {
             CultureInfo ci = Thread.CurrentThread.CurrentCulture;
