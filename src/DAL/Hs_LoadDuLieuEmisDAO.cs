@@ -888,7 +888,7 @@ namespace ZalnoTo.DAL
         {
             try
             {
-                string sql = "SELECT FK_HocSinhID FROM HS_PhanLop,HS_HoSoHocSinh WHERE SubString(FK_LopHocID,1,2) =@khoiID AND FK_NamHocID = @namHocID AND SubString(FK_LopHocID,1,2) in (SELECT FK_KhoiHocID FROM vwMonHocKhoiLop WHERE FK_MonHocID = @monHocID AND HocKyHoc = @hockyID) AND HS_HoSoHocSinh.HocSinhID = HS_PhanLop.FK_HocSinhID and HS_HoSoHocSinh.IsDelete='false'";
+                string sql = "SELECT FK_HocSinhID FROM HS_PhanLop,HS_HoSoHocSinh WHERE SubString(FK_LopHocID,1,2) =@khoiID AND FK_NamHocID = @namHocID AND SubString(FK_LopHocID,1,2) in (SELECT FK_KhoiHocID FROM vwMonHocKhoiLop WHERE FK_MonHocID = @monHocID AND (HocKyHoc = @hockyID OR HocKyHoc = '03')) AND HS_HoSoHocSinh.HocSinhID = HS_PhanLop.FK_HocSinhID and HS_HoSoHocSinh.IsDelete='false'";
                 using (SqlConnection Conn = new SqlConnection(ConnectionString))
                 {
                     SqlCommand Comm = new SqlCommand(sql, Conn);
@@ -931,13 +931,15 @@ namespace ZalnoTo.DAL
         {
             try
             {
-                string sql = "SELECT FK_HocSinhID FROM HS_HocSinhMonMienGiam,HS_HoSoHocSinh WHERE FK_MonHocID = @monHocID AND FK_HocSinhID in (SELECT FK_HocSinhID FROM HS_PhanLop WHERE SubString(FK_LopHocID,1,2) = @khoiID) AND HS_HoSoHocSinh.HocSinhID = HS_HocSinhMonMienGiam.FK_HocSinhID and HS_HoSoHocSinh.IsDelete='false'";
+                string sql = "SELECT FK_HocSinhID FROM HS_HocSinhMonMienGiam,HS_HoSoHocSinh WHERE FK_MonHocID = @monHocID AND FK_HocKyID = @hockyID AND FK_NamHocID = @namHocID AND FK_HocSinhID in (SELECT FK_HocSinhID FROM HS_PhanLop WHERE SubString(FK_LopHocID,1,2) = @khoiID AND FK_NamHocID = @namHocID) AND HS_HoSoHocSinh.HocSinhID = HS_HocSinhMonMienGiam.FK_HocSinhID and HS_HoSoHocSinh.IsDelete='false'";
                 using (SqlConnection Conn = new SqlConnection(ConnectionString))
                 {
                     SqlCommand Comm = new SqlCommand(sql, Conn);
                     Comm.CommandType = CommandType.Text;
                     Comm.Parameters.AddWithValue("@monHocID", monHocID);
                     Comm.Parameters.AddWithValue("@khoiID", khoiID);
+                    Comm.Parameters.AddWithValue("@hockyID", HocKyID);
+                    Comm.Parameters.AddWithValue("@namHocID", namHocID);
                     // Tạo đối tượng DataTable (tham số trong hàm tạo là tên bảng của CSDL)
                     DataTable dtb = new DataTable("EMIS");
                     // Lớp trung gian giữa dữ liệu trả ra với lớp DataTable

@@ -221,6 +221,29 @@ namespace ZalnoTo.Tests
         }
 
         [Fact]
+        public void EmisExport_StudentsOfASubjectLeaveOutOnlyTheExemptionsOfTheTermAndYear()
+        {
+            const string clean = "DELETE FROM HS_HocSinhMonMienGiam WHERE FK_HocSinhID LIKE 'T180%'; " +
+                "DELETE FROM HS_PhanLop WHERE FK_HocSinhID LIKE 'T180%'; DELETE FROM HS_HoSoHocSinh WHERE HocSinhID LIKE 'T180%'";
+            Sql(clean);
+            try
+            {
+                foreach (string id in new[] { "T18000000001", "T18000000002" })
+                {
+                    Sql("INSERT INTO HS_HoSoHocSinh (HocSinhID, HoDem, Ten, IsDelete) VALUES (@id, 'Lê', 'An', 0)", "@id", id);
+                    Sql("INSERT INTO HS_PhanLop VALUES (@id, '092781', '01', '2027', 1, 0)", "@id", id);
+                }
+                // Tin học, taught in both terms: one student is exempted in term 1, the other in term 2 and in another year.
+                Sql("INSERT INTO HS_HocSinhMonMienGiam VALUES ('T18000000001', '13', '01', '2027', 0), " +
+                    "('T18000000002', '13', '02', '2027', 0), ('T18000000002', '13', '01', '2026', 0)");
+                // What the school sheets write as a grade's count of students of Tin học in term 1.
+                object emis = Activator.CreateInstance(typeof(frmMain).Assembly.GetType("ZalnoTo.BLL.HS_XuatHoSoCapTruong"), AppVariable.g_strConnection_ZalnoTo);
+                Assert.Equal(1, FormAccess.Call(FormAccess.Field<object>(emis, "objLoadDuLieuEmis"), "SoHocSinhHocTheoMon", "01", "2027", "13", "09"));
+            }
+            finally { Sql(clean); }
+        }
+
+        [Fact]
         public void About_ShowsModuleAndVersionInsideTheMainWindow()
         {
             var frm = new frmMain();
